@@ -225,7 +225,7 @@ namespace RadControlsWinFormsApp2
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidNDaramadeMashmol, "مانده حقوق و مزاياي پرداختي / تخصيصي ماه جاري پس از كسر معافيت هاي موضوع ماده 91 معتبر نمی باشد");
             ErrorHoghoughDic.Add(ErrorHoghough.NoNDaramadeMashmol, "مانده حقوق و مزاياي پرداختي / تخصيصي ماه جاري پس از كسر معافيت هاي موضوع ماده 91  وارد نشده است");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidGJariHogog, "مبلغ پرداختي/ تخصيصي غيرنقدي معتبر نمی باشد");
-            ErrorHoghoughDic.Add(ErrorHoghough.NoValidGJariTax, "فایل با موفقیت بارگذاری و پردازش شد");
+            ErrorHoghoughDic.Add(ErrorHoghough.NoValidGJariTax, "ماليات غيرنقدي ماه جاري معتبر نمی باشد");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidMaskanMablagh, "مبلغ قابل احتساب بابت مسكن (بند الف ماده 83 ) معتبر نمی باشد");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidOtomobilMablagh, "مبلغ قابل احتساب بابت اتومبيل (بند ب ماده 83 ) معتبر نمی باشد");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidGTotalDaramad, "مبلغ پرداختي/ تخصيصي غيرنقدي معتبر نمی باشد");
@@ -264,7 +264,7 @@ namespace RadControlsWinFormsApp2
             ErrorKholListDic.Add(ErrorKholList.NoValidBankName, "كدنام بانك معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoBankName, "كدنام بانك وارد نشده است");
             ErrorKholListDic.Add(ErrorKholList.NoShobeName, "نام شعبه وارد نشده است");
-            ErrorKholListDic.Add(ErrorKholList.NoHesabNo, "نام شعبه وارد نشده است");
+            ErrorKholListDic.Add(ErrorKholList.NoHesabNo, "شماره حساب وارد نشده است");
             ErrorKholListDic.Add(ErrorKholList.NoValidChequeDate, "تاريخ چك معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoChequeDate, "تاريخ چك وارد نشده است");
             ErrorKholListDic.Add(ErrorKholList.NoValidChequeSeriNo, "شماره سريال چك معتبر نمی باشد");

@@ -1,4 +1,3 @@
-using Stimulsoft.Base;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -374,13 +373,13 @@ namespace RadControlsWinFormsApp2
                                         sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int numbe3)) ? numbe3 + 1 : 0)); //نوع پرداخت
                                         sw3.Write("," + dt.Rows[i]["Number_real_worked_month"].ToString());
                                         int yesno = 0;
-                                        // Written as 1 for "false" and 2 for "true". Any other
+                                        // Written as 1 for "False" and 2 for "True". Any other
                                         // text, including empty, gives 0.
-                                        if (dt.Rows[i]["last_month_salary"].ToString() == "false")
+                                        if (dt.Rows[i]["last_month_salary"].ToString() == "False")
                                         {
                                             yesno = 1;
                                         }
-                                        else if (dt.Rows[i]["last_month_salary"].ToString() == "true")
+                                        else if (dt.Rows[i]["last_month_salary"].ToString() == "True")
                                         {
                                             yesno = 2;
                                         }
@@ -443,11 +442,11 @@ namespace RadControlsWinFormsApp2
                                         sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int numbe3)) ? numbe3 + 1 : 0)); //نوع پرداخت
                                         sw3.Write("," + dt.Rows[i]["Number_real_worked_month"].ToString());
                                         int yesNo = 0;
-                                        if (dt.Rows[i]["last_month_salary"].ToString() == "false")
+                                        if (dt.Rows[i]["last_month_salary"].ToString() == "False")
                                         {
                                             yesNo = 1;
                                         }
-                                        else if (dt.Rows[i]["last_month_salary"].ToString() == "true")
+                                        else if (dt.Rows[i]["last_month_salary"].ToString() == "True")
                                         {
                                             yesNo = 2;
                                         }
@@ -500,11 +499,11 @@ namespace RadControlsWinFormsApp2
                                         sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int numbe3)) ? numbe3 + 1 : 0)); //نوع پرداخت
                                         sw3.Write("," + dt.Rows[i]["Number_real_worked_month"].ToString());
                                         int yesNo = 0;
-                                        if (dt.Rows[i]["last_month_salary"].ToString() == "false")
+                                        if (dt.Rows[i]["last_month_salary"].ToString() == "False")
                                         {
                                             yesNo = 1;
                                         }
-                                        else if (dt.Rows[i]["last_month_salary"].ToString() == "true")
+                                        else if (dt.Rows[i]["last_month_salary"].ToString() == "True")
                                         {
                                             yesNo = 2;
                                         }

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
-using ExcelLibrary.SpreadSheet;
 using Telerik.WinControls.UI;
 using System.Threading;
 using Telerik.WinControls.UI.Export;

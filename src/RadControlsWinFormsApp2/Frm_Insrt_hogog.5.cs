@@ -1,11 +1,6 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using Stimulsoft.Report;
 using System.Data.OleDb;
-using Telerik.WinControls.UI;
-using Telerik.WinControls;
-using Telerik.WinControls.Data;
 using CalcEngine;
 
 namespace RadControlsWinFormsApp2

@@ -268,42 +268,41 @@ namespace RadControlsWinFormsApp2
 
         private void tabPage10_Click(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged));
         }
 
         private void txtother_eventual_cash_payments_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged));
+            tb_TextChanged(txtother_eventual_cash_payments, new EventHandler(txtother_eventual_cash_payments_TextChanged));
         }
 
         private void txtBonus_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged));
+            tb_TextChanged(txtBonus, new EventHandler(txtBonus_TextChanged));
         }
 
         private void txtUncontious_outstanding_payments_received_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged));
+            tb_TextChanged(txtUncontious_outstanding_payments_received, new EventHandler(txtUncontious_outstanding_payments_received_TextChanged));
         }
 
         private void txtTotal_uncontinous_payments_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged));
+            tb_TextChanged(txtTotal_uncontinous_payments, new EventHandler(txtTotal_uncontinous_payments_TextChanged));
         }
 
         private void txtStandard_annual_income_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged));
+            tb_TextChanged(txtStandard_annual_income, new EventHandler(txtStandard_annual_income_TextChanged));
         }
 
         private void txtNon_cash_uncontinous_benefit_current_month_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged)); ;
+            tb_TextChanged(txtUncontinous_benefit_current, new EventHandler(txtUncontinous_benefit_current_TextChanged)); ;
         }
 
         private void txtOutcome_tax_table_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtExemption_91, new EventHandler(txtExemption_91_TextChanged));
+            tb_TextChanged(txtOutcome_tax_table, new EventHandler(txtOutcome_tax_table_TextChanged));
         }
 
         private void insert_add(object sender, System.EventArgs e)

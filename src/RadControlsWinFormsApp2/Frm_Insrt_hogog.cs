@@ -2,7 +2,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using System.Data.SqlClient;
 
 namespace RadControlsWinFormsApp2
 {

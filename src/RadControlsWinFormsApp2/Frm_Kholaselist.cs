@@ -3,18 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ExcelLibrary;
-using ExcelLibrary.SpreadSheet;
 using System.Data.OleDb;
-using Telerik.WinControls.UI;
-using Telerik.WinControls;
 using System.Text.RegularExpressions;
 using System.IO;
 using Stimulsoft.Report;
-using SabteAhvalLibrary;
-using DevComponents.DotNetBar;
 using System.Resources;
-using Janus.Windows.GridEX;
 
 namespace RadControlsWinFormsApp2
 {
@@ -150,8 +143,7 @@ namespace RadControlsWinFormsApp2
         public int i { get; set; }
         /// <summary>
         /// Save handler. i counts successful saves in this form instance. At 0 the row is looked up
-        /// and then inserted or updated; at 1 it is updated by IDlist_new_preview. Any other value
-        /// matches neither branch, and the click then does nothing.
+        /// and then inserted or updated; after that it is updated by IDlist_new_preview.
         /// </summary>
         public void radButton1_Click(object sender, EventArgs e)
         {
@@ -161,7 +153,7 @@ namespace RadControlsWinFormsApp2
             {
                 IDlist_new_preview = IDlist_old_preview;
             }
-            if (i == 1)
+            if (i >= 1)
             {
                 #region check sahe khali
                 // Indexes 0 and 4 are the two cheque kinds, and only they require branch, account
@@ -798,7 +790,7 @@ namespace RadControlsWinFormsApp2
             month = Convert.ToInt32(tarikh[1]);
             day = Convert.ToInt32(tarikh[2]);
             // Months 1 to 6 allow up to 31 days and months 7 to 11 up to 30. Month 12 allows up to
-            // 29, or 30 when (year - 1387) is a multiple of 4.
+            // 29, or 30 in a Persian leap year.
             if (month > 12 || month <= 0)
             {
                 flag = false;
@@ -812,9 +804,7 @@ namespace RadControlsWinFormsApp2
             }
             else if (month == 12)
             {
-                // Worked numbers: 1391/12/30 gives (1391 - 1387) % 4 = 0 and passes. 1392/12/30
-                // gives 5 % 4 = 1 and fails, while 1392/12/29 passes.
-                if ((year - 1387) % 4 == 0)
+                if (new System.Globalization.PersianCalendar().IsLeapYear(year))
                 {
                     if (day >= 31 || day < 1)
                     {

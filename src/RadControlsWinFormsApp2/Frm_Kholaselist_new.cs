@@ -6,12 +6,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Data.OleDb;
 using Stimulsoft.Report;
-using SabteAhvalLibrary;
-using ExcelLibrary.SpreadSheet;
-using ExcelLibrary.BinaryFileFormat;
-using ExcelLibrary.CompoundDocumentFormat;
 using System.Net.Mail;
-using Telerik.WinControls.UI;
 
 
 namespace RadControlsWinFormsApp2
@@ -97,14 +92,13 @@ namespace RadControlsWinFormsApp2
                     report1["tarikhsabt"] = DR["RoznameDate"].ToString();
                     report1["teadadkol"] = DR["KarkonanNo"];
                     report1["teadadforighn"] = DR["KharejiNo"];
-                    // Here the raw stored index is passed. Printing passes a label built from it
-                    // instead.
-                    report1["noepardakht"] = DR["NahveyePardakht"].ToString();
+                    // The same labels as printing: index -1 to 7 picks its entry.
+                    report1["NahveyePardakht"] = new string[] { "انتخاب نشده", "واریز غیرنقدی", "واریز نقدی", "واریز غیرنقدی", "واریز غیرنقدی", "واریز غیرنقدی", "واریز نقدی", "واریز غیرنقدی", "ارائه لیست بدون پرداخت مالیات" }[Convert.ToInt32(DR["NahveyePardakht"]) + 1];
                     report1["mablaghpardakhti"] = DR["MablagPardakhti"];
                     report1["shomaresari"] = DR["ChequeSeriNo"];
                     report1["tarikhcheque"] = DR["ChequeDate"].ToString();
-                    // Here the raw stored index is passed. Printing passes index + 1 instead.
-                    report1["bankname"] = DR["BankName"].ToString();
+                    // As in printing, the bank is printed as index + 1.
+                    report1["bankname"] = DR["BankName"].ToString() == "-1" ? "انتخاب نشده" : (Convert.ToInt32(DR["BankName"]) + 1).ToString();
                     report1["bankshobeh"] = DR["ShobeName"];
                     report1["shomarehesab"] = DR["HesabNo"];
                     report1.Show(true);
@@ -127,13 +121,13 @@ namespace RadControlsWinFormsApp2
         public int i { get; set; }
         /// <summary>
         /// The designer creates this button hidden. Saving needs the payment date and amount, plus
-        /// the cheque fields when index 1 is chosen.
+        /// the cheque fields when a cheque (index 0 or 4) is chosen.
         /// </summary>
         public void radButton1_Click(object sender, EventArgs e)
         {
-            // Index 1 is the choice that enables the cheque group, so only then are branch,
-            // account and bank required as well.
-            if ((cmNahveyePardakht.SelectedIndex == 1))
+            // Indexes 0 and 4 are the cheques that enable the cheque group, so only then are
+            // branch, account and bank required as well.
+            if ((cmNahveyePardakht.SelectedIndex == 0 || cmNahveyePardakht.SelectedIndex == 4))
             {
                 if (String.IsNullOrWhiteSpace(txtShobeName.Text)) { txtShobeName.BackColor = Color.Yellow; }
                 if (String.IsNullOrWhiteSpace(txtHesabNo.Text)) { txtHesabNo.BackColor = Color.Yellow; }
@@ -150,7 +144,7 @@ namespace RadControlsWinFormsApp2
                     return;
                 }
             }
-            else if (cmNahveyePardakht.SelectedIndex != 1)
+            else if (cmNahveyePardakht.SelectedIndex != 0 && cmNahveyePardakht.SelectedIndex != 4)
             {
                 if (String.IsNullOrWhiteSpace(txtMablagPardakhti.Text)) { txtMablagPardakhti.BackColor = Color.Yellow; }
                 if (txtRoznameDate.Text == "    /  /") { txtRoznameDate.BackColor = Color.Yellow; }
@@ -247,15 +241,15 @@ namespace RadControlsWinFormsApp2
         {
             // These fields are saved whether enabled or not. When disabled, they still send their
             // current text, which starts as "0".
-            if (cmNahveyePardakht.SelectedIndex == 3)
+            if (cmNahveyePardakht.SelectedIndex == 6)
             {
                 txtkhazaneh.Enabled = true;
                 txtdatekhazaneh.Enabled = true;
             }
             else { txtkhazaneh.Enabled = false; txtdatekhazaneh.Enabled = false; }
-            // Index 1 enables the same cheque fields that radButton1_Click requires for that
-            // choice.
-            if (cmNahveyePardakht.SelectedIndex == 1)
+            // The cheques, index 0 and 4, enable the same cheque fields that radButton1_Click
+            // requires for them.
+            if (cmNahveyePardakht.SelectedIndex == 0 || cmNahveyePardakht.SelectedIndex == 4)
             {
                 groupBox4.Enabled = true;
             }
@@ -265,7 +259,7 @@ namespace RadControlsWinFormsApp2
             }
         }
         /// <summary>
-        /// Builds the same report as the load, but turns the payment method and bank indices into
+        /// Builds the same report as the load, with the payment method and bank indices turned into
         /// printable text.
         /// </summary>
         public void printsumarry_Click(object sender, EventArgs e)
@@ -345,7 +339,7 @@ namespace RadControlsWinFormsApp2
                     {
                         txtTest = "واریز نقدی";
                     }
-                    report1["noepardakht"] = txtTest;
+                    report1["NahveyePardakht"] = txtTest;
                     report1["mablaghpardakhti"] = DR["MablagPardakhti"];
                     report1["shomaresari"] = DR["ChequeSeriNo"];
                     report1["tarikhcheque"] = DR["ChequeDate"].ToString();

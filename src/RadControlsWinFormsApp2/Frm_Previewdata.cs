@@ -8,7 +8,6 @@ namespace RadControlsWinFormsApp2
     using System.Data;
     using System.Windows.Forms;
     using System.Data.OleDb;
-    using Stimulsoft.Report;
 
     public partial class Frm_Previewdata : Form
     {

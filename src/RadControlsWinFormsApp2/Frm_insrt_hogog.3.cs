@@ -1,14 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using Stimulsoft.Report.Print;
-using Stimulsoft.Report;
-using Stimulsoft.Report.Dictionary;
-using System.Data.SqlClient;
-using Stimulsoft.Base;
 using TaxSalary;
 using System.Text.RegularExpressions;
-using Telerik.WinControls.UI;
 
 namespace RadControlsWinFormsApp2
 {
@@ -272,8 +266,6 @@ namespace RadControlsWinFormsApp2
                                  new Regex(@"^\d{2}/\d{1}/\d{1}")
                               };
 
-            // Reference year for the four-year leap cycle used only for month 12.
-            int PerYear = 1387;
             int y = 0;
             int m = 0;
             int d = 0;
@@ -316,10 +308,9 @@ namespace RadControlsWinFormsApp2
                 else
                     if (m == 12)
                     {
-                        // Day 30 of month 12 is accepted only when the year differs from 1387 by a
-                        // multiple of 4; for example 1391 gives 4 % 4 == 0, so days 1 to 30 pass,
-                        // while 1390 gives 3, so only days 1 to 29 pass.
-                        if ((y - PerYear) % 4 == 0)
+                        // Day 30 of month 12 is accepted only in a Persian leap year; for example
+                        // 1403 and 1408 allow days 1 to 30, while 1404 allows only days 1 to 29.
+                        if (y > 0 && new System.Globalization.PersianCalendar().IsLeapYear(y))
                         {
                             if (d >= 31 || d < 1)
                                 is_valid = false;

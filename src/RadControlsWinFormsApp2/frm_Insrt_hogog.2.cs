@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Janus.Windows.GridEX;
-using DevComponents.DotNetBar;
 
 namespace RadControlsWinFormsApp2
 {

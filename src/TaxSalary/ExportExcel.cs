@@ -20,8 +20,8 @@ namespace TaxSalary
             _frmwait.ShowDialog();
         }
         /// <summary>
-        /// Writes all grid rows to a file the user picks. FileMode.CreateNew throws if the file
-        /// exists, and every exception is reported with the same message.
+        /// Writes all grid rows to a file the user picks; a file that exists (the dialog has asked
+        /// about it) is overwritten. Every exception is reported with the same message.
         /// </summary>
         public void ToExcel(GridEX Grid)
         {
@@ -35,7 +35,7 @@ namespace TaxSalary
             try
             {
                 showwait();
-                stream = new FileStream(Dlg.FileName, FileMode.CreateNew);
+                stream = new FileStream(Dlg.FileName, FileMode.Create);
                 excelExporter = new GridEXExporter();
                 excelExporter.ExportMode = ExportMode.AllRows;
                 excelExporter.GridEX = Grid;

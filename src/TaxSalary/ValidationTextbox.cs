@@ -218,6 +218,10 @@ namespace TaxSalary
 			set
 			{
 				ShowTick = value;
+				if (DisplayTickOnValidChanged != null)
+				{
+					DisplayTickOnValidChanged();
+				}
 			}
 		}
 		#endregion
@@ -226,25 +230,25 @@ namespace TaxSalary
 
 		#region AllowNullChanged event handlers
 		/// <summary>
-		/// Revalidation here checks only Text against null; it does not apply the format rules.
+		/// An empty box is refused when AllowNull is false; any other text is judged by the format rules.
 		/// </summary>
 		private void ValTextBox_AllowNullChanged()
 		{
 			if (AllowNull == false)
 			{
-				if (Text == null)
+				if (Text == "")
 				{
 					InvalidErrorProvider.SetError(this, "Invalid Input: This textbox must not be empty.");
 					Invalid();
 				}
 				else
 				{
-					Valid();
+					Validate();
 				}
 			}
 			else
 			{
-				Valid();
+				Validate();
 			}
 		}
 		#endregion
@@ -377,7 +381,7 @@ namespace TaxSalary
 							}
 							if (invalidcount > 0)
 							{
-								InvalidErrorProvider.SetError(this, "ورودی نادرست: شامل عدد و کاراکترهای خاص نباشد.");
+								InvalidErrorProvider.SetError(this, "ورودی نادرست: فقط شامل عدد باشد.");
 								Invalid();
 							}
 							else
@@ -401,7 +405,7 @@ namespace TaxSalary
 							}
 							if (invalidcount > 0)
 							{
-								InvalidErrorProvider.SetError(this, "ورودی نادرست: شامل عدد و کاراکترهای خاص نباشد.");
+								InvalidErrorProvider.SetError(this, "ورودی نادرست: فقط شامل عدد باشد.");
 								Invalid();
 							}
 							else
@@ -594,8 +598,9 @@ namespace TaxSalary
                           {
                               pressedKey = c;
                               // Currency accepts digits and group separators, plus at most one
-                              // decimal separator and at most one currency symbol. The symbol must
-                              // be a single character or Convert.ToChar throws.
+                              // decimal separator and at most one currency symbol. A symbol of more
+                              // than one character (e.g. "ریال") cannot be one of the characters, so
+                              // text holding it is refused.
                               if (!(Char.IsNumber(pressedKey)) && pressedKey!=Convert.ToChar(GSep))
                               {
                                   if (pressedKey==Convert.ToChar(DSep))
@@ -613,12 +618,12 @@ namespace TaxSalary
                                           invalidcount++;
                                       }
                                   }
-                                  else if (pressedKey==Convert.ToChar(CSym))
+                                  else if (CSym.Length == 1 && pressedKey==CSym[0])
                                   {
                                       int NoOfCurrSymbl=0;
                                       foreach (char c1 in Text)
                                       {
-                                          if (c1 == Convert.ToChar(CSym))
+                                          if (c1 == CSym[0])
                                           {
                                               NoOfCurrSymbl++;
                                           }
@@ -770,6 +775,28 @@ namespace TaxSalary
 							}
 						}
 						break;
+
+					// Any characters are accepted; only the letters must be upper (or lower) case.
+					case ValidationTypes.UpperCaseAll:
+					case ValidationTypes.LowerCaseAll:
+						invalidcount = 0;
+						foreach (char c in Text)
+						{
+							if (Char.IsLetter(c) && (ValidationFormat == ValidationTypes.UpperCaseAll ? !Char.IsUpper(c) : !Char.IsLower(c)))
+							{
+								invalidcount++;
+							}
+						}
+						if (invalidcount > 0)
+						{
+							InvalidErrorProvider.SetError(this, ValidationFormat == ValidationTypes.UpperCaseAll ? "ورودی نادرست: حروف باید بزرگ باشند." : "ورودی نادرست: حروف باید کوچک باشند.");
+							Invalid();
+						}
+						else
+						{
+							Valid();
+						}
+						break;
 				}
 			}
 			else
@@ -918,9 +945,9 @@ namespace TaxSalary
 					string integerpart="";
 					string decimalpart="";
 					int decimalindex=Text.IndexOf( Convert.ToChar(DSep));
-					// Only an index above zero splits the text; a separator in first position, or
-					// none at all, makes the whole text the integer part.
-					if(decimalindex > 0)
+					// A separator (even in first position) splits the text; with none, the whole text
+					// is the integer part.
+					if(decimalindex >= 0)
 					{
 						integerpart = this.Text.Substring (0,decimalindex);
 						// The decimal part keeps its separator, so "1234567.89" becomes

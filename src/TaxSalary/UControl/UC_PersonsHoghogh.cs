@@ -147,8 +147,8 @@ namespace TaxSalary.UControl
                 myCommand.Parameters.AddWithValue("@insurance_expenses_137", int.Parse(txtInsurance_expenses_137.Text));
                 myCommand.Parameters.AddWithValue("@housing_bank_139", int.Parse(txtHousing_bank_139.Text));
                 myCommand.Parameters.AddWithValue("@other_exemption", int.Parse(txtOther_exemption.Text));
+                myCommand.Parameters.AddWithValue("@total_exemption_deduction", int.Parse(txttotal_exemption_deduction.Text));
                 myCommand.Parameters.AddWithValue("@sum_exemptions_deductions_to_last_month", int.Parse(txtsum_exemptions_deductions_to_last_month.Text));
-                myCommand.Parameters.AddWithValue("@total_cash_noncash_annual", int.Parse(txtTotal_cash_noncash_annual.Text));
                 myCommand.Parameters.AddWithValue("@total_cash_noncash_annual", int.Parse(txtTotal_cash_noncash_annual.Text));
                 myCommand.Parameters.AddWithValue("@outcome_tax_table", int.Parse(txtOutcome_tax_table.Text));
                 myCommand.Parameters.AddWithValue("@continous_tax_year_to_previous_month", int.Parse(txtcontinous_tax_year_to_previous_month.Text));
@@ -290,8 +290,8 @@ namespace TaxSalary.UControl
                 txtOutstanding_payments_received_rial.Text = myreader["outstanding_payments_received_rial"].ToString();
 
             }
-            // Only the reader is closed here.
             myreader.Close();
+            myConnection.Close();
         }
 
         /// <summary>

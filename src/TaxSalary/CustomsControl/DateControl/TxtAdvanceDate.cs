@@ -44,9 +44,9 @@ namespace TaxSalary.CustomsControl.DateControl
         void TxtAdvanceDate_Resize(object sender, EventArgs e)
         {
             // Resize is used as the point where the design-time ShowCurrentDate value is applied,
-            // and it resets the text to today each time the control resizes.
+            // once, so a later resize keeps the date typed in.
             CurrentDate = ShowCurrentDate;
-            if (CurrentDate == true) { this.Text = ChangeToShamsi(System.DateTime.Now); }
+            if (CurrentDate == true && AllowchangeTxtDate) { AllowchangeTxtDate = false; this.Text = ChangeToShamsi(System.DateTime.Now); }
         }
 
         void TxtAdvanceDate_KeyDown(object sender, KeyEventArgs e)
@@ -61,6 +61,9 @@ namespace TaxSalary.CustomsControl.DateControl
                 if (this.SelectionStart < year_count + 1) { SelectDay(this); }
                 else if (this.SelectionStart < year_count + month_count + 1) { SelectYear(this); }
                 else { SelectMonth(this); }
+                // Marked handled, so the TextBox's own caret move does not undo the segment
+                // selection made here; the same goes for Right, Up and Down.
+                e.Handled = true;
             }
             else if (e.KeyCode == Keys.Right)
             {
@@ -69,9 +72,10 @@ namespace TaxSalary.CustomsControl.DateControl
                 if (this.SelectionStart <= year_count) { SelectMonth(this); }
                 else if (this.SelectionStart < year_count + month_count + 2) { SelectDay(this); }
                 else { SelectYear(this); }
+                e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Up) { UpperDownerValue(this, true); }
-            else if (e.KeyCode == Keys.Down) { UpperDownerValue(this, false); }
+            else if (e.KeyCode == Keys.Up) { UpperDownerValue(this, true); e.Handled = true; }
+            else if (e.KeyCode == Keys.Down) { UpperDownerValue(this, false); e.Handled = true; }
             else if ((int)e.KeyCode >= (int)48 + 48 & (int)e.KeyCode <= (int)57 + 48)
             {
                 // Numeric keypad keys arrive as codes 96-105; subtracting 48 turns them into the
@@ -310,51 +314,11 @@ namespace TaxSalary.CustomsControl.DateControl
         }
         private void Shamsi(ref int Y, ref int M, ref int D)
         {
-            // The solar year begins about 21 March. Before then subtract 622, otherwise 621; for
-            // example 2023-03-21 maps to 1402/01/01.
-            if (M < 3 | M == 3 & D < 21) { Y = Y - 622; }
-            else { Y = Y - 621; }
-            // Fixed day offsets per Gregorian month, e.g. 10 January becomes month 10, day 20. The
-            // offsets ignore leap years, so dates near a boundary can land a day off.
-            switch (M)
-            {
-                case 1:
-                    if (D < 21) { M = 10; D = D + 10; }
-                    else { M = 11; D = D - 20; }
-                    break;
-                case 2:
-                    if (D < 20) { M = 11; D = D + 11; }
-                    else { M = 12; D = D - 19; }
-                    break;
-                case 3:
-                    if (D < 21) { M = 12; D = D + 9; }
-                    else { M = 1; D = D - 20; }
-                    break;
-                case 4:
-                    if (D < 21) { M = 1; D = D + 11; }
-                    else { M = 2; D = D - 20; }
-                    break;
-                case 5:
-                case 6:
-                    if (D < 22) { M = M - 3; D = D + 10; }
-                    else { M = M - 2; D = D - 21; }
-                    break;
-                case 7:
-                case 8:
-                case 9:
-                    if (D < 23) { M = M - 3; D = D + 9; }
-                    else { M = M - 2; D = D - 22; }
-                    break;
-                case 10:
-                    if (D < 23) { M = 7; D = D + 8; }
-                    else { M = 8; D = D - 22; }
-                    break;
-                case 11:
-                case 12:
-                    if (D < 22) { M = M - 3; D = D + 9; }
-                    else { M = M - 2; D = D - 21; }
-                    break;
-            }
+            // The solar date of the Gregorian Y/M/D, leap years of both calendars included; for
+            // example 2024-03-20 maps to 1403/01/01.
+            System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
+            DateTime g = new DateTime(Y, M, D);
+            Y = pc.GetYear(g); M = pc.GetMonth(g); D = pc.GetDayOfMonth(g);
         }
         private void My_SelectNextControl(string number, TextBox txt)
         {
