@@ -108,7 +108,10 @@ namespace RadControlsWinFormsApp2
 
         private void btnKarfarma_Click(object sender, EventArgs e)
         {
-            new Frm_Karfarma().ShowDialog();
+            using (Frm_Karfarma karfarma = new Frm_Karfarma())
+            {
+                karfarma.ShowDialog();
+            }
             this.Frm_Main_Load(null, null);
         }
 
@@ -118,6 +121,7 @@ namespace RadControlsWinFormsApp2
             karkonan.idkarfarma = this.idkarfarma;
             karkonan.flag_kar = 0;
             karkonan.ShowDialog();
+            karkonan.Dispose();
         }
 
         /// <summary>
@@ -158,6 +162,7 @@ namespace RadControlsWinFormsApp2
             show.IDKARFARMA = this.idkarfarma;
             show.idlist_karkonan = this.idlist;
             show.ShowDialog();
+            show.Dispose();
         }
 
         /// <summary>
@@ -211,6 +216,7 @@ namespace RadControlsWinFormsApp2
             hoghogh.idkarfarma_hoghogh = this.idkarfarma;
             hoghogh.idlist_hoghogh_old = 0;
             hoghogh.ShowDialog();
+            hoghogh.Dispose();
         }
 
         private void btnKholase_Click(object sender, EventArgs e)
@@ -219,6 +225,15 @@ namespace RadControlsWinFormsApp2
             kholase.IDlist_new_preview = this.idlist;
             kholase.IDlist_old_preview = this.idlist;
             kholase.id_flag_CONTORL_wizard_khol = 1;
+            // The page saves these public boxes as they stand, so they start from the stored summary.
+            foreach (DataRow row in this.Select("SELECT JariSumHogog, JariSumMashmol, JariTax, KarkonanNo, KharejiNo FROM TBKhoList WHERE ID_list = ?;", this.idlist).Rows)
+            {
+                kholase.txtJariSumHogog.Text = row[0].ToString();
+                kholase.txtJariSumMashmol.Text = row[1].ToString();
+                kholase.txtJariTax.Text = row[2].ToString();
+                kholase.txtKarkonanNo.Text = row[3].ToString();
+                kholase.txtKharejiNo.Text = row[4].ToString();
+            }
             this.ShowPage(kholase);
             this.btnSave.Enabled = this.btnPrint.Enabled = true;
         }
@@ -238,6 +253,7 @@ namespace RadControlsWinFormsApp2
             Frm_Kholaselist_new kholase = new Frm_Kholaselist_new();
             kholase.listid = this.idlist;
             kholase.ShowDialog();
+            kholase.Dispose();
         }
 
         private void btnCreateFile_Click(object sender, EventArgs e)
@@ -245,6 +261,7 @@ namespace RadControlsWinFormsApp2
             Frm_CreateFile file = new Frm_CreateFile();
             file.IDlist = this.idlist;
             file.ShowDialog();
+            file.Dispose();
         }
 
         protected override void Dispose(bool disposing)
