@@ -41,9 +41,9 @@ namespace RadControlsWinFormsApp2
            
             // The start and end dates passed in are shown first. A matched saved record replaces
             // both, so these values remain only when nothing is found or the load fails before the
-            // date columns.
-            txtstartwork.Text = startwork;
-            txtendwork.Text = endwork;
+            // date columns. A caller that passes none (the view page) leaves them empty.
+            txtstartwork.Text = startwork ?? "";
+            txtendwork.Text = endwork ?? "";
             // All foreign-currency amount boxes start disabled. The load below still writes the
             // saved foreign amounts into them, so existing values stay visible as read-only until
             // something enables the boxes.

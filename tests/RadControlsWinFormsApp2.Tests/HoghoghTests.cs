@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -45,18 +44,23 @@ namespace RadControlsWinFormsApp2.Tests
             box.FindForm().SelectNextControl(box, true, true, true, true);
         }
 
-        /// <summary>Clicks a person on the page; the entry form that opens gets the salary and overtime, then is saved.</summary>
-        static void Enter(TestEnv env, Frm_Hoghogh_Karmand page, int row, string salary, string overtime, Action<Frm_Insrt_hogog> check = null)
+        /// <summary>
+        /// Clicks a person on the page; the entry form that opens gets the salary and overtime,
+        /// is calculated, then saved. opened and calculated look at the form on the way.
+        /// </summary>
+        static void Enter(TestEnv env, Frm_Hoghogh_Karmand page, int row, string salary, string overtime,
+            Action<Frm_Insrt_hogog> opened = null, Action<Frm_Insrt_hogog> calculated = null)
         {
             env.OnForm<Frm_Insrt_hogog>(f =>
             {
-                check?.Invoke(f);
+                opened?.Invoke(f);
                 f.radioButton3.PerformClick();
                 Type(f.txtSum_ongoing_gross_salary_rial, salary);
                 f.radioButton10.PerformClick();
                 Type(f.txtGross_overtime_rial, overtime);
                 f.radioButton3.PerformClick();
                 TestEnv.Get<Button>(f, "button1").PerformClick();
+                calculated?.Invoke(f);
                 f.radButton1.PerformClick();
             });
             page.DgHoghogh.PerformCellClick(row, 0);
@@ -71,19 +75,8 @@ namespace RadControlsWinFormsApp2.Tests
                 Assert.Equal("3", TestEnv.Get<Label>(page, "lbltedad").Text);
                 Assert.Equal("0", TestEnv.Get<Label>(page, "label3").Text);
                 string[] shown = null;
-                env.OnForm<Frm_Insrt_hogog>(f =>
-                {
-                    f.radioButton3.PerformClick();
-                    Type(f.txtSum_ongoing_gross_salary_rial, "10000000");
-                    f.radioButton10.PerformClick();
-                    Type(f.txtGross_overtime_rial, "2000000");
-                    f.radioButton3.PerformClick();
-                    TestEnv.Get<Button>(f, "button1").PerformClick();
-                    shown = new[] { f.label13.Text, f.txtSum_ongoing_gross_salary_rial.Text, f.txtSum_ongoing_gross_salary.Text, f.txtGross_overtime.Text,
-                        f.txtTotal_taxable_ongoing_gross_cash_salary.Text, f.txtTotal_taxable_ongoing_cash_non_cash.Text };
-                    f.radButton1.PerformClick();
-                });
-                page.DgHoghogh.PerformCellClick(1, 0);
+                Enter(env, page, 1, "10000000", "2000000", calculated: f => shown = new[] { f.label13.Text, f.txtSum_ongoing_gross_salary_rial.Text,
+                    f.txtSum_ongoing_gross_salary.Text, f.txtGross_overtime.Text, f.txtTotal_taxable_ongoing_gross_cash_salary.Text, f.txtTotal_taxable_ongoing_cash_non_cash.Text });
                 Assert.Equal(new[] { "0000000002", "10,000,000", "10,000,000", "2,000,000", "10,000,000", "120,000,000" }, shown);
                 var rows = env.Query("SELECT Mellicode, IDkarfama, sum_ongoing_gross_salary_rial, sum_ongoing_gross_salary, gross_overtime, total_taxable_ongoing_gross_cash_salary, total_taxable_ongoing_cash_non_cash FROM TBHoghogh WHERE IDLISTHOGHOGH = 1");
                 Assert.Equal(new object[] { "0000000002", 1, 10000000.0, 10000000.0, 2000000.0, 10000000.0, 120000000.0 }, rows.Rows[0].ItemArray);
