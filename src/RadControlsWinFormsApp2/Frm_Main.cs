@@ -63,7 +63,10 @@ namespace RadControlsWinFormsApp2
             get { return this.cmbList.SelectedValue == null ? 0 : Convert.ToInt32(this.cmbList.SelectedValue); }
         }
 
-        private DataTable Select(string sql, params object[] values)
+        /// <summary>
+        /// Runs one statement with its values bound by position and returns the rows it gives.
+        /// </summary>
+        private DataTable Run(string sql, params object[] values)
         {
             OleDbConnection connect = new OleDbConnection();
             connect.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
@@ -85,7 +88,7 @@ namespace RadControlsWinFormsApp2
         {
             try
             {
-                this.cmbKarfarma.DataSource = this.Select("SELECT ID, Name FROM TBKarfarma ORDER BY ID;");
+                this.cmbKarfarma.DataSource = this.Run("SELECT ID, Name FROM TBKarfarma ORDER BY ID;");
                 this.cmbKarfarma_SelectedIndexChanged(null, null);
             }
             catch (Exception)
@@ -96,7 +99,7 @@ namespace RadControlsWinFormsApp2
 
         private void cmbKarfarma_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DataTable dt = this.Select("SELECT ID, ListYear, ListMonth, ListName FROM TBList WHERE IDkarfarma = ? ORDER BY ID;", this.idkarfarma);
+            DataTable dt = this.Run("SELECT ID, ListYear, ListMonth, ListName FROM TBList WHERE IDkarfarma = ? ORDER BY ID;", this.idkarfarma);
             dt.Columns.Add("Title");
             foreach (DataRow row in dt.Rows)
             {
@@ -138,12 +141,12 @@ namespace RadControlsWinFormsApp2
             }
             try
             {
-                this.Select("INSERT INTO TBList (IDkarfarma, ListYear, ListMonth, ListName, Hozeh) VALUES (?, ?, ?, ?, ?);", this.idkarfarma, year, month, this.txtListName.Text, this.txtHozeh.Text);
-                int id = Convert.ToInt32(this.Select("SELECT MAX(ID) FROM TBList WHERE IDkarfarma = ?;", this.idkarfarma).Rows[0][0]);
-                this.Select(@"INSERT INTO TBListkarkonan (ID, IDSeriallist, MelliCode, Name, Family, FatherName, Nationality, Noeinf, keshvar, KeshvarCode, PostCode, IDNo, Address, BirthDate, BirthPlace, Madrak, cellphone, Email)
+                this.Run("INSERT INTO TBList (IDkarfarma, ListYear, ListMonth, ListName, Hozeh) VALUES (?, ?, ?, ?, ?);", this.idkarfarma, year, month, this.txtListName.Text, this.txtHozeh.Text);
+                int id = Convert.ToInt32(this.Run("SELECT MAX(ID) FROM TBList WHERE IDkarfarma = ?;", this.idkarfarma).Rows[0][0]);
+                this.Run(@"INSERT INTO TBListkarkonan (ID, IDSeriallist, MelliCode, Name, Family, FatherName, Nationality, Noeinf, keshvar, KeshvarCode, PostCode, IDNo, Address, BirthDate, BirthPlace, Madrak, cellphone, Email)
                     SELECT ID, ?, MelliCode, Name, Family, FatherName, Nationality, Noeinf, keshvar, KeshvarCode, PostCode, IDNo, Address, BirthDate, BirthPlace, Madrak, cellphone, Email
                     FROM TBListkarkonan WHERE ID = ? AND IDSeriallist = 0;", id, this.idkarfarma);
-                this.Select(@"INSERT INTO TBShoghli (ID_tbshoghli, ID, IDSeriallist, MelliCode, Idkarmand, Semat, Sabege, EstekhdamType, StartWork, EndWork, MainEmployee, Retired, RetiredDate, Rasteh, InsuNo, BimehType, BimehName, Workstation, Vazeiatmahalkhadmat, Vaziatkarmand, Noegharadad)
+                this.Run(@"INSERT INTO TBShoghli (ID_tbshoghli, ID, IDSeriallist, MelliCode, Idkarmand, Semat, Sabege, EstekhdamType, StartWork, EndWork, MainEmployee, Retired, RetiredDate, Rasteh, InsuNo, BimehType, BimehName, Workstation, Vazeiatmahalkhadmat, Vaziatkarmand, Noegharadad)
                     SELECT n.ID_tbkarkonan, n.ID, n.IDSeriallist, n.MelliCode, s.Idkarmand, s.Semat, s.Sabege, s.EstekhdamType, s.StartWork, s.EndWork, s.MainEmployee, s.Retired, s.RetiredDate, s.Rasteh, s.InsuNo, s.BimehType, s.BimehName, s.Workstation, s.Vazeiatmahalkhadmat, s.Vaziatkarmand, s.Noegharadad
                     FROM (TBShoghli AS s INNER JOIN TBListkarkonan AS o ON s.ID_tbshoghli = o.ID_tbkarkonan) INNER JOIN TBListkarkonan AS n ON (o.ID = n.ID AND o.MelliCode = n.MelliCode)
                     WHERE o.IDSeriallist = 0 AND n.IDSeriallist = ? AND n.ID = ?;", id, this.idkarfarma);
@@ -197,7 +200,7 @@ namespace RadControlsWinFormsApp2
         private void btnHoghogh_Click(object sender, EventArgs e)
         {
             List<string[]> mylist = new List<string[]>();
-            foreach (DataRow row in this.Select("SELECT TBListkarkonan.MelliCode, TBListkarkonan.Name, TBListkarkonan.Family, TBShoghli.StartWork, TBShoghli.EndWork FROM TBListkarkonan INNER JOIN TBShoghli ON TBListkarkonan.ID_tbkarkonan = TBShoghli.ID_tbshoghli WHERE TBListkarkonan.IDSeriallist = ? ORDER BY TBListkarkonan.ID_tbkarkonan;", this.idlist).Rows)
+            foreach (DataRow row in this.Run("SELECT TBListkarkonan.MelliCode, TBListkarkonan.Name, TBListkarkonan.Family, TBShoghli.StartWork, TBShoghli.EndWork FROM TBListkarkonan INNER JOIN TBShoghli ON TBListkarkonan.ID_tbkarkonan = TBShoghli.ID_tbshoghli WHERE TBListkarkonan.IDSeriallist = ? ORDER BY TBListkarkonan.ID_tbkarkonan;", this.idlist).Rows)
             {
                 mylist.Add(new string[] { row[0].ToString(), row[1].ToString(), row[2].ToString(), row[3].ToString(), row[4].ToString() });
             }
@@ -226,7 +229,7 @@ namespace RadControlsWinFormsApp2
             kholase.IDlist_old_preview = this.idlist;
             kholase.id_flag_CONTORL_wizard_khol = 1;
             // The page saves these public boxes as they stand, so they start from the stored summary.
-            foreach (DataRow row in this.Select("SELECT JariSumHogog, JariSumMashmol, JariTax, KarkonanNo, KharejiNo FROM TBKhoList WHERE ID_list = ?;", this.idlist).Rows)
+            foreach (DataRow row in this.Run("SELECT JariSumHogog, JariSumMashmol, JariTax, KarkonanNo, KharejiNo FROM TBKhoList WHERE ID_list = ?;", this.idlist).Rows)
             {
                 kholase.txtJariSumHogog.Text = row[0].ToString();
                 kholase.txtJariSumMashmol.Text = row[1].ToString();
