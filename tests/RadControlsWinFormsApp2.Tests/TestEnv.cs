@@ -33,6 +33,7 @@ namespace RadControlsWinFormsApp2.Tests
         readonly Dictionary<Type, Action<Form>> handlers = new Dictionary<Type, Action<Form>>();
         readonly List<Form> seen = new List<Form>();
         Exception failure;
+        int waited;
 
         public static void Run(Action<TestEnv> body)
         {
@@ -93,6 +94,11 @@ namespace RadControlsWinFormsApp2.Tests
             foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
             {
                 if (!f.Visible || seen.Contains(f)) continue;
+                var dialog = f.GetType().GetField("owner", Any)?.GetValue(f) as FileDialog;
+                // Mono fills a file dialog's folder view on a worker thread that fails once the
+                // dialog is gone, so the dialog is answered after a pause.
+                if (dialog != null && ++waited < 15) continue;
+                waited = 0;
                 seen.Add(f);
                 if (f.GetType().Name == "MessageBoxForm")
                 {
@@ -100,7 +106,7 @@ namespace RadControlsWinFormsApp2.Tests
                     Messages.Add(text);
                     f.DialogResult = Answer(text);
                 }
-                else if (f.GetType().GetField("owner", Any)?.GetValue(f) is FileDialog dialog)
+                else if (dialog != null)
                 {
                     if (FileName == null) { f.DialogResult = DialogResult.Cancel; continue; }
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = FileName;
