@@ -3,13 +3,7 @@
 # Installs the Debian packages a new machine lacks. Prints "N passed, N failed" last.
 set -uo pipefail
 cd "$(dirname "$0")"
-need=""
-command -v mono >/dev/null && command -v mcs >/dev/null || need="mono-complete"
-[ -f /usr/lib/mono/4.5/Mono.Data.Sqlite.dll ] || need="$need libmono-sqlite4.0-cil"
-command -v xvfb-run >/dev/null && command -v xauth >/dev/null || need="$need xvfb xauth"
-if [ -n "$need" ]; then
-  apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y $need || exit 1
-fi
+bash setup.sh || exit 1
 export MONO_IOMAP=all
 dotnet build tests/RadControlsWinFormsApp2.Tests -c Release -v q -nologo || { echo "0 passed, 1 failed"; exit 1; }
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
