@@ -159,8 +159,24 @@ namespace RadControlsWinFormsApp2
             }
         }
 
+        /// <summary>
+        /// Tells the user to choose a list and returns false while none is chosen.
+        /// </summary>
+        private bool ListChosen()
+        {
+            if (this.idlist == 0)
+            {
+                MessageBox.Show("! مقادیر الزامی را وارد نمایید", "اخطار سیستم", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            return this.idlist != 0;
+        }
+
         private void btnShowKarkonan_Click(object sender, EventArgs e)
         {
+            if (!this.ListChosen())
+            {
+                return;
+            }
             Frm_Show_karkonan show = new Frm_Show_karkonan();
             show.IDKARFARMA = this.idkarfarma;
             show.idlist_karkonan = this.idlist;
@@ -175,6 +191,7 @@ namespace RadControlsWinFormsApp2
         {
             this.btnClose_Click(null, null);
             page.TopLevel = false;
+            page.StartPosition = FormStartPosition.Manual;
             page.Location = new Point(0, 0);
             this.panel1.Controls.Add(page);
             page.Show();
@@ -191,6 +208,10 @@ namespace RadControlsWinFormsApp2
 
         private void btnPreview_Click(object sender, EventArgs e)
         {
+            if (!this.ListChosen())
+            {
+                return;
+            }
             Frm_Previewdata preview = new Frm_Previewdata();
             preview.IDkarfarma_preview = this.idkarfarma;
             preview.IDlist_new_preview = this.idlist;
@@ -199,6 +220,10 @@ namespace RadControlsWinFormsApp2
 
         private void btnHoghogh_Click(object sender, EventArgs e)
         {
+            if (!this.ListChosen())
+            {
+                return;
+            }
             List<string[]> mylist = new List<string[]>();
             foreach (DataRow row in this.Run("SELECT TBListkarkonan.MelliCode, TBListkarkonan.Name, TBListkarkonan.Family, TBShoghli.StartWork, TBShoghli.EndWork FROM TBListkarkonan INNER JOIN TBShoghli ON TBListkarkonan.ID_tbkarkonan = TBShoghli.ID_tbshoghli WHERE TBListkarkonan.IDSeriallist = ? ORDER BY TBListkarkonan.ID_tbkarkonan;", this.idlist).Rows)
             {
@@ -214,6 +239,10 @@ namespace RadControlsWinFormsApp2
 
         private void btnHoghoghNew_Click(object sender, EventArgs e)
         {
+            if (!this.ListChosen())
+            {
+                return;
+            }
             Frm_Hoghogh_Karmand_new hoghogh = new Frm_Hoghogh_Karmand_new();
             hoghogh.idlist_hoghogh = this.idlist;
             hoghogh.idkarfarma_hoghogh = this.idkarfarma;
@@ -224,19 +253,26 @@ namespace RadControlsWinFormsApp2
 
         private void btnKholase_Click(object sender, EventArgs e)
         {
+            if (!this.ListChosen())
+            {
+                return;
+            }
             Frm_Kholaselist kholase = new Frm_Kholaselist();
             kholase.IDlist_new_preview = this.idlist;
             kholase.IDlist_old_preview = this.idlist;
             kholase.id_flag_CONTORL_wizard_khol = 1;
-            // The page saves these public boxes as they stand, so they start from the stored summary.
-            foreach (DataRow row in this.Run("SELECT JariSumHogog, JariSumMashmol, JariTax, KarkonanNo, KharejiNo FROM TBKhoList WHERE ID_list = ?;", this.idlist).Rows)
-            {
-                kholase.txtJariSumHogog.Text = row[0].ToString();
-                kholase.txtJariSumMashmol.Text = row[1].ToString();
-                kholase.txtJariTax.Text = row[2].ToString();
-                kholase.txtKarkonanNo.Text = row[3].ToString();
-                kholase.txtKharejiNo.Text = row[4].ToString();
-            }
+            // The page saves these public boxes as they stand: the month's sums of the list's
+            // salaries, its staff and, of them, the foreign nationals (Nationality 1).
+            DataRow row = this.Run(@"SELECT SUM(cash_noncash_ongoing_uncontinuous_salaries_current), SUM(total_taxable_ongoing_gross_cash_salary), SUM(net_tax),
+                (SELECT COUNT(*) FROM TBListkarkonan WHERE IDSeriallist = ?), (SELECT COUNT(*) FROM TBListkarkonan WHERE IDSeriallist = ? AND Nationality = 1)
+                FROM TBHoghogh WHERE IDLISTHOGHOGH = ?;", this.idlist, this.idlist, this.idlist).Rows[0];
+            kholase.txtJariSumHogog.Text = row[0] == DBNull.Value ? "0" : row[0].ToString();
+            kholase.txtJariSumMashmol.Text = row[1] == DBNull.Value ? "0" : row[1].ToString();
+            kholase.txtJariTax.Text = row[2] == DBNull.Value ? "0" : row[2].ToString();
+            kholase.txtKarkonanNo.Text = row[3].ToString();
+            kholase.txtKharejiNo.Text = row[4].ToString();
+            // A stored summary counts as saved, so the page updates it and prints it at once.
+            kholase.i = this.Run("SELECT ID_list FROM TBKhoList WHERE ID_list = ?;", this.idlist).Rows.Count > 0 ? 1 : 0;
             this.ShowPage(kholase);
             this.btnSave.Enabled = this.btnPrint.Enabled = true;
         }
@@ -253,6 +289,10 @@ namespace RadControlsWinFormsApp2
 
         private void btnKholaseNew_Click(object sender, EventArgs e)
         {
+            if (!this.ListChosen())
+            {
+                return;
+            }
             Frm_Kholaselist_new kholase = new Frm_Kholaselist_new();
             kholase.listid = this.idlist;
             kholase.ShowDialog();
@@ -261,6 +301,10 @@ namespace RadControlsWinFormsApp2
 
         private void btnCreateFile_Click(object sender, EventArgs e)
         {
+            if (!this.ListChosen())
+            {
+                return;
+            }
             Frm_CreateFile file = new Frm_CreateFile();
             file.IDlist = this.idlist;
             file.ShowDialog();

@@ -72,5 +72,23 @@ namespace RadControlsWinFormsApp2.Tests
                 Assert.True(ended);
             });
         }
+
+        [Fact]
+        public void WithNoListChosenTheFileButtonOnlyAsksForOne()
+        {
+            TestEnv.Run(env =>
+            {
+                env.Exec("INSERT INTO TBKarfarma (ID, Name) VALUES (1, 'الف')");
+                Staff(env, 1, 0, "0012345679", 0, -1);
+                var main = new Frm_Main();
+                main.Show();
+                bool opened = false;
+                env.OnForm<Frm_CreateFile>(f => { opened = true; f.Close(); });
+                TestEnv.Call(main, "btnCreateFile_Click");
+                Assert.False(opened);
+                Assert.Equal(new[] { "! مقادیر الزامی را وارد نمایید" }, env.Messages);
+                Assert.Equal(1, env.Query("SELECT Noeinf FROM TBListkarkonan").Rows[0][0]);
+            });
+        }
     }
 }

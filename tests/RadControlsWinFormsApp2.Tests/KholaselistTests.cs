@@ -13,6 +13,12 @@ namespace RadControlsWinFormsApp2.Tests
             env.Exec("INSERT INTO TBKarfarma (Name, Noemoadi, NationalCode, Mellicode, ShobeNo, Economycode, username, password) VALUES ('شرکت نمونه', 'حقوقی', '10320894512', '111', '21', '411122223333', 'u', 'p')");
             env.Exec("INSERT INTO TBList (IDkarfarma, ListName, ListYear, ListMonth, Hozeh) VALUES (1, 'لیست مهر', 1392, 7, '15')");
             env.Exec("INSERT INTO TBList (IDkarfarma, ListName, ListYear, ListMonth, Hozeh) VALUES (1, 'لیست آبان', 1392, 8, '15')");
+            // Two of the first list's staff have salaries, one of them a foreign national.
+            foreach (var p in new[] { new object[] { "0012345679", 0, 3000000.0, 2500000.0, 120000.0 }, new object[] { "123456789012", 1, 2000000.0, 1500000.0, 80000.0 } })
+            {
+                env.Exec("INSERT INTO TBListkarkonan (ID, IDSeriallist, MelliCode, Nationality) VALUES (1, 1, ?, ?)", p[0], p[1]);
+                env.Exec("INSERT INTO TBHoghogh (IDLISTHOGHOGH, Mellicode, cash_noncash_ongoing_uncontinuous_salaries_current, total_taxable_ongoing_gross_cash_salary, net_tax) VALUES (1, ?, ?, ?, ?)", p[0], p[2], p[3], p[4]);
+            }
             var main = new Frm_Main();
             main.Show();
             return main;
@@ -30,10 +36,6 @@ namespace RadControlsWinFormsApp2.Tests
         /// <summary>A summary paid by certified cheque («چک تضمین شده», index 4) at bank index 13.</summary>
         static void Fill(Frm_Kholaselist k)
         {
-            k.txtJariSumHogog.Text = "5000000";
-            k.txtJariSumMashmol.Text = "4000000";
-            k.txtJariTax.Text = "200000";
-            k.txtKarkonanNo.Text = "3";
             Get<ComboBox>(k, "cmNahveyePardakht").SelectedIndex = 4;
             Get<MaskedTextBox>(k, "txtRoznameDate").Text = "1392/07/15";
             Get<TextBox>(k, "txtMablagPardakhti").Text = "200000";
@@ -66,14 +68,18 @@ namespace RadControlsWinFormsApp2.Tests
             TestEnv.Run(env =>
             {
                 var main = Main(env);
-                Fill(Open(main));
+                var k = Open(main);
+                Assert.Equal(new[] { 0, 0 }, new[] { k.Left, k.Top });
+                Assert.Equal(new[] { "5000000", "4000000", "200000", "2", "1", "200000" }, new[] { k.txtJariSumHogog.Text, k.txtJariSumMashmol.Text, k.txtJariTax.Text, k.txtKarkonanNo.Text, k.txtKharejiNo.Text, Get<TextBox>(k, "txtMablagPardakhti").Text });
+                Fill(k);
                 TestEnv.Call(main, "btnSave_Click");
-                Assert.Equal(1, env.Query("SELECT * FROM TBKhoList WHERE ID_list = 1").Rows.Count);
+                Assert.Equal(new object[] { 5000000.0, 4000000.0, 200000.0, 2.0, 1.0 }, env.Query("SELECT JariSumHogog, JariSumMashmol, JariTax, KarkonanNo, KharejiNo FROM TBKhoList WHERE ID_list = 1").Rows[0].ItemArray);
                 string sheet = Sheet(env, () => TestEnv.Call(main, "btnPrint_Click"));
                 foreach (string s in new[] { "شرکت نمونه", "لیست مهر", "1392", "5000000", "4000000", "200000", "1392/07/15", "واریز غیرنقدی", "کد بانک: 14", "مرکزی", "123456", "778899" })
                     Assert.Contains(s, sheet);
 
-                var k = Open(main);
+                k = Open(main);
+                Assert.Equal(sheet, Sheet(env, () => TestEnv.Call(main, "btnPrint_Click")));
                 Assert.Equal(4, Get<ComboBox>(k, "cmNahveyePardakht").SelectedIndex);
                 Assert.Equal(13, Get<ComboBox>(k, "cmBankName").SelectedIndex);
                 Assert.Equal("1392/07/15", Get<MaskedTextBox>(k, "txtRoznameDate").Text);
