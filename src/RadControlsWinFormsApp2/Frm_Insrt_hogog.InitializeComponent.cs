@@ -984,7 +984,7 @@ namespace RadControlsWinFormsApp2
             this.label94.Location = new System.Drawing.Point(340, 134);
             this.label94.Name = "label94";
             this.label94.Size = new System.Drawing.Size(440, 20);
-            this.label94.Text = "continous_taxable_income_year_to_previous_month";
+            this.label94.Text = "حقوق و دستمزد مستمر مشمول مالیات از ابتدای سال تا ماه قبل";
             this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtContinous_taxable_income_year_to_previous_month.DatabaseFieldName = "continous_taxable_income_year_to_previous_month";
             this.txtContinous_taxable_income_year_to_previous_month.Location = new System.Drawing.Point(22, 134);
@@ -996,7 +996,7 @@ namespace RadControlsWinFormsApp2
             this.label15.Location = new System.Drawing.Point(340, 160);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(440, 20);
-            this.label15.Text = "total_taxable_ongoing_cash_non_cash";
+            this.label15.Text = "جمع حقوق مستمر نقدی و غیر نقدی مشمول مالیات سالانه";
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_taxable_ongoing_cash_non_cash.DatabaseFieldName = "total_taxable_ongoing_cash_non_cash";
             this.txtTotal_taxable_ongoing_cash_non_cash.Location = new System.Drawing.Point(22, 160);
@@ -1136,7 +1136,7 @@ namespace RadControlsWinFormsApp2
             this.label42.Name = "label42";
             this.label42.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label42.Size = new System.Drawing.Size(440, 20);
-            this.label42.Text = "housing_flag";
+            this.label42.Text = "مسکن در اختیار کارمند";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.cmbHousing_flag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbHousing_flag.FormattingEnabled = true;
@@ -1153,7 +1153,7 @@ namespace RadControlsWinFormsApp2
             this.label129.Name = "label129";
             this.label129.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label129.Size = new System.Drawing.Size(440, 20);
-            this.label129.Text = "housing_benefit";
+            this.label129.Text = "مبلغ قابل احتساب بابت مسکن ماه جاری";
             this.label129.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtHousing_benefit.DatabaseFieldName = "housing_benefit";
             this.txtHousing_benefit.Location = new System.Drawing.Point(10, 70);
@@ -1195,7 +1195,7 @@ namespace RadControlsWinFormsApp2
             this.label98.Name = "label98";
             this.label98.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label98.Size = new System.Drawing.Size(440, 20);
-            this.label98.Text = "housing_expenses_previous_month";
+            this.label98.Text = "مبلغ کسر شده از حقوق کارمند بابت مسکن تا ماه قبل";
             this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtHousing_expenses_previous_month.DatabaseFieldName = "housing_expenses_previous_month";
             this.txtHousing_expenses_previous_month.Location = new System.Drawing.Point(10, 122);
@@ -1208,7 +1208,7 @@ namespace RadControlsWinFormsApp2
             this.label56.Name = "label56";
             this.label56.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label56.Size = new System.Drawing.Size(440, 20);
-            this.label56.Text = "vehicle_flag";
+            this.label56.Text = "وسیله نقلیه در اختیار کارمند";
             this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.cmbVehicle_flag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVehicle_flag.FormattingEnabled = true;
@@ -1225,7 +1225,7 @@ namespace RadControlsWinFormsApp2
             this.label100.Name = "label100";
             this.label100.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label100.Size = new System.Drawing.Size(440, 20);
-            this.label100.Text = "vehicle_benefit";
+            this.label100.Text = "مبلغ قابل احتساب بابت وسیله نقلیه ماه جاری";
             this.label100.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtVehicle_benefit.DatabaseFieldName = "vehicle_benefit";
             this.txtVehicle_benefit.Location = new System.Drawing.Point(10, 174);
@@ -1267,7 +1267,7 @@ namespace RadControlsWinFormsApp2
             this.label12.Name = "label12";
             this.label12.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label12.Size = new System.Drawing.Size(440, 20);
-            this.label12.Text = "vehicle_expenses_previous_month";
+            this.label12.Text = "مبلغ کسر شده از حقوق کارمند بابت وسیله نقلیه تا ماه قبل";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtVehicle_expenses_previous_month.DatabaseFieldName = "vehicle_expenses_previous_month";
             this.txtVehicle_expenses_previous_month.Location = new System.Drawing.Point(10, 226);
@@ -1280,7 +1280,7 @@ namespace RadControlsWinFormsApp2
             this.label119.Name = "label119";
             this.label119.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label119.Size = new System.Drawing.Size(440, 20);
-            this.label119.Text = "net_housg_vehicle_benefit";
+            this.label119.Text = "خالص مبلغ قابل احتساب بابت مسکن و وسیله نقلیه";
             this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtNet_housg_vehicle_benefit.DatabaseFieldName = "net_housg_vehicle_benefit";
             this.txtNet_housg_vehicle_benefit.Location = new System.Drawing.Point(10, 252);
@@ -1293,7 +1293,7 @@ namespace RadControlsWinFormsApp2
             this.label117.Name = "label117";
             this.label117.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label117.Size = new System.Drawing.Size(440, 20);
-            this.label117.Text = "non_cash_payments";
+            this.label117.Text = "مبلغ پرداختی/تخصیصی غیر نقدی ماه جاری";
             this.label117.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtNon_cash_payments_rial.DatabaseFieldName = "non_cash_payments_rial";
             this.txtNon_cash_payments_rial.Location = new System.Drawing.Point(222, 278);
@@ -1322,7 +1322,7 @@ namespace RadControlsWinFormsApp2
             this.label17.Name = "label17";
             this.label17.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label17.Size = new System.Drawing.Size(440, 20);
-            this.label17.Text = "non_cash_year_to_last_month";
+            this.label17.Text = "مزایای مستمر غیر نقدی از ابتدای سال تا ماه قبل";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtNon_cash_year_to_last_month.DatabaseFieldName = "non_cash_year_to_last_month";
             this.txtNon_cash_year_to_last_month.Location = new System.Drawing.Point(10, 304);
@@ -1335,7 +1335,7 @@ namespace RadControlsWinFormsApp2
             this.label53.Name = "label53";
             this.label53.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label53.Size = new System.Drawing.Size(440, 20);
-            this.label53.Text = "total_non_cash_benefits";
+            this.label53.Text = "جمع مزایای مستمر غیر نقدی";
             this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_non_cash_benefits.DatabaseFieldName = "total_non_cash_benefits";
             this.txtTotal_non_cash_benefits.Location = new System.Drawing.Point(10, 330);
@@ -1348,7 +1348,7 @@ namespace RadControlsWinFormsApp2
             this.label40.Name = "label40";
             this.label40.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label40.Size = new System.Drawing.Size(440, 20);
-            this.label40.Text = "art91_13_exemption";
+            this.label40.Text = "معافیت موضوع بند 13 ماده 91";
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtArt91_13_exemption.DatabaseFieldName = "art91_13_exemption";
             this.txtArt91_13_exemption.Location = new System.Drawing.Point(10, 356);
@@ -1361,7 +1361,7 @@ namespace RadControlsWinFormsApp2
             this.label38.Name = "label38";
             this.label38.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label38.Size = new System.Drawing.Size(440, 20);
-            this.label38.Text = "net_taxable_non_cash_benefits";
+            this.label38.Text = "مزایای مستمر غیر نقدی مشمول مالیات پس از کسر معافیت";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtNet_taxable_non_cash_benefits.DatabaseFieldName = "net_taxable_non_cash_benefits";
             this.txtNet_taxable_non_cash_benefits.Location = new System.Drawing.Point(10, 382);
@@ -1550,7 +1550,7 @@ namespace RadControlsWinFormsApp2
             this.label64.Location = new System.Drawing.Point(340, 160);
             this.label64.Name = "label64";
             this.label64.Size = new System.Drawing.Size(440, 20);
-            this.label64.Text = "uncontinous_exceptions";
+            this.label64.Text = "معافیت پرداختهای غیر مستمر نقدی";
             this.label64.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtUncontinous_exceptions.DatabaseFieldName = "uncontinous_exceptions";
             this.txtUncontinous_exceptions.Location = new System.Drawing.Point(22, 160);
@@ -1562,7 +1562,7 @@ namespace RadControlsWinFormsApp2
             this.label74.Location = new System.Drawing.Point(340, 186);
             this.label74.Name = "label74";
             this.label74.Size = new System.Drawing.Size(440, 20);
-            this.label74.Text = "total_uncontinous_payments";
+            this.label74.Text = "جمع پرداختهای غیر مستمر نقدی ماه جاری";
             this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_uncontinous_payments.DatabaseFieldName = "total_uncontinous_payments";
             this.txtTotal_uncontinous_payments.Location = new System.Drawing.Point(22, 186);
@@ -1574,7 +1574,7 @@ namespace RadControlsWinFormsApp2
             this.label75.Location = new System.Drawing.Point(340, 212);
             this.label75.Name = "label75";
             this.label75.Size = new System.Drawing.Size(440, 20);
-            this.label75.Text = "total_uncontinous_income_year_up_previous_month";
+            this.label75.Text = "جمع پرداختهای غیر مستمر نقدی از ابتدای سال تا ماه قبل";
             this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_uncontinous_income_year_up_previous_month.DatabaseFieldName = "total_uncontinous_income_year_up_previous_month";
             this.txtTotal_uncontinous_income_year_up_previous_month.Location = new System.Drawing.Point(22, 212);
@@ -1712,7 +1712,7 @@ namespace RadControlsWinFormsApp2
             this.label47.Name = "label47";
             this.label47.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label47.Size = new System.Drawing.Size(440, 20);
-            this.label47.Text = "non_cash_uncontinous_benefit_year_up_previous_month";
+            this.label47.Text = "مزایای غیر مستمر غیر نقدی از ابتدای سال تا ماه قبل";
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtNon_cash_uncontinous_benefit_year_up_previous_month.DatabaseFieldName = "non_cash_uncontinous_benefit_year_up_previous_month";
             this.txtNon_cash_uncontinous_benefit_year_up_previous_month.Location = new System.Drawing.Point(10, 70);
@@ -1725,7 +1725,7 @@ namespace RadControlsWinFormsApp2
             this.label52.Name = "label52";
             this.label52.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label52.Size = new System.Drawing.Size(440, 20);
-            this.label52.Text = "art91_13_uncontinous_exemption";
+            this.label52.Text = "معافیت موضوع بند 13 ماده 91";
             this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtArt91_13_uncontinous_exemption.DatabaseFieldName = "art91_13_uncontinous_exemption";
             this.txtArt91_13_uncontinous_exemption.Location = new System.Drawing.Point(10, 96);
@@ -1738,7 +1738,7 @@ namespace RadControlsWinFormsApp2
             this.label68.Name = "label68";
             this.label68.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label68.Size = new System.Drawing.Size(440, 20);
-            this.label68.Text = "total_uncontinous_income_year_up_current_month_end";
+            this.label68.Text = "جمع درآمد غیر مستمر از ابتدای سال تا پایان ماه جاری";
             this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_uncontinous_income_year_up_current_month_end.DatabaseFieldName = "total_uncontinous_income_year_up_current_month_end";
             this.txtTotal_uncontinous_income_year_up_current_month_end.Location = new System.Drawing.Point(10, 122);
@@ -1768,7 +1768,7 @@ namespace RadControlsWinFormsApp2
             this.label137.Name = "label137";
             this.label137.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label137.Size = new System.Drawing.Size(440, 20);
-            this.label137.Text = "total_continous_uncontinous_annual_income";
+            this.label137.Text = "جمع درآمد سالانه مستمر و غیر مستمر";
             this.label137.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_continous_uncontinous_annual_income.DatabaseFieldName = "total_continous_uncontinous_annual_income";
             this.txtTotal_continous_uncontinous_annual_income.Location = new System.Drawing.Point(222, 22);
@@ -1781,7 +1781,7 @@ namespace RadControlsWinFormsApp2
             this.label139.Name = "label139";
             this.label139.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label139.Size = new System.Drawing.Size(440, 20);
-            this.label139.Text = "total_tax_continous_uncontinous_income";
+            this.label139.Text = "جمع مالیات درآمد مستمر و غیر مستمر";
             this.label139.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_tax_continous_uncontinous_income.DatabaseFieldName = "total_tax_continous_uncontinous_income";
             this.txtTotal_tax_continous_uncontinous_income.Location = new System.Drawing.Point(222, 48);
@@ -1794,7 +1794,7 @@ namespace RadControlsWinFormsApp2
             this.label140.Name = "label140";
             this.label140.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label140.Size = new System.Drawing.Size(440, 20);
-            this.label140.Text = "total_tax_uncontinous_income";
+            this.label140.Text = "جمع مالیات درآمد غیر مستمر";
             this.label140.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_tax_uncontinous_income.DatabaseFieldName = "total_tax_uncontinous_income";
             this.txtTotal_tax_uncontinous_income.Location = new System.Drawing.Point(222, 74);
@@ -1807,7 +1807,7 @@ namespace RadControlsWinFormsApp2
             this.label10.Name = "label10";
             this.label10.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label10.Size = new System.Drawing.Size(440, 20);
-            this.label10.Text = "tax_uncontinous_income_the_year_up_previous_month";
+            this.label10.Text = "مالیات درآمد غیر مستمر از ابتدای سال تا ماه قبل";
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_uncontinous_income_the_year_up_previous_month.DatabaseFieldName = "tax_uncontinous_income_the_year_up_previous_month";
             this.txtTax_uncontinous_income_the_year_up_previous_month.Location = new System.Drawing.Point(222, 100);
@@ -1820,7 +1820,7 @@ namespace RadControlsWinFormsApp2
             this.label62.Name = "label62";
             this.label62.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label62.Size = new System.Drawing.Size(440, 20);
-            this.label62.Text = "tax_uncontinous_wages_salary_current_month";
+            this.label62.Text = "مالیات حقوق و دستمزد غیر مستمر ماه جاری";
             this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_uncontinous_wages_salary_current_month.DatabaseFieldName = "tax_uncontinous_wages_salary_current_month";
             this.txtTax_uncontinous_wages_salary_current_month.Location = new System.Drawing.Point(222, 126);
@@ -1965,7 +1965,7 @@ namespace RadControlsWinFormsApp2
             this.label132.Name = "label132";
             this.label132.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label132.Size = new System.Drawing.Size(440, 20);
-            this.label132.Text = "total_bonus_start_year_to_previous_month";
+            this.label132.Text = "جمع عیدی و پاداش از ابتدای سال تا ماه قبل";
             this.label132.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_bonus_start_year_to_previous_month.DatabaseFieldName = "total_bonus_start_year_to_previous_month";
             this.txtTotal_bonus_start_year_to_previous_month.Location = new System.Drawing.Point(10, 70);
@@ -1978,7 +1978,7 @@ namespace RadControlsWinFormsApp2
             this.label102.Name = "label102";
             this.label102.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label102.Size = new System.Drawing.Size(440, 20);
-            this.label102.Text = "exemption";
+            this.label102.Text = "معافیت عیدی و پاداش موضوع بند 10 ماده 91";
             this.label102.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtExemption.DatabaseFieldName = "exemption";
             this.txtExemption.Location = new System.Drawing.Point(10, 96);
@@ -1991,7 +1991,7 @@ namespace RadControlsWinFormsApp2
             this.label108.Name = "label108";
             this.label108.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label108.Size = new System.Drawing.Size(440, 20);
-            this.label108.Text = "taxable_new_year_bonus";
+            this.label108.Text = "عیدی و مزایای پایان سال مشمول مالیات";
             this.label108.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTaxable_new_year_bonus.DatabaseFieldName = "taxable_new_year_bonus";
             this.txtTaxable_new_year_bonus.Location = new System.Drawing.Point(10, 122);
@@ -2004,7 +2004,7 @@ namespace RadControlsWinFormsApp2
             this.label109.Name = "label109";
             this.label109.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label109.Size = new System.Drawing.Size(440, 20);
-            this.label109.Text = "tax_continous_uncontinous_income";
+            this.label109.Text = "مالیات درآمد مستمر و غیر مستمر";
             this.label109.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_continous_uncontinous_income.DatabaseFieldName = "tax_continous_uncontinous_income";
             this.txtTax_continous_uncontinous_income.Location = new System.Drawing.Point(10, 148);
@@ -2017,7 +2017,7 @@ namespace RadControlsWinFormsApp2
             this.label24.Name = "label24";
             this.label24.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label24.Size = new System.Drawing.Size(440, 20);
-            this.label24.Text = "total_tax_continous_uncontinous_income_bonus";
+            this.label24.Text = "جمع مالیات درآمد مستمر، غیر مستمر و عیدی";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_tax_continous_uncontinous_income_bonus.DatabaseFieldName = "total_tax_continous_uncontinous_income_bonus";
             this.txtTotal_tax_continous_uncontinous_income_bonus.Location = new System.Drawing.Point(10, 174);
@@ -2030,7 +2030,7 @@ namespace RadControlsWinFormsApp2
             this.label51.Name = "label51";
             this.label51.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label51.Size = new System.Drawing.Size(440, 20);
-            this.label51.Text = "tax_bonus_from_first_year_to_month_before";
+            this.label51.Text = "مالیات عیدی و پاداش از ابتدای سال تا ماه قبل";
             this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_bonus_from_first_year_to_month_before.DatabaseFieldName = "tax_bonus_from_first_year_to_month_before";
             this.txtTax_bonus_from_first_year_to_month_before.Location = new System.Drawing.Point(10, 200);
@@ -2043,7 +2043,7 @@ namespace RadControlsWinFormsApp2
             this.label110.Name = "label110";
             this.label110.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label110.Size = new System.Drawing.Size(440, 20);
-            this.label110.Text = "tax_bonus_year_end_bonuses";
+            this.label110.Text = "مالیات عیدی و مزایای پایان سال";
             this.label110.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_bonus_year_end_bonuses.DatabaseFieldName = "tax_bonus_year_end_bonuses";
             this.txtTax_bonus_year_end_bonuses.Location = new System.Drawing.Point(10, 226);
@@ -2190,7 +2190,7 @@ namespace RadControlsWinFormsApp2
             this.label22.Name = "label22";
             this.label22.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label22.Size = new System.Drawing.Size(440, 20);
-            this.label22.Text = "total_previous_compensation_unused_leave_from_beginig_year_up";
+            this.label22.Text = "جمع بازخرید مرخصی و سنوات از ابتدای سال تا ماه قبل";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_previous_compensation_lastmonth.DatabaseFieldName = "total_previous_compensation_unused_leave_from_beginig_year_up";
             this.txtTotal_previous_compensation_lastmonth.Location = new System.Drawing.Point(10, 70);
@@ -2203,7 +2203,7 @@ namespace RadControlsWinFormsApp2
             this.label96.Name = "label96";
             this.label96.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label96.Size = new System.Drawing.Size(440, 20);
-            this.label96.Text = "exemption_91";
+            this.label96.Text = "معافیت موضوع ماده 91";
             this.label96.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtExemption_91.DatabaseFieldName = "exemption_91";
             this.txtExemption_91.Location = new System.Drawing.Point(10, 96);
@@ -2216,7 +2216,7 @@ namespace RadControlsWinFormsApp2
             this.label104.Name = "label104";
             this.label104.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label104.Size = new System.Drawing.Size(440, 20);
-            this.label104.Text = "taxable_compensation_unused_leave";
+            this.label104.Text = "بازخرید مرخصی و سنوات مشمول مالیات";
             this.label104.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTaxable_compensation_unused_leave.DatabaseFieldName = "taxable_compensation_unused_leave";
             this.txtTaxable_compensation_unused_leave.Location = new System.Drawing.Point(10, 122);
@@ -2229,7 +2229,7 @@ namespace RadControlsWinFormsApp2
             this.label105.Name = "label105";
             this.label105.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label105.Size = new System.Drawing.Size(440, 20);
-            this.label105.Text = "tax_continous_uncontinous_income_bonus";
+            this.label105.Text = "مالیات درآمد مستمر، غیر مستمر و عیدی";
             this.label105.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_continous_uncontinous_income_bonus.DatabaseFieldName = "tax_continous_uncontinous_income_bonus";
             this.txtTax_continous_uncontinous_income_bonus.Location = new System.Drawing.Point(10, 148);
@@ -2242,7 +2242,7 @@ namespace RadControlsWinFormsApp2
             this.label77.Name = "label77";
             this.label77.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label77.Size = new System.Drawing.Size(440, 20);
-            this.label77.Text = "annual_tax_up_month_before_compensation_unused_leave";
+            this.label77.Text = "مالیات بازخرید مرخصی و سنوات از ابتدای سال تا ماه قبل";
             this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtAnnual_tax_up_month_before_compensation_unused_leave.DatabaseFieldName = "annual_tax_up_month_before_compensation_unused_leave";
             this.txtAnnual_tax_up_month_before_compensation_unused_leave.Location = new System.Drawing.Point(10, 174);
@@ -2255,7 +2255,7 @@ namespace RadControlsWinFormsApp2
             this.label6.Name = "label6";
             this.label6.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label6.Size = new System.Drawing.Size(440, 20);
-            this.label6.Text = "total_tax_continous_uncontinous_income_bonuses_compensation";
+            this.label6.Text = "جمع مالیات درآمد مستمر، غیر مستمر، عیدی و بازخرید";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_tax_continous_uncontinous_income_bonuses_compensation_unused_leave.DatabaseFieldName = "total_tax_continous_uncontinous_income_bonuses_compensation";
             this.txtTotal_tax_continous_uncontinous_income_bonuses_compensation_unused_leave.Location = new System.Drawing.Point(10, 200);
@@ -2268,7 +2268,7 @@ namespace RadControlsWinFormsApp2
             this.label106.Name = "label106";
             this.label106.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label106.Size = new System.Drawing.Size(440, 20);
-            this.label106.Text = "tax_compensation_unused_leave";
+            this.label106.Text = "مالیات بازخرید مرخصی و سنوات ماه جاری";
             this.label106.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_compensation_unused_leave.DatabaseFieldName = "tax_compensation_unused_leave";
             this.txtTax_compensation_unused_leave.Location = new System.Drawing.Point(10, 226);
@@ -2364,7 +2364,7 @@ namespace RadControlsWinFormsApp2
             this.label30.Location = new System.Drawing.Point(340, 112);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(440, 20);
-            this.label30.Text = "other_exemption";
+            this.label30.Text = "سایر معافیت‌ها";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtOther_exemption.DatabaseFieldName = "other_exemption";
             this.txtOther_exemption.Location = new System.Drawing.Point(234, 112);
@@ -2376,7 +2376,7 @@ namespace RadControlsWinFormsApp2
             this.label61.Location = new System.Drawing.Point(340, 138);
             this.label61.Name = "label61";
             this.label61.Size = new System.Drawing.Size(440, 20);
-            this.label61.Text = "sum_exemptions_deductions_to_last_month";
+            this.label61.Text = "جمع معافیت‌ها و کسور از ابتدای سال تا ماه قبل";
             this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtsum_exemptions_deductions_to_last_month.DatabaseFieldName = "sum_exemptions_deductions_to_last_month";
             this.txtsum_exemptions_deductions_to_last_month.Location = new System.Drawing.Point(234, 138);
@@ -2388,7 +2388,7 @@ namespace RadControlsWinFormsApp2
             this.label31.Location = new System.Drawing.Point(340, 164);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(440, 20);
-            this.label31.Text = "total_exemption_deduction";
+            this.label31.Text = "جمع معافیت‌ها و کسور";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txttotal_exemption_deduction.DatabaseFieldName = "total_exemption_deduction";
             this.txttotal_exemption_deduction.Location = new System.Drawing.Point(234, 164);
@@ -2400,7 +2400,7 @@ namespace RadControlsWinFormsApp2
             this.label46.Location = new System.Drawing.Point(340, 190);
             this.label46.Name = "label46";
             this.label46.Size = new System.Drawing.Size(440, 20);
-            this.label46.Text = "exemption_caluse_14";
+            this.label46.Text = "معافیت موضوع بند 14";
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtExemption_caluse_14.DatabaseFieldName = "exemption_caluse_14";
             this.txtExemption_caluse_14.Location = new System.Drawing.Point(234, 190);
@@ -2412,7 +2412,7 @@ namespace RadControlsWinFormsApp2
             this.label116.Location = new System.Drawing.Point(340, 216);
             this.label116.Name = "label116";
             this.label116.Size = new System.Drawing.Size(440, 20);
-            this.label116.Text = "art92_less_developed_deductions";
+            this.label116.Text = "کسور مناطق کمتر توسعه یافته موضوع ماده 92";
             this.label116.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtArt92_less_developed_deductions.DatabaseFieldName = "art92_less_developed_deductions";
             this.txtArt92_less_developed_deductions.Location = new System.Drawing.Point(234, 216);
@@ -2424,7 +2424,7 @@ namespace RadControlsWinFormsApp2
             this.label135.Location = new System.Drawing.Point(340, 242);
             this.label135.Name = "label135";
             this.label135.Size = new System.Drawing.Size(440, 20);
-            this.label135.Text = "exemption_free_commercial_zone";
+            this.label135.Text = "معافیت مناطق آزاد تجاری";
             this.label135.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtMoafiatmanateghazad.DatabaseFieldName = "exemption_free_commercial_zone";
             this.txtMoafiatmanateghazad.Location = new System.Drawing.Point(234, 242);
@@ -2436,7 +2436,7 @@ namespace RadControlsWinFormsApp2
             this.label73.Location = new System.Drawing.Point(340, 268);
             this.label73.Name = "label73";
             this.label73.Size = new System.Drawing.Size(440, 20);
-            this.label73.Text = "foreign_nationals_subject_to_double_taxation_avoidance";
+            this.label73.Text = "معافیت اتباع خارجی مشمول اجتناب از اخذ مالیات مضاعف";
             this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtForeign_nationals_subject_to_double_taxation_avoidance.DatabaseFieldName = "foreign_nationals_subject_to_double_taxation_avoidance";
             this.txtForeign_nationals_subject_to_double_taxation_avoidance.Location = new System.Drawing.Point(234, 268);
@@ -2502,7 +2502,7 @@ namespace RadControlsWinFormsApp2
             this.label82.Name = "label82";
             this.label82.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label82.Size = new System.Drawing.Size(440, 20);
-            this.label82.Text = "standard_annual_income";
+            this.label82.Text = "درآمد سالانه استاندارد";
             this.label82.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtStandard_annual_income.DatabaseFieldName = "standard_annual_income";
             this.txtStandard_annual_income.Location = new System.Drawing.Point(222, 22);
@@ -2515,7 +2515,7 @@ namespace RadControlsWinFormsApp2
             this.label3.Name = "label3";
             this.label3.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label3.Size = new System.Drawing.Size(440, 20);
-            this.label3.Text = "total_cash_noncash_annual";
+            this.label3.Text = "جمع درآمد نقدی و غیر نقدی سالانه";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTotal_cash_noncash_annual.DatabaseFieldName = "total_cash_noncash_annual";
             this.txtTotal_cash_noncash_annual.Location = new System.Drawing.Point(222, 48);
@@ -2529,7 +2529,7 @@ namespace RadControlsWinFormsApp2
             this.label33.Name = "label33";
             this.label33.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label33.Size = new System.Drawing.Size(440, 20);
-            this.label33.Text = "outcome_tax_table";
+            this.label33.Text = "مالیات حاصل از جدول نرخ مالیات";
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtOutcome_tax_table.DatabaseFieldName = "outcome_tax_table";
             this.txtOutcome_tax_table.Location = new System.Drawing.Point(222, 74);
@@ -2542,7 +2542,7 @@ namespace RadControlsWinFormsApp2
             this.label29.Name = "label29";
             this.label29.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label29.Size = new System.Drawing.Size(440, 20);
-            this.label29.Text = "continous_tax_year_to_previous_month";
+            this.label29.Text = "مالیات حقوق مستمر از ابتدای سال تا ماه قبل";
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtcontinous_tax_year_to_previous_month.DatabaseFieldName = "continous_tax_year_to_previous_month";
             this.txtcontinous_tax_year_to_previous_month.Location = new System.Drawing.Point(222, 100);
@@ -2555,7 +2555,7 @@ namespace RadControlsWinFormsApp2
             this.label120.Name = "label120";
             this.label120.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label120.Size = new System.Drawing.Size(440, 20);
-            this.label120.Text = "tax_continous_wages_salary_current_month";
+            this.label120.Text = "مالیات حقوق و دستمزد مستمر ماه جاری";
             this.label120.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtTax_continous_wages_salary_current_month.DatabaseFieldName = "tax_continous_wages_salary_current_month";
             this.txtTax_continous_wages_salary_current_month.Location = new System.Drawing.Point(222, 126);
@@ -2568,7 +2568,7 @@ namespace RadControlsWinFormsApp2
             this.label122.Name = "label122";
             this.label122.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.label122.Size = new System.Drawing.Size(440, 20);
-            this.label122.Text = "amount_extra_tax_paid";
+            this.label122.Text = "مبلغ مالیات اضافه پرداخت شده";
             this.label122.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtAmount_extra_tax_paid.DatabaseFieldName = "amount_extra_tax_paid";
             this.txtAmount_extra_tax_paid.Location = new System.Drawing.Point(222, 152);
@@ -2717,7 +2717,7 @@ namespace RadControlsWinFormsApp2
             this.label45.Location = new System.Drawing.Point(340, 34);
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(440, 20);
-            this.label45.Text = "cash_noncash_ongoing_uncontinuous_salaries_till_last";
+            this.label45.Text = "جمع حقوق و مزایای نقدی و غیر نقدی از ابتدای سال تا ماه قبل";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtCash_noncash_ongoing_uncontinuous_salaries_till_last.DatabaseFieldName = "cash_noncash_ongoing_uncontinuous_salaries_till_last";
             this.txtCash_noncash_ongoing_uncontinuous_salaries_till_last.Location = new System.Drawing.Point(234, 34);
@@ -2729,7 +2729,7 @@ namespace RadControlsWinFormsApp2
             this.label54.Location = new System.Drawing.Point(340, 60);
             this.label54.Name = "label54";
             this.label54.Size = new System.Drawing.Size(440, 20);
-            this.label54.Text = "cash_noncash_ongoing_uncontinuous_salaries_current";
+            this.label54.Text = "جمع حقوق و مزایای نقدی و غیر نقدی ماه جاری";
             this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtCash_noncash_ongoing_uncontinuous_salaries_current.DatabaseFieldName = "cash_noncash_ongoing_uncontinuous_salaries_current";
             this.txtCash_noncash_ongoing_uncontinuous_salaries_current.Location = new System.Drawing.Point(234, 60);
@@ -2741,7 +2741,7 @@ namespace RadControlsWinFormsApp2
             this.label99.Location = new System.Drawing.Point(340, 86);
             this.label99.Name = "label99";
             this.label99.Size = new System.Drawing.Size(440, 20);
-            this.label99.Text = "cash_noncash_ongoing_uncontinuous_salaries_till_current";
+            this.label99.Text = "جمع حقوق و مزایای نقدی و غیر نقدی از ابتدای سال تا پایان ماه جاری";
             this.label99.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtCash_noncash_ongoing_uncontinuous_salaries_till_current.DatabaseFieldName = "cash_noncash_ongoing_uncontinuous_salaries_till_current";
             this.txtCash_noncash_ongoing_uncontinuous_salaries_till_current.Location = new System.Drawing.Point(234, 86);
@@ -2753,7 +2753,7 @@ namespace RadControlsWinFormsApp2
             this.label79.Location = new System.Drawing.Point(340, 112);
             this.label79.Name = "label79";
             this.label79.Size = new System.Drawing.Size(440, 20);
-            this.label79.Text = "cash_noncash_ongoing_uncontinuous_salaries_current_tota";
+            this.label79.Text = "جمع کل حقوق و مزایای نقدی و غیر نقدی ماه جاری";
             this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtCash_noncash_ongoing_uncontinuous_salaries_current_total.DatabaseFieldName = "cash_noncash_ongoing_uncontinuous_salaries_current_tota";
             this.txtCash_noncash_ongoing_uncontinuous_salaries_current_total.Location = new System.Drawing.Point(234, 112);
@@ -2789,7 +2789,7 @@ namespace RadControlsWinFormsApp2
             this.label4.Location = new System.Drawing.Point(340, 190);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(440, 20);
-            this.label4.Text = "net_tax_total";
+            this.label4.Text = "جمع کل خالص مالیات متعلّقه";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.txtNet_tax_total.DatabaseFieldName = "net_tax_total";
             this.txtNet_tax_total.Location = new System.Drawing.Point(234, 190);
