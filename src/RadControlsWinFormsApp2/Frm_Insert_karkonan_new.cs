@@ -94,6 +94,18 @@ namespace RadControlsWinFormsApp2
         /// </summary>
         public System.Windows.Forms.Form ParentForm { get; set; }
 
+        /// <summary>
+        /// The country combo's items; KeshvarCode is an index into them. Frm_Readfile_old_pelbeto
+        /// stores the name of an imported person's country from here.
+        /// </summary>
+        public static readonly object[] Keshvarha = new object[] {
+            "افغانستان",
+            "عراق",
+            "پاکستان",
+            "ترکیه",
+            "آذربایجان",
+            "سایر"};
+
         protected const string ConnectionString =
             "Provider=Microsoft.Jet.OLEDB.4.0;" +
             @"Data Source=|DataDirectory|\salary.mdb;" +
@@ -107,7 +119,8 @@ namespace RadControlsWinFormsApp2
                 dbcon.ConnectionString = ConnectionString;
                 dbcon.Open();
                 // A coded column stores the index of the chosen item, so each lookup table is
-                // listed in ID order (IDs run 0, 1, 2 ...).
+                // listed in ID order (IDs run 0, 1, 2 ...). Each starts on its first item, since
+                // Frm_Show_karkonan lists a person only when every one holds a lookup ID.
                 fill(dbcon, cmbNationality, "SELECT TBNoetabaiat.Nationality FROM TBNoetabaiat ORDER BY TBNoetabaiat.ID;");
                 fill(dbcon, cmbMadrak, "SELECT TBMadrak.FMadark FROM TBMadrak ORDER BY TBMadrak.ID;");
                 fill(dbcon, cmbEstekhdamType, "SELECT TBEstekhdamtype.Estekhdam FROM TBEstekhdamtype ORDER BY TBEstekhdamtype.ID;");
@@ -134,6 +147,7 @@ namespace RadControlsWinFormsApp2
             new OleDbDataAdapter(dbcom).Fill(datatable);
             foreach (DataRow row in datatable.Rows)
                 combo.Items.Add(row[0].ToString());
+            combo.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -405,371 +419,365 @@ namespace RadControlsWinFormsApp2
             // 
             // txtMelliCode
             // 
-            this.txtMelliCode.Location = new System.Drawing.Point(120, 22);
+            this.txtMelliCode.Location = new System.Drawing.Point(570, 22);
             this.txtMelliCode.Name = "txtMelliCode";
             this.txtMelliCode.Size = new System.Drawing.Size(150, 21);
             this.txtMelliCode.TabIndex = 0;
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(10, 25);
+            this.label1.Location = new System.Drawing.Point(728, 25);
             this.label1.Name = "label1";
             this.label1.Text = "کد ملی :";
             // 
             // txtName
             // 
-            this.txtName.Location = new System.Drawing.Point(395, 22);
+            this.txtName.Location = new System.Drawing.Point(295, 22);
             this.txtName.Name = "txtName";
             this.txtName.Size = new System.Drawing.Size(150, 21);
             this.txtName.TabIndex = 1;
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(285, 25);
+            this.label2.Location = new System.Drawing.Point(453, 25);
             this.label2.Name = "label2";
             this.label2.Text = "نام :";
             // 
             // txtFamily
             // 
-            this.txtFamily.Location = new System.Drawing.Point(670, 22);
+            this.txtFamily.Location = new System.Drawing.Point(20, 22);
             this.txtFamily.Name = "txtFamily";
             this.txtFamily.Size = new System.Drawing.Size(150, 21);
             this.txtFamily.TabIndex = 2;
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(560, 25);
+            this.label3.Location = new System.Drawing.Point(178, 25);
             this.label3.Name = "label3";
             this.label3.Text = "نام خانوادگی :";
             // 
             // txtFatherName
             // 
-            this.txtFatherName.Location = new System.Drawing.Point(120, 52);
+            this.txtFatherName.Location = new System.Drawing.Point(570, 52);
             this.txtFatherName.Name = "txtFatherName";
             this.txtFatherName.Size = new System.Drawing.Size(150, 21);
             this.txtFatherName.TabIndex = 3;
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(10, 55);
+            this.label4.Location = new System.Drawing.Point(728, 55);
             this.label4.Name = "label4";
             this.label4.Text = "نام پدر :";
             // 
             // cmbNationality
             // 
             this.cmbNationality.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbNationality.Location = new System.Drawing.Point(395, 52);
+            this.cmbNationality.Location = new System.Drawing.Point(295, 52);
             this.cmbNationality.Name = "cmbNationality";
             this.cmbNationality.Size = new System.Drawing.Size(150, 21);
             this.cmbNationality.TabIndex = 4;
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(285, 55);
+            this.label5.Location = new System.Drawing.Point(453, 55);
             this.label5.Name = "label5";
             this.label5.Text = "ملیت :";
             // 
             // cmbKeshvar
             // 
             this.cmbKeshvar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbKeshvar.Items.AddRange(new object[] {
-            "افغانستان",
-            "عراق",
-            "پاکستان",
-            "ترکیه",
-            "آذربایجان",
-            "سایر"});
-            this.cmbKeshvar.Location = new System.Drawing.Point(670, 52);
+            this.cmbKeshvar.Items.AddRange(Keshvarha);
+            this.cmbKeshvar.Location = new System.Drawing.Point(20, 52);
             this.cmbKeshvar.Name = "cmbKeshvar";
             this.cmbKeshvar.Size = new System.Drawing.Size(150, 21);
             this.cmbKeshvar.TabIndex = 5;
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(560, 55);
+            this.label6.Location = new System.Drawing.Point(178, 55);
             this.label6.Name = "label6";
             this.label6.Text = "کشور :";
             // 
             // txtIDNo
             // 
-            this.txtIDNo.Location = new System.Drawing.Point(120, 82);
+            this.txtIDNo.Location = new System.Drawing.Point(570, 82);
             this.txtIDNo.Name = "txtIDNo";
             this.txtIDNo.Size = new System.Drawing.Size(150, 21);
             this.txtIDNo.TabIndex = 6;
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(10, 85);
+            this.label7.Location = new System.Drawing.Point(728, 85);
             this.label7.Name = "label7";
             this.label7.Text = "شماره شناسنامه :";
             // 
             // txtBirthDate
             // 
-            this.txtBirthDate.Location = new System.Drawing.Point(395, 82);
+            this.txtBirthDate.Location = new System.Drawing.Point(295, 82);
             this.txtBirthDate.Mask = "0000/00/00";
             this.txtBirthDate.Name = "txtBirthDate";
             this.txtBirthDate.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtBirthDate.Size = new System.Drawing.Size(150, 21);
             this.txtBirthDate.TabIndex = 7;
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(285, 85);
+            this.label8.Location = new System.Drawing.Point(453, 85);
             this.label8.Name = "label8";
             this.label8.Text = "تاریخ تولد :";
             // 
             // txtBirthPlace
             // 
-            this.txtBirthPlace.Location = new System.Drawing.Point(670, 82);
+            this.txtBirthPlace.Location = new System.Drawing.Point(20, 82);
             this.txtBirthPlace.Name = "txtBirthPlace";
             this.txtBirthPlace.Size = new System.Drawing.Size(150, 21);
             this.txtBirthPlace.TabIndex = 8;
             this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(560, 85);
+            this.label9.Location = new System.Drawing.Point(178, 85);
             this.label9.Name = "label9";
             this.label9.Text = "محل تولد :";
             // 
             // cmbMadrak
             // 
             this.cmbMadrak.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbMadrak.Location = new System.Drawing.Point(120, 112);
+            this.cmbMadrak.Location = new System.Drawing.Point(570, 112);
             this.cmbMadrak.Name = "cmbMadrak";
             this.cmbMadrak.Size = new System.Drawing.Size(150, 21);
             this.cmbMadrak.TabIndex = 9;
             this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(10, 115);
+            this.label10.Location = new System.Drawing.Point(728, 115);
             this.label10.Name = "label10";
             this.label10.Text = "مدرک :";
             // 
             // txtPostCode
             // 
-            this.txtPostCode.Location = new System.Drawing.Point(395, 112);
+            this.txtPostCode.Location = new System.Drawing.Point(295, 112);
             this.txtPostCode.Name = "txtPostCode";
             this.txtPostCode.Size = new System.Drawing.Size(150, 21);
             this.txtPostCode.TabIndex = 10;
             this.label11.AutoSize = true;
-            this.label11.Location = new System.Drawing.Point(285, 115);
+            this.label11.Location = new System.Drawing.Point(453, 115);
             this.label11.Name = "label11";
             this.label11.Text = "کد پستی :";
             // 
             // txtcellphone
             // 
-            this.txtcellphone.Location = new System.Drawing.Point(670, 112);
+            this.txtcellphone.Location = new System.Drawing.Point(20, 112);
             this.txtcellphone.Name = "txtcellphone";
             this.txtcellphone.Size = new System.Drawing.Size(150, 21);
             this.txtcellphone.TabIndex = 11;
             this.label12.AutoSize = true;
-            this.label12.Location = new System.Drawing.Point(560, 115);
+            this.label12.Location = new System.Drawing.Point(178, 115);
             this.label12.Name = "label12";
             this.label12.Text = "تلفن همراه :";
             // 
             // txtEmail
             // 
-            this.txtEmail.Location = new System.Drawing.Point(120, 142);
+            this.txtEmail.Location = new System.Drawing.Point(570, 142);
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Size = new System.Drawing.Size(150, 21);
             this.txtEmail.TabIndex = 12;
             this.label13.AutoSize = true;
-            this.label13.Location = new System.Drawing.Point(10, 145);
+            this.label13.Location = new System.Drawing.Point(728, 145);
             this.label13.Name = "label13";
             this.label13.Text = "رایانامه :";
             // 
             // txtAddress
             // 
-            this.txtAddress.Location = new System.Drawing.Point(395, 142);
+            this.txtAddress.Location = new System.Drawing.Point(295, 142);
             this.txtAddress.Name = "txtAddress";
             this.txtAddress.Size = new System.Drawing.Size(150, 21);
             this.txtAddress.TabIndex = 13;
             this.label14.AutoSize = true;
-            this.label14.Location = new System.Drawing.Point(285, 145);
+            this.label14.Location = new System.Drawing.Point(453, 145);
             this.label14.Name = "label14";
             this.label14.Text = "آدرس منزل :";
             // 
             // txtIdkarmand
             // 
-            this.txtIdkarmand.Location = new System.Drawing.Point(120, 22);
+            this.txtIdkarmand.Location = new System.Drawing.Point(570, 22);
             this.txtIdkarmand.Name = "txtIdkarmand";
             this.txtIdkarmand.Size = new System.Drawing.Size(150, 21);
             this.txtIdkarmand.TabIndex = 0;
             this.label15.AutoSize = true;
-            this.label15.Location = new System.Drawing.Point(10, 25);
+            this.label15.Location = new System.Drawing.Point(728, 25);
             this.label15.Name = "label15";
             this.label15.Text = "شناسه کارمند :";
             // 
             // txtSemat
             // 
-            this.txtSemat.Location = new System.Drawing.Point(395, 22);
+            this.txtSemat.Location = new System.Drawing.Point(295, 22);
             this.txtSemat.Name = "txtSemat";
             this.txtSemat.Size = new System.Drawing.Size(150, 21);
             this.txtSemat.TabIndex = 1;
             this.label16.AutoSize = true;
-            this.label16.Location = new System.Drawing.Point(285, 25);
+            this.label16.Location = new System.Drawing.Point(453, 25);
             this.label16.Name = "label16";
             this.label16.Text = "سمت :";
             // 
             // txtSabege
             // 
-            this.txtSabege.Location = new System.Drawing.Point(670, 22);
+            this.txtSabege.Location = new System.Drawing.Point(20, 22);
             this.txtSabege.Name = "txtSabege";
             this.txtSabege.Size = new System.Drawing.Size(150, 21);
             this.txtSabege.TabIndex = 2;
             this.label17.AutoSize = true;
-            this.label17.Location = new System.Drawing.Point(560, 25);
+            this.label17.Location = new System.Drawing.Point(178, 25);
             this.label17.Name = "label17";
             this.label17.Text = "سابقه :";
             // 
             // cmbEstekhdamType
             // 
             this.cmbEstekhdamType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbEstekhdamType.Location = new System.Drawing.Point(120, 52);
+            this.cmbEstekhdamType.Location = new System.Drawing.Point(570, 52);
             this.cmbEstekhdamType.Name = "cmbEstekhdamType";
             this.cmbEstekhdamType.Size = new System.Drawing.Size(150, 21);
             this.cmbEstekhdamType.TabIndex = 3;
             this.label18.AutoSize = true;
-            this.label18.Location = new System.Drawing.Point(10, 55);
+            this.label18.Location = new System.Drawing.Point(728, 55);
             this.label18.Name = "label18";
             this.label18.Text = "نوع استخدام :";
             // 
             // txtStartWork
             // 
-            this.txtStartWork.Location = new System.Drawing.Point(395, 52);
+            this.txtStartWork.Location = new System.Drawing.Point(295, 52);
             this.txtStartWork.Mask = "0000/00/00";
             this.txtStartWork.Name = "txtStartWork";
             this.txtStartWork.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtStartWork.Size = new System.Drawing.Size(150, 21);
             this.txtStartWork.TabIndex = 4;
             this.label19.AutoSize = true;
-            this.label19.Location = new System.Drawing.Point(285, 55);
+            this.label19.Location = new System.Drawing.Point(453, 55);
             this.label19.Name = "label19";
             this.label19.Text = "تاریخ شروع کار :";
             // 
             // txtEndWork
             // 
-            this.txtEndWork.Location = new System.Drawing.Point(670, 52);
+            this.txtEndWork.Location = new System.Drawing.Point(20, 52);
             this.txtEndWork.Mask = "0000/00/00";
             this.txtEndWork.Name = "txtEndWork";
             this.txtEndWork.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtEndWork.Size = new System.Drawing.Size(150, 21);
             this.txtEndWork.TabIndex = 5;
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(560, 55);
+            this.label20.Location = new System.Drawing.Point(178, 55);
             this.label20.Name = "label20";
             this.label20.Text = "تاریخ پایان کار :";
             // 
             // cmbMainEmployee
             // 
             this.cmbMainEmployee.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbMainEmployee.Location = new System.Drawing.Point(120, 82);
+            this.cmbMainEmployee.Location = new System.Drawing.Point(570, 82);
             this.cmbMainEmployee.Name = "cmbMainEmployee";
             this.cmbMainEmployee.Size = new System.Drawing.Size(150, 21);
             this.cmbMainEmployee.TabIndex = 6;
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(10, 85);
+            this.label21.Location = new System.Drawing.Point(728, 85);
             this.label21.Name = "label21";
             this.label21.Text = "نوع کارمند :";
             // 
             // chkRetired
             // 
             this.chkRetired.AutoSize = true;
-            this.chkRetired.Location = new System.Drawing.Point(395, 82);
+            this.chkRetired.Location = new System.Drawing.Point(295, 82);
             this.chkRetired.Name = "chkRetired";
             this.chkRetired.TabIndex = 7;
             this.chkRetired.Text = "کارمند بازنشسته";
             // 
             // txtRetiredDate
             // 
-            this.txtRetiredDate.Location = new System.Drawing.Point(670, 82);
+            this.txtRetiredDate.Location = new System.Drawing.Point(20, 82);
             this.txtRetiredDate.Mask = "0000/00/00";
             this.txtRetiredDate.Name = "txtRetiredDate";
             this.txtRetiredDate.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtRetiredDate.Size = new System.Drawing.Size(150, 21);
             this.txtRetiredDate.TabIndex = 8;
             this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(560, 85);
+            this.label22.Location = new System.Drawing.Point(178, 85);
             this.label22.Name = "label22";
             this.label22.Text = "تاریخ بازنشستگی :";
             // 
             // cmbRasteh
             // 
             this.cmbRasteh.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRasteh.Location = new System.Drawing.Point(120, 112);
+            this.cmbRasteh.Location = new System.Drawing.Point(570, 112);
             this.cmbRasteh.Name = "cmbRasteh";
             this.cmbRasteh.Size = new System.Drawing.Size(150, 21);
             this.cmbRasteh.TabIndex = 9;
             this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(10, 115);
+            this.label23.Location = new System.Drawing.Point(728, 115);
             this.label23.Name = "label23";
             this.label23.Text = "رسته :";
             // 
             // txtInsuNo
             // 
-            this.txtInsuNo.Location = new System.Drawing.Point(395, 112);
+            this.txtInsuNo.Location = new System.Drawing.Point(295, 112);
             this.txtInsuNo.Name = "txtInsuNo";
             this.txtInsuNo.Size = new System.Drawing.Size(150, 21);
             this.txtInsuNo.TabIndex = 10;
             this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(285, 115);
+            this.label24.Location = new System.Drawing.Point(453, 115);
             this.label24.Name = "label24";
             this.label24.Text = "شماره بیمه :";
             // 
             // cmbBimehType
             // 
             this.cmbBimehType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbBimehType.Location = new System.Drawing.Point(670, 112);
+            this.cmbBimehType.Location = new System.Drawing.Point(20, 112);
             this.cmbBimehType.Name = "cmbBimehType";
             this.cmbBimehType.Size = new System.Drawing.Size(150, 21);
             this.cmbBimehType.TabIndex = 11;
             this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(560, 115);
+            this.label25.Location = new System.Drawing.Point(178, 115);
             this.label25.Name = "label25";
             this.label25.Text = "نوع بیمه :";
             // 
             // txtBimehName
             // 
-            this.txtBimehName.Location = new System.Drawing.Point(120, 142);
+            this.txtBimehName.Location = new System.Drawing.Point(570, 142);
             this.txtBimehName.Name = "txtBimehName";
             this.txtBimehName.Size = new System.Drawing.Size(150, 21);
             this.txtBimehName.TabIndex = 12;
             this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(10, 145);
+            this.label26.Location = new System.Drawing.Point(728, 145);
             this.label26.Name = "label26";
             this.label26.Text = "نام بیمه :";
             // 
             // txtWorkstation
             // 
-            this.txtWorkstation.Location = new System.Drawing.Point(395, 142);
+            this.txtWorkstation.Location = new System.Drawing.Point(295, 142);
             this.txtWorkstation.Name = "txtWorkstation";
             this.txtWorkstation.Size = new System.Drawing.Size(150, 21);
             this.txtWorkstation.TabIndex = 13;
             this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(285, 145);
+            this.label27.Location = new System.Drawing.Point(453, 145);
             this.label27.Name = "label27";
             this.label27.Text = "محل کار :";
             // 
             // cmbMahalkhadmat
             // 
             this.cmbMahalkhadmat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbMahalkhadmat.Location = new System.Drawing.Point(670, 142);
+            this.cmbMahalkhadmat.Location = new System.Drawing.Point(20, 142);
             this.cmbMahalkhadmat.Name = "cmbMahalkhadmat";
             this.cmbMahalkhadmat.Size = new System.Drawing.Size(150, 21);
             this.cmbMahalkhadmat.TabIndex = 14;
             this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(560, 145);
+            this.label28.Location = new System.Drawing.Point(178, 145);
             this.label28.Name = "label28";
             this.label28.Text = "وضعیت محل خدمت :";
             // 
             // cmbVaziatkarmand
             // 
             this.cmbVaziatkarmand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVaziatkarmand.Location = new System.Drawing.Point(120, 172);
+            this.cmbVaziatkarmand.Location = new System.Drawing.Point(570, 172);
             this.cmbVaziatkarmand.Name = "cmbVaziatkarmand";
             this.cmbVaziatkarmand.Size = new System.Drawing.Size(150, 21);
             this.cmbVaziatkarmand.TabIndex = 15;
             this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(10, 175);
+            this.label29.Location = new System.Drawing.Point(728, 175);
             this.label29.Name = "label29";
             this.label29.Text = "وضعیت کارمند :";
             // 
             // cmbGharadad
             // 
             this.cmbGharadad.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbGharadad.Location = new System.Drawing.Point(395, 172);
+            this.cmbGharadad.Location = new System.Drawing.Point(295, 172);
             this.cmbGharadad.Name = "cmbGharadad";
             this.cmbGharadad.Size = new System.Drawing.Size(150, 21);
             this.cmbGharadad.TabIndex = 16;
             this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(285, 175);
+            this.label30.Location = new System.Drawing.Point(453, 175);
             this.label30.Name = "label30";
             this.label30.Text = "نوع قرارداد :";
             // 
             // btnSave
             // 
             this.btnSave.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.btnSave.Location = new System.Drawing.Point(10, 420);
+            this.btnSave.Location = new System.Drawing.Point(760, 420);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(90, 38);
             this.btnSave.TabIndex = 2;
@@ -791,7 +799,6 @@ namespace RadControlsWinFormsApp2
             this.MinimizeBox = false;
             this.Name = "Frm_Insert_karkonan_new";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ایجاد کارمند";
             this.Load += new System.EventHandler(this.Frm_Insert_karkonan_new_Load);

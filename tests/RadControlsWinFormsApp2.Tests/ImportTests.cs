@@ -10,12 +10,12 @@ namespace RadControlsWinFormsApp2.Tests
     {
         const string Success = "فایل با موفقیت بارگذاری و پردازش شد";
 
-        // A WP line (23 fields): nationality 1 (Iranian), Noeinf, code, name, family, no country, job code,
+        // A WP line (23 fields): nationality (1 Iranian), Noeinf, code, name, family, country, job code,
         // education, position, insurance type and name, insurance no, postcode, address, start date,
         // employment type, workstation, location, contract, end date, status, cellphone, email.
-        static string Line(string code)
+        static string Line(string code, string nationality = "1", string keshvar = "")
         {
-            return "1,1," + code + ",علی,احمدی,,12,3,کارشناس,1,تامین,1234,1234567890,تهران,14020101,2,تهران,1,1,,1,09120000000,a@b.ir";
+            return nationality + ",1," + code + ",علی,احمدی," + keshvar + ",12,3,کارشناس,1,تامین,1234,1234567890,تهران,14020101,2,تهران,1,1,,1,09120000000,a@b.ir";
         }
 
         static int Employer(TestEnv env, string name)
@@ -39,7 +39,7 @@ namespace RadControlsWinFormsApp2.Tests
                 var k = new Frm_Karkonan_new { idkarfarma = Employer(env, "الف") };
                 k.Show();
                 string missing = Line("0023456787");
-                env.FileName = File(env, Line("0012345679"), Line(""), missing.Substring(0, missing.LastIndexOf(',')), Line("0034567895"), Line("0045678911"));
+                env.FileName = File(env, Line("0012345679"), Line(""), missing.Substring(0, missing.LastIndexOf(',')), Line("0034567895"), Line("0045678911"), Line("123456789", "2", "3"));
                 object[] report = null;
                 // The click runs after the form is up, where the file dialog and message box it opens get answered.
                 env.OnForm<Frm_Readfile_old_pelbeto>(f => f.BeginInvoke((System.Action)(() =>
@@ -54,10 +54,21 @@ namespace RadControlsWinFormsApp2.Tests
                 Assert.Equal("سطر 3 : طول رکورد معتبر نمی باشد", report[1]);
                 Assert.StartsWith(Success, (string)report[2]);
                 Assert.StartsWith(Success, env.Messages.Single());
-                Assert.Equal(3, k.dg1.RowCount);
+                Assert.Equal(4, k.dg1.RowCount);
                 var saved = env.Query(@"SELECT l.ID, l.IDSeriallist, l.Noeinf, l.Nationality, l.KeshvarCode, l.Madrak, s.ID, s.IDSeriallist, s.MelliCode, s.StartWork, s.EndWork, s.EstekhdamType, s.BimehType
                     FROM TBListkarkonan l INNER JOIN TBShoghli s ON l.ID_tbkarkonan = s.ID_tbshoghli WHERE l.MelliCode = '0012345679'");
                 Assert.Equal(new object[] { k.idkarfarma, 0, 1, 0, -1, 2, k.idkarfarma, 0, "0012345679", "1402/01/01", "", 1, 0 }, saved.Rows[0].ItemArray);
+
+                // The foreign national shows his country and keeps it when another field is edited.
+                k.dg1.CurrentRow = k.dg1.Rows.Cast<Telerik.WinControls.UI.GridViewRowInfo>().Single(r => r.Cells["MelliCode"].Value.ToString() == "123456789");
+                Assert.Equal("پاکستان", k.dg1.CurrentRow.Cells["keshvar"].Value);
+                env.OnForm<Frm_Edit_Karmand_new>(f =>
+                {
+                    TestEnv.Get<TextBox>(f, "txtcellphone").Text = "09121111111";
+                    TestEnv.Call(f, "btnSave_Click");
+                });
+                TestEnv.Call(k, "btnedit_Click");
+                Assert.Equal(new object[] { 2, "پاکستان", "09121111111" }, env.Query("SELECT KeshvarCode, keshvar, cellphone FROM TBListkarkonan WHERE MelliCode = '123456789'").Rows[0].ItemArray);
             });
         }
 

@@ -22,9 +22,13 @@ namespace RadControlsWinFormsApp2.Tests
                 TestEnv.Get<TextBox>(f, "txtMelliCode").Text = melli;
                 TestEnv.Get<TextBox>(f, "txtName").Text = name;
                 TestEnv.Get<TextBox>(f, "txtFamily").Text = "احمدی";
-                TestEnv.Get<ComboBox>(f, "cmbNationality").SelectedIndex = nationality;
-                TestEnv.Get<ComboBox>(f, "cmbKeshvar").SelectedIndex = keshvar;
-                TestEnv.Get<ComboBox>(f, "cmbMadrak").SelectedIndex = 1;
+                // Nationality -1 leaves the combos as the dialog opens them.
+                if (nationality >= 0)
+                {
+                    TestEnv.Get<ComboBox>(f, "cmbNationality").SelectedIndex = nationality;
+                    TestEnv.Get<ComboBox>(f, "cmbKeshvar").SelectedIndex = keshvar;
+                    TestEnv.Get<ComboBox>(f, "cmbMadrak").SelectedIndex = 1;
+                }
                 TestEnv.Get<MaskedTextBox>(f, "txtStartWork").Text = "1402/01/01";
                 TestEnv.Get<MaskedTextBox>(f, "txtEndWork").Text = endWork;
                 TestEnv.Call(f, "btnSave_Click");
@@ -44,7 +48,7 @@ namespace RadControlsWinFormsApp2.Tests
         }
 
         [Fact]
-        public void AddedStaffAppearWithTheirLookupTextsAndCount()
+        public void AddedStaffAppearWithTheirLookupTextsAndCountAndInANewList()
         {
             TestEnv.Run(env =>
             {
@@ -52,7 +56,8 @@ namespace RadControlsWinFormsApp2.Tests
                 Add(env, k, "0011111111", "علی", 0, -1, "");
                 Add(env, k, "0022222222", "رضا", 1, 0, "");
                 Add(env, k, "0033333333", "حسن", 0, -1, "1403/06/31");
-                Assert.Equal("3", TestEnv.Get<Label>(k, "lbltedad").Text);
+                Add(env, k, "0044444444", "تقی", -1, -1, "");
+                Assert.Equal("4", TestEnv.Get<Label>(k, "lbltedad").Text);
                 GridViewRowInfo foreign = Row(k, "0022222222");
                 Assert.Equal(Lookup(env, "SELECT Nationality FROM TBNoetabaiat WHERE ID = ?", 1), foreign.Cells["Nationality"].Value);
                 Assert.Equal(Lookup(env, "SELECT FMadark FROM TBMadrak WHERE ID = ?", 1), foreign.Cells["Madrak"].Value);
@@ -60,6 +65,11 @@ namespace RadControlsWinFormsApp2.Tests
                 Assert.Equal("1403/06/31", Row(k, "0033333333").Cells["EndWork"].Value);
                 var rows = env.Query("SELECT l.KeshvarCode, l.Noeinf, s.ID, s.MelliCode FROM TBListkarkonan l INNER JOIN TBShoghli s ON l.ID_tbkarkonan = s.ID_tbshoghli WHERE l.MelliCode = '0011111111'");
                 Assert.Equal(new object[] { -1, 1, k.idkarfarma, "0011111111" }, rows.Rows[0].ItemArray);
+                var main = new Frm_Main();
+                main.Show();
+                main.cmbKarfarma.SelectedIndex = 0;
+                ListsTests.NewList(main, "1403", "1");
+                Assert.Equal(new[] { "0011111111", "0022222222", "0033333333", "0044444444" }, ListsTests.ShownStaff(env, main));
             });
         }
 

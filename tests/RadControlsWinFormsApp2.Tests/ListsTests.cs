@@ -18,7 +18,7 @@ namespace RadControlsWinFormsApp2.Tests
             return id;
         }
 
-        static void NewList(Frm_Main main, string year, string month)
+        internal static void NewList(Frm_Main main, string year, string month)
         {
             main.txtYear.Text = year;
             main.txtMonth.Text = month;
@@ -26,7 +26,7 @@ namespace RadControlsWinFormsApp2.Tests
             TestEnv.Call(main, "btnNewList_Click");
         }
 
-        static string[] ShownStaff(TestEnv env, Frm_Main main)
+        internal static string[] ShownStaff(TestEnv env, Frm_Main main)
         {
             string[] codes = null;
             env.OnForm<Frm_Show_karkonan>(f =>
