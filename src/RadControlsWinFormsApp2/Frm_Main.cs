@@ -262,17 +262,18 @@ namespace RadControlsWinFormsApp2
             kholase.IDlist_old_preview = this.idlist;
             kholase.id_flag_CONTORL_wizard_khol = 1;
             // The page saves these public boxes as they stand: the month's sums of the list's
-            // salaries, its staff and, of them, the foreign nationals (Nationality 1).
+            // salaries, its staff and, of them, the foreign nationals (Nationality 1). A stored
+            // summary counts as saved, so the page updates it and prints it at once.
             DataRow row = this.Run(@"SELECT SUM(cash_noncash_ongoing_uncontinuous_salaries_current), SUM(total_taxable_ongoing_gross_cash_salary), SUM(net_tax),
-                (SELECT COUNT(*) FROM TBListkarkonan WHERE IDSeriallist = ?), (SELECT COUNT(*) FROM TBListkarkonan WHERE IDSeriallist = ? AND Nationality = 1)
-                FROM TBHoghogh WHERE IDLISTHOGHOGH = ?;", this.idlist, this.idlist, this.idlist).Rows[0];
-            kholase.txtJariSumHogog.Text = row[0] == DBNull.Value ? "0" : row[0].ToString();
-            kholase.txtJariSumMashmol.Text = row[1] == DBNull.Value ? "0" : row[1].ToString();
-            kholase.txtJariTax.Text = row[2] == DBNull.Value ? "0" : row[2].ToString();
-            kholase.txtKarkonanNo.Text = row[3].ToString();
-            kholase.txtKharejiNo.Text = row[4].ToString();
-            // A stored summary counts as saved, so the page updates it and prints it at once.
-            kholase.i = this.Run("SELECT ID_list FROM TBKhoList WHERE ID_list = ?;", this.idlist).Rows.Count > 0 ? 1 : 0;
+                (SELECT COUNT(*) FROM TBListkarkonan WHERE IDSeriallist = ?), (SELECT COUNT(*) FROM TBListkarkonan WHERE IDSeriallist = ? AND Nationality = 1),
+                (SELECT COUNT(*) FROM TBKhoList WHERE ID_list = ?)
+                FROM TBHoghogh WHERE IDLISTHOGHOGH = ?;", this.idlist, this.idlist, this.idlist, this.idlist).Rows[0];
+            TextBox[] boxes = { kholase.txtJariSumHogog, kholase.txtJariSumMashmol, kholase.txtJariTax, kholase.txtKarkonanNo, kholase.txtKharejiNo };
+            for (int n = 0; n < boxes.Length; n++)
+            {
+                boxes[n].Text = row[n] == DBNull.Value ? "0" : row[n].ToString();
+            }
+            kholase.i = Convert.ToInt32(row[5]) > 0 ? 1 : 0;
             this.ShowPage(kholase);
             this.btnSave.Enabled = this.btnPrint.Enabled = true;
         }
