@@ -282,6 +282,7 @@ namespace RadControlsWinFormsApp2
                                 sw2.Write("," + dr["MablagPardakhti"].ToString());
                                 sw2.Write("," + khazanehdari);
                                 sw2.Write("," + dr["MablagKhazaneh"].ToString());
+                                sw2.WriteLine();
                                 sw2.Flush();
                             }
                             sw2.Close();

@@ -271,15 +271,16 @@ namespace RadControlsWinFormsApp2
                     dbcom.Connection = dbcon;
 
                     // Jet deletes the joined rows from both TBListkarkonan and TBShoghli. The
-                    // match is on national code and IDSeriallist = 0 only, not on idkarfarma, so
-                    // every such row with that code goes.
+                    // match is on national code, IDSeriallist = 0 and idkarfarma, so the same
+                    // person on another employer's staff stays.
                     dbcom.CommandText =
                         @"DELETE TBListkarkonan.*, TBShoghli.*, TBListkarkonan.MelliCode, TBListkarkonan.IDSeriallist
                                         FROM TBListkarkonan INNER JOIN TBShoghli ON TBListkarkonan.ID_tbkarkonan = TBShoghli.ID_tbshoghli
-                                         WHERE (((TBListkarkonan.MelliCode)=?) and  ((TBListkarkonan.IDSeriallist)=" + 0 + "));";
-                    // OLE DB binds parameters by position, not name. This value fills the single
-                    // "?".
+                                         WHERE (((TBListkarkonan.MelliCode)=?) and  ((TBListkarkonan.IDSeriallist)=" + 0 + ") and ((TBListkarkonan.ID)=?));";
+                    // OLE DB binds parameters by position, not name, in the order of the "?"
+                    // marks: national code first, then the employer ID.
                     dbcom.Parameters.AddWithValue("@MelliCode", dg1.CurrentRow.Cells["MelliCode"].Value.ToString());
+                    dbcom.Parameters.AddWithValue("@ID", idkarfarma);
 
                     dbcom.ExecuteNonQuery();
 

@@ -37,6 +37,7 @@ namespace RadControlsWinFormsApp2.Tests
                 Salary(env, 5, "123456789012", 1, true, 40, 0, 500);
                 env.Exec(@"INSERT INTO TBKhoList (ID_list, JariBedehiTax, GablBedehiTax, RoznameDate, NahveyePardakht, ChequeSeriNo, ChequeDate, BankName, ShobeName, HesabNo, MablagPardakhti, Datekhazaneh, MablagKhazaneh)
                     VALUES (5, 100, 0, '1403/02/05', 2, '', '', 13, 'مرکزی', '123', 100, '', 0)");
+                env.Exec("INSERT INTO TBKhoList (ID_list, JariBedehiTax, GablBedehiTax, NahveyePardakht, BankName) VALUES (5, 50, 0, 1, -1)");
                 string dir = Path.Combine(env.Dir, "out");
                 Directory.CreateDirectory(dir);
                 var f = new Frm_CreateFile { IDlist = 5 };
@@ -54,7 +55,7 @@ namespace RadControlsWinFormsApp2.Tests
                 var pc = new PersianCalendar();
                 string stamp = "" + pc.GetYear(DateTime.Now) + pc.GetMonth(DateTime.Now) + pc.GetDayOfMonth(DateTime.Now) + "data.txt";
                 string[][] wp = File.ReadAllLines(Path.Combine(dir, "WP" + stamp)).Select(l => l.Split(',')).ToArray();
-                string[] wk = File.ReadAllText(Path.Combine(dir, "WK" + stamp)).TrimStart('\uFEFF').Split(',');
+                string[][] wk = File.ReadAllLines(Path.Combine(dir, "WK" + stamp)).Select(l => l.TrimStart('\uFEFF').Split(',')).ToArray();
                 string[][] wh = File.ReadAllLines(Path.Combine(dir, "WH" + stamp)).Select(l => l.TrimStart('\uFEFF').Split(',')).ToArray();
 
                 Assert.Equal(3, wp.Length);
@@ -62,7 +63,9 @@ namespace RadControlsWinFormsApp2.Tests
                 Assert.Equal(new[] { "1", "1", "0012345679", "علی", "احمدی", "", "12", "3", "کارشناس", "1", "تامین", "77", "1234567890", "تهران", "14030105", "2", "تهران", "1", "3", "14031229", "2", "0912", "a@b.ir" }, wp.Single(l => l[2] == "0012345679"));
                 string[] foreign = wp.Single(l => l[2] == "123456789012");
                 Assert.Equal(new[] { "2", "5" }, new[] { foreign[0], foreign[5] });
-                Assert.Equal(new[] { "1403", "1", "100", "0", "14030205", "3", "", "", "14", "مرکزی", "123", "100", "", "0" }, wk);
+                Assert.Equal(2, wk.Length);
+                Assert.Equal(new[] { "1403", "1", "100", "0", "14030205", "3", "", "", "14", "مرکزی", "123", "100", "", "0" }, wk[0]);
+                Assert.Equal(new[] { "1403", "1", "50", "2", "0" }, new[] { wk[1][0], wk[1][1], wk[1][2], wk[1][5], wk[1][8] });
                 Assert.Equal(2, wh.Length);
                 Assert.Equal(new[] { "0012345679", "1", "30", "1", "85", "2", "14030105", "", "1", "2", "1000" }, wh.Single(l => l[0] == "0012345679").Take(11));
                 Assert.Equal(new[] { "123456789012", "2", "30", "2", "41", "2", "14030105", "", "1", "2", "500" }, wh.Single(l => l[0] == "123456789012").Take(11));

@@ -106,10 +106,15 @@ namespace RadControlsWinFormsApp2.Tests
                 var k = Open(env);
                 Add(env, k, "0011111111", "علی", 0, -1, "");
                 Add(env, k, "0022222222", "رضا", 0, -1, "");
+                // The same person on another employer's staff stays when this employer deletes them.
+                env.Exec("INSERT INTO TBKarfarma (Name) VALUES ('ب')");
+                env.Exec("INSERT INTO TBListkarkonan (ID_tbkarkonan, ID, IDSeriallist, MelliCode) VALUES (98, ?, 0, '0011111111')", k.idkarfarma + 1);
+                env.Exec("INSERT INTO TBShoghli (ID_tbshoghli) VALUES (98)");
                 k.dg1.CurrentRow = Row(k, "0011111111");
                 TestEnv.Call(k, "btndel_Click");
                 Assert.Equal("1", TestEnv.Get<Label>(k, "lbltedad").Text);
-                Assert.Equal(1, env.Query("SELECT * FROM TBShoghli").Rows.Count);
+                Assert.Equal(2, env.Query("SELECT * FROM TBShoghli").Rows.Count);
+                Assert.Equal(1, env.Query("SELECT * FROM TBListkarkonan WHERE MelliCode = '0011111111'").Rows.Count);
                 env.Exec("INSERT INTO TBListkarkonan (ID_tbkarkonan, ID, IDSeriallist, MelliCode) VALUES (99, ?, 0, '0044444444')", k.idkarfarma);
                 env.Exec("INSERT INTO TBShoghli (ID_tbshoghli) VALUES (99)");
                 TestEnv.Call(k, "button1_Click");
