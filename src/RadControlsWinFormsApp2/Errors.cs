@@ -274,7 +274,7 @@ namespace RadControlsWinFormsApp2
             ErrorKholListDic.Add(ErrorKholList.NoValidGablSumHogog, "جمع حقوق و مزاياي نقدي، غيرنقدي و پاداش پرداختي تا ماه گذشته معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidGablSumMashmol, "جمع حقوق ومزاياي نقدي، غيرنقدي و پاداش مشمول ماليات تا ماه گذشته معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidGablTax, "جمع ماليات متعلقه ماه گذشته معتبر نمی باشد");
-            ErrorKholListDic.Add(ErrorKholList.NoValidJariBedehiTax, "جمع ماليات متعلقه ماه جاري معتبر نمی باشد");
+            ErrorKholListDic.Add(ErrorKholList.NoValidJariBedehiTax, "بدهي مالياتي ماه جاري معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidJariJarimeBist, "جريمه عدم كسر و پرداخت به موقع ماليات 20% متعلقه ماه جاری (موضوع ماده 199) معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidJariJarimeDo, "جريمه عدم تسليم به موقع يا برخلاف واقع تسليم نمودن خلاصه فهرست 2% حقوق پرداختي ماه جاری (موضوع ماده 197) معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidJariSumHogog, "جمع حقوق و مزاياي نقدي، غيرنقدي و پاداش پرداختي ماه جاري معتبر نمی باشد");

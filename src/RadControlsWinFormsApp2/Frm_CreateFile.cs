@@ -95,7 +95,7 @@ namespace RadControlsWinFormsApp2
 
                     // File.CreateText replaces any existing WP file of the same name and writes
                     // UTF-8 without a byte order mark.
-                    StreamWriter sw = System.IO.File.CreateText(path + @"\" + pathname);
+                    using (StreamWriter sw = System.IO.File.CreateText(path + @"\" + pathname))
                     {
                         if (result == DialogResult.OK)
                         {
@@ -213,8 +213,7 @@ namespace RadControlsWinFormsApp2
                         // Opened in append mode, so a second export on the same day with the same
                         // chosen name adds to the existing WK file. Encoding.UTF8 writes a byte
                         // order mark only when the file is new or empty.
-                        StreamWriter sw2 = new StreamWriter(path2, true, Encoding.UTF8);
-
+                        using (StreamWriter sw2 = new StreamWriter(path2, true, Encoding.UTF8))
                         if (result == DialogResult.OK)
                         {
                             while (dr.Read())
@@ -330,7 +329,7 @@ namespace RadControlsWinFormsApp2
 
                         // Opened in append mode like the WK file, so repeated same-day exports add
                         // to an existing file.
-                        StreamWriter sw3 = new StreamWriter(path3, true, Encoding.UTF8);
+                        using (StreamWriter sw3 = new StreamWriter(path3, true, Encoding.UTF8))
                         {
                             if (result == DialogResult.OK)
                             {
@@ -551,8 +550,9 @@ namespace RadControlsWinFormsApp2
                                 }
                                 //close the file
                                 sw3.Close();
-                                // The connection is closed only after all three files are written.
-                                // The success message is shown only on this path.
+                                // Here the connection is closed after all three files are written;
+                                // a cancel or failure closes it in the finally below. The success
+                                // message is shown only on this path.
                                 con.CloseConnection();
 
                                 MessageBox.Show(" فایل ایجاد گردید");
@@ -572,6 +572,10 @@ namespace RadControlsWinFormsApp2
                     // One message covers every failure in the three sections, so it does not show
                     // which file or row failed.
                     MessageBox.Show("خطا در ذخیره فایل");
+                }
+                finally
+                {
+                    con.CloseConnection();
                 }
             }
         }

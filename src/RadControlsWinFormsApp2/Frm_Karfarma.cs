@@ -77,6 +77,7 @@ namespace RadControlsWinFormsApp2
 
         private void button4_Click(object sender, EventArgs e)
         {
+            OleDbConnection selectConnection = new OleDbConnection();
             try
             {
                 // Reading the name first makes an empty grid throw before any prompt is shown.
@@ -86,7 +87,6 @@ namespace RadControlsWinFormsApp2
                 // Only Yes deletes; No and Cancel fall through to the reload below.
                 if (result == DialogResult.Yes)
                 {
-                    OleDbConnection selectConnection = new OleDbConnection();
                     selectConnection.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
                     selectConnection.Open();
                     OleDbCommand selectCommand = new OleDbCommand();
@@ -107,7 +107,12 @@ namespace RadControlsWinFormsApp2
             }
             catch (Exception)
             {
-                MessageBox.Show("کاریری برای حذف کردن وجود ندارد", "اخطار 101", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                // With no row chosen there is nothing to delete; any other failure is the database's.
+                MessageBox.Show(this.dgkarfarma.CurrentRow == null ? "کاریری برای حذف کردن وجود ندارد" : "خطا در ارتباط با پایگاه داده", "اخطار 101", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            finally
+            {
+                selectConnection.Close();
             }
             this.FrmKarfarma_Load(null, null);
         }
@@ -138,9 +143,9 @@ namespace RadControlsWinFormsApp2
         {
             this.MaximizeBox = false;
             this.MinimizeBox = false;
+            OleDbConnection connect = new OleDbConnection();
             try
             {
-                OleDbConnection connect = new OleDbConnection();
                 connect.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
                 connect.Open();
                 OleDbCommand cmd = new OleDbCommand();
@@ -148,7 +153,7 @@ namespace RadControlsWinFormsApp2
                 cmd.CommandText = "SELECT TBKarfarma.* from TBKarfarma;";
                 DataTable dt = new DataTable();
                 new OleDbDataAdapter(cmd).Fill(dt);
-                cmd.ExecuteReader();
+                cmd.ExecuteReader().Close();
                 this.dgkarfarma.DataSource = dt;
                 connect.Close();
                 // The counter is the fetched row count, so five rows show "5".
@@ -157,6 +162,10 @@ namespace RadControlsWinFormsApp2
             catch (Exception)
             {
                 MessageBox.Show("لطفا اتصال به دیتابیس را چک کنید", "اخطار سیستم", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            finally
+            {
+                connect.Close();
             }
         }
 

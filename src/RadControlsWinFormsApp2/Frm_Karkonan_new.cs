@@ -60,13 +60,14 @@ namespace RadControlsWinFormsApp2
         {
             MaximizeBox = false;
             MinimizeBox = false;
+            System.Data.OleDb.OleDbConnection dbcon = null;
             try
             {
                 // Both branches run the same query. Mode 1 only hides the add, edit and delete
                 // buttons. Any other value loads nothing, but the grid is still shown.
                 if (flag_kar == 0)
                 {
-                    System.Data.OleDb.OleDbConnection dbcon =
+                    dbcon =
                         new System.Data.OleDb.OleDbConnection();
 
                     dbcon.ConnectionString =
@@ -111,7 +112,7 @@ namespace RadControlsWinFormsApp2
                     btndel.Visible = false;
                     btnedit.Visible = false;
 
-                    System.Data.OleDb.OleDbConnection dbcon =
+                    dbcon =
                         new System.Data.OleDb.OleDbConnection();
 
                     dbcon.ConnectionString =
@@ -149,6 +150,10 @@ namespace RadControlsWinFormsApp2
                 // Every failure in either branch, not only a failed connection, shows this
                 // database-connection warning.
                 Telerik.WinControls.RadMessageBox.Show("لطفا اتصال به دیتابیس را چک کنید", "اخطار 107", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+            }
+            finally
+            {
+                if (dbcon != null) dbcon.Close();
             }
             dg1.Visible = true;
 
@@ -240,7 +245,8 @@ namespace RadControlsWinFormsApp2
 
         private void btndel_Click(object sender, EventArgs e)
         {
-
+            System.Data.OleDb.OleDbConnection dbcon =
+                new System.Data.OleDb.OleDbConnection();
             try
             {
 
@@ -254,9 +260,6 @@ namespace RadControlsWinFormsApp2
                 if (result == DialogResult.Yes)
                 {
 
-
-                    System.Data.OleDb.OleDbConnection dbcon =
-                        new System.Data.OleDb.OleDbConnection();
 
                     dbcon.ConnectionString =
                         "Provider=Microsoft.Jet.OLEDB.4.0;" +
@@ -295,27 +298,30 @@ namespace RadControlsWinFormsApp2
             }
             catch (Exception)
             {
-
-                Telerik.WinControls.RadMessageBox.Show("کاریری برای حذف کردن وجود ندارد", "اخطار سیستم", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                // With no row chosen there is nothing to delete; any other failure is the database's.
+                Telerik.WinControls.RadMessageBox.Show(dg1.CurrentRow == null ? "کاریری برای حذف کردن وجود ندارد" : "خطا در ارتباط با پایگاه داده", "اخطار سیستم", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+            }
+            finally
+            {
+                dbcon.Close();
             }
 
         }
 
         private void radButton2_Click(object sender, EventArgs e)
         {
-            // All three boxes count toward this check, but only txtCodeS and idkarfarma are sent
-            // to the query. The search panel grSea starts hidden in the designer.
+            // At least one of the three boxes is needed; an empty box matches nothing. The search
+            // panel grSea starts hidden in the designer.
             if (radTextBox1.Text == "" && radTextBox2.Text == "" && txtCodeS.Text == "")
             {
                 System.Windows.Forms.MessageBox.Show("! وارد کردن حداقل یکی از فیلدهای جستجو الزامی است");
                 return;
             }
 
+            System.Data.OleDb.OleDbConnection dbcon =
+                new System.Data.OleDb.OleDbConnection();
             try
             {
-
-                System.Data.OleDb.OleDbConnection dbcon =
-                    new System.Data.OleDb.OleDbConnection();
 
                 dbcon.ConnectionString =
                     "Provider=Microsoft.Jet.OLEDB.4.0;" +
@@ -330,9 +336,12 @@ namespace RadControlsWinFormsApp2
                 dbcom.CommandText =
                     @"SELECT TBListkarkonan.MelliCode, TBNoetabaiat.Nationality, TBListkarkonan.Name, TBListkarkonan.Family, TBListkarkonan.FatherName, TBListkarkonan.keshvar, TBListkarkonan.PostCode, TBListkarkonan.IDNo, TBListkarkonan.Address, TBListkarkonan.BirthDate, TBListkarkonan.BirthPlace, TBMadrak.FMadark, TBListkarkonan.KeshvarCode, TBListkarkonan.cellphone, TBShoghli.Idkarmand, TBShoghli.Semat, TBShoghli.Sabege, TBEstekhdamtype.Estekhdam, TBShoghli.StartWork, TBShoghli.EndWork, TBMainEployee.Mainemp, TBShoghli.Retired, TBShoghli.RetiredDate, TbRasteh.Rasteh, TBShoghli.InsuNo, TBInssNO.Inssu, TBShoghli.BimehName, TBShoghli.Workstation, TBMahalkhadmat.Mahalkhadmat, TBVaziatkarmand.Vazait, TBGharadad.Gharadad
                                     FROM (((((((((TBShoghli LEFT JOIN TBEstekhdamtype ON TBShoghli.EstekhdamType = TBEstekhdamtype.ID) LEFT JOIN TBListkarkonan ON TBShoghli.ID_tbshoghli = TBListkarkonan.ID_tbkarkonan) LEFT JOIN TBMainEployee ON TBShoghli.MainEmployee = TBMainEployee.ID) LEFT JOIN TBMahalkhadmat ON TBShoghli.Vazeiatmahalkhadmat = TBMahalkhadmat.ID) LEFT JOIN TBNoetabaiat ON TBListkarkonan.Nationality = TBNoetabaiat.ID) LEFT JOIN TBVaziatkarmand ON TBShoghli.Vaziatkarmand = TBVaziatkarmand.ID) LEFT JOIN TBGharadad ON TBShoghli.Noegharadad = TBGharadad.ID) LEFT JOIN TBInssNO ON TBShoghli.BimehType = TBInssNO.ID) LEFT JOIN TBMadrak ON TBListkarkonan.Madrak = TBMadrak.ID) LEFT JOIN TbRasteh ON TBShoghli.Rasteh = TbRasteh.ID
-                                    WHERE (((TBListkarkonan.Name)='')) OR (((TBListkarkonan.Family)='')) OR (((TBListkarkonan.MelliCode)=?) AND ((TBListkarkonan.ID)=?) AND ((TBListkarkonan.IDSeriallist)=0));";
-                // Added in the order of the "?" marks: national code first, then the employer ID.
-                dbcom.Parameters.AddWithValue("@MelliCode", txtCodeS.Text);
+                                    WHERE (((TBListkarkonan.Name)=?) OR ((TBListkarkonan.Family)=?) OR ((TBListkarkonan.MelliCode)=?)) AND ((TBListkarkonan.ID)=?) AND ((TBListkarkonan.IDSeriallist)=0);";
+                // Added in the order of the "?" marks: name, family, national code, then the
+                // employer ID. An empty box is sent as Null, which equals nothing.
+                dbcom.Parameters.AddWithValue("@Name", radTextBox2.Text == "" ? (object)System.DBNull.Value : radTextBox2.Text);
+                dbcom.Parameters.AddWithValue("@Family", radTextBox1.Text == "" ? (object)System.DBNull.Value : radTextBox1.Text);
+                dbcom.Parameters.AddWithValue("@MelliCode", txtCodeS.Text == "" ? (object)System.DBNull.Value : txtCodeS.Text);
                 dbcom.Parameters.AddWithValue("@ID", idkarfarma);
 
                 if (dbcom != null)
@@ -358,6 +367,10 @@ namespace RadControlsWinFormsApp2
             {
                 // Any failure shows "no employee found", including a database error.
                 System.Windows.Forms.MessageBox.Show("کارمندی پیدا نشد");
+            }
+            finally
+            {
+                dbcon.Close();
             }
 
         }

@@ -100,6 +100,8 @@ namespace RadControlsWinFormsApp2
 
 
                 }
+                myreader.Close();
+                Connetion.Close();
             }
             #endregion
 
@@ -186,7 +188,7 @@ namespace RadControlsWinFormsApp2
                     }
                     // Each missing field is coloured yellow before this combined test, so all of
                     // them are marked while only one message is shown.
-                    if (txtShobeName.Text == "" || txtHesabNo.Text == "" || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || txtMablagPardakhti.Text == "" || cmNahveyePardakht.SelectedIndex == -1)
+                    if (string.IsNullOrWhiteSpace(txtShobeName.Text) || string.IsNullOrWhiteSpace(txtHesabNo.Text) || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
                         b = false;
@@ -203,7 +205,7 @@ namespace RadControlsWinFormsApp2
                     {
                         txtRoznameDate.BackColor = Color.Yellow;
                     }
-                    if (txtRoznameDate.Text == "    /  /" || txtMablagPardakhti.Text == "" || cmNahveyePardakht.SelectedIndex == -1)
+                    if (txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
                         b = false;
@@ -219,10 +221,9 @@ namespace RadControlsWinFormsApp2
                 // this block so the next click validates from scratch.
                 if (b == true)
                 {
+                    OleDbConnection Connetion = new OleDbConnection();
                     try
                     {
-                        OleDbConnection Connetion = new OleDbConnection();
-
                         //راه دسترسی مستقیم به پایگاه داده
                         Connetion.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=|DataDirectory|\salary.mdb;"
                          + @"Persist Security Info=True; " + @"Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
@@ -299,6 +300,10 @@ namespace RadControlsWinFormsApp2
                     {
                         MessageBox.Show("خطا در ارتباط با پایگاه داده");
                     }
+                    finally
+                    {
+                        Connetion.Close();
+                    }
                 }
                 #endregion
                 b = true;
@@ -329,7 +334,7 @@ namespace RadControlsWinFormsApp2
                     {
                         txtRoznameDate.BackColor = Color.Yellow;
                     }
-                    if (txtShobeName.Text == "" || txtHesabNo.Text == "" || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || txtMablagPardakhti.Text == "" || cmNahveyePardakht.SelectedIndex == -1)
+                    if (string.IsNullOrWhiteSpace(txtShobeName.Text) || string.IsNullOrWhiteSpace(txtHesabNo.Text) || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
                         b = false;
@@ -345,7 +350,7 @@ namespace RadControlsWinFormsApp2
                     {
                         txtRoznameDate.BackColor = Color.Yellow;
                     }
-                    if (txtRoznameDate.Text == "    /  /" || txtMablagPardakhti.Text == "" || cmNahveyePardakht.SelectedIndex == -1)
+                    if (txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
                         b = false;
@@ -358,10 +363,9 @@ namespace RadControlsWinFormsApp2
                 #region save varibles
                 if (b == true)
                 {
+                    OleDbConnection Connetion = new OleDbConnection();
                     try
                     {
-                        OleDbConnection Connetion = new OleDbConnection();
-
                         //راه دسترسی مستقیم به پایگاه داده
                         Connetion.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=|DataDirectory|\salary.mdb;"
                          + @"Persist Security Info=True; " + @"Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
@@ -474,6 +478,10 @@ namespace RadControlsWinFormsApp2
                     catch (Exception)
                     {
                         MessageBox.Show("خطا در ارتباط با پایگاه داده");
+                    }
+                    finally
+                    {
+                        Connetion.Close();
                     }
                 }
                 #endregion
@@ -595,6 +603,8 @@ namespace RadControlsWinFormsApp2
                     report["shomarehesab"] = myreader["HesabNo"];
                     report.Show(true);
                 }
+                myreader.Close();
+                myconnection.Close();
             }
             else
             {

@@ -112,6 +112,8 @@ namespace RadControlsWinFormsApp2
                 Close();
 
             }
+            DR.Close();
+            Con.Close();
         }
 
         private void vScrollBar1_Scroll(object sender, ScrollEventArgs e)
@@ -133,12 +135,12 @@ namespace RadControlsWinFormsApp2
                 if (String.IsNullOrWhiteSpace(txtHesabNo.Text)) { txtHesabNo.BackColor = Color.Yellow; }
                 if (cmBankName.SelectedIndex == -1) { cmBankName.BackColor = Color.Yellow; }
                 if (String.IsNullOrWhiteSpace(txtMablagPardakhti.Text)) { txtMablagPardakhti.BackColor = Color.Yellow; }
-                // This is the Text of a MaskedTextBox with mask 0000/00/00 when no digit has been
-                // typed. A partly typed date does not match it and passes the check.
-                if (txtRoznameDate.Text == "    /  /") { txtRoznameDate.BackColor = Color.Yellow; }
+                // The mask 0000/00/00 is complete only when all eight digits are typed, so an empty
+                // or partly typed date fails the check.
+                if (!txtRoznameDate.MaskCompleted) { txtRoznameDate.BackColor = Color.Yellow; }
 
-                if ((txtShobeName.Text == "") || (txtHesabNo.Text == "") || (cmBankName.SelectedIndex == -1)
-                    || (txtRoznameDate.Text == "    /  /") || (txtMablagPardakhti.Text == ""))
+                if (String.IsNullOrWhiteSpace(txtShobeName.Text) || String.IsNullOrWhiteSpace(txtHesabNo.Text) || (cmBankName.SelectedIndex == -1)
+                    || (!txtRoznameDate.MaskCompleted) || String.IsNullOrWhiteSpace(txtMablagPardakhti.Text))
                 {
                     MessageBox.Show("! مقادیر الزامی را وارد نمایید");
                     return;
@@ -147,9 +149,9 @@ namespace RadControlsWinFormsApp2
             else if (cmNahveyePardakht.SelectedIndex != 0 && cmNahveyePardakht.SelectedIndex != 4)
             {
                 if (String.IsNullOrWhiteSpace(txtMablagPardakhti.Text)) { txtMablagPardakhti.BackColor = Color.Yellow; }
-                if (txtRoznameDate.Text == "    /  /") { txtRoznameDate.BackColor = Color.Yellow; }
+                if (!txtRoznameDate.MaskCompleted) { txtRoznameDate.BackColor = Color.Yellow; }
 
-                if ((txtRoznameDate.Text == "    /  /") || (txtMablagPardakhti.Text == ""))
+                if ((!txtRoznameDate.MaskCompleted) || String.IsNullOrWhiteSpace(txtMablagPardakhti.Text))
                 {
                     MessageBox.Show("! مقادیر الزامی را وارد نمایید");
                     return;
@@ -159,11 +161,11 @@ namespace RadControlsWinFormsApp2
 
             {
 
+                OleDbConnection Con = new OleDbConnection();
                 try
                 {
                     i = 0;
 
-                    OleDbConnection Con = new OleDbConnection();
                     Con.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                     Con.Open();
                     OleDbCommand cmd = new OleDbCommand();
@@ -232,6 +234,10 @@ namespace RadControlsWinFormsApp2
                     // Every failure shows the same database message, including connection errors
                     // and rejected values.
                     MessageBox.Show("خطا در ارتباط با پایگاه داده");
+                }
+                finally
+                {
+                    Con.Close();
                 }
 
             }
@@ -372,6 +378,8 @@ namespace RadControlsWinFormsApp2
                 Close();
 
             }
+            DR.Close();
+            Con.Close();
         }
 
         private void txtRoznameDate_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)

@@ -23,9 +23,9 @@ namespace RadControlsWinFormsApp2
         public int idlist_karkonan { get; set; }
         private void Frm_show_karkonan_Load(object sender, EventArgs e)
         {
+            Access_Connection cn = new Access_Connection();
             try
             {
-                Access_Connection cn = new Access_Connection();
                 cn.OpenConection();
                 // Every join is inner, so a person is listed only when a TBShoghli row shares its
                 // ID, MelliCode and IDSeriallist and every lookup row exists. Grid columns bind by
@@ -51,6 +51,10 @@ namespace RadControlsWinFormsApp2
                 // Any failure in opening, querying or binding ends here with this one warning, and
                 // the grid stays unbound.
                 MessageBox.Show("لطفا اتصال به دیتابیس را چک کنید", "اخطار 107", MessageBoxButtons.OK);
+            }
+            finally
+            {
+                cn.CloseConnection();
             }
         }
     }
