@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls;
@@ -65,7 +66,7 @@ namespace RadControlsWinFormsApp2
             Sabege = Sabege1;
             Idkarmand = Idkarmand1;
             cellphone = cellphone1;
-            KeshvarCode = keshvar1;
+            KeshvarCode = KeshvarCode1;
             BirthPlace = BirthPlace1;
             Address = Address1;
             IDNo = IDNo1;
@@ -203,16 +204,17 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Counts, in the field i, the TBHoghogh records that match label6's text and this list. It
-        /// inserts only when none match, and only if the current grid row has a value in column1.
-        /// The button starts hidden because Visible is false in InitializeComponent.
+        /// Counts, in the field i, the TBHoghogh records that match the current grid row's national
+        /// code and this list, and updates each. It inserts only when none match, and only if the
+        /// current grid row has a value in column1. The button starts hidden because Visible is
+        /// false in InitializeComponent.
         /// </summary>
         public void radButton1_Click(object sender, EventArgs e)
         {
             OleDbConnection cnn2 = new OleDbConnection();
             cnn2.ConnectionString =
                   @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;"
-                  + "Persist Security Info=True";
+                  + "Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
             cnn2.Open();
             OleDbCommand cmd0 = new OleDbCommand();
             cmd0.Connection = cnn2;
@@ -220,7 +222,7 @@ namespace RadControlsWinFormsApp2
                                                   FROM TBHoghogh
                                                     WHERE (((TBHoghogh.Mellicode)=?) AND ((TBHoghogh.IDLISTHOGHOGH)=?));";
             // These are added in the same order as the ? marks: national code first, then list id.
-            cmd0.Parameters.AddWithValue("@Mellicode", label6.Text);
+            cmd0.Parameters.AddWithValue("@Mellicode", DgHoghogh.CurrentRow.Cells["column1"].Value.ToString());
             cmd0.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_hoghogh.ToString());
 
 
@@ -233,7 +235,7 @@ namespace RadControlsWinFormsApp2
                 OleDbConnection cnn3 = new OleDbConnection();
                 cnn3.ConnectionString =
                     @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;"
-                    + "Persist Security Info=True";
+                    + "Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                 cnn3.Open();
                 OleDbCommand cmd1 = new OleDbCommand();
                 cmd1.Connection = cnn3;
@@ -272,10 +274,15 @@ namespace RadControlsWinFormsApp2
                                         TBHoghogh.uncontious_outstanding_payments_received_foreign = @uncontious_outstanding_payments_received_foreign, 
                                         TBHoghogh.uncontious_outstanding_payments_received = @uncontious_outstanding_payments_received,
                                         TBHoghogh.uncontinous_exceptions = @uncontinous_exceptions, TBHoghogh.total_uncontinous_payments = @total_uncontinous_payments, TBHoghogh.total_uncontinous_income_year_up_previous_month = @total_uncontinous_income_year_up_previous_month, TBHoghogh.non_cash_uncontinous_benefit_current_month_rial = @non_cash_uncontinous_benefit_current_month_rial, TBHoghogh.non_cash_uncontinous_benefit_current_month_foreign = @non_cash_uncontinous_benefit_current_month_foreign, TBHoghogh.non_cash_uncontinous_benefit_current_month = @non_cash_uncontinous_benefit_current_month, TBHoghogh.non_cash_uncontinous_benefit_year_up_previous_month = @non_cash_uncontinous_benefit_year_up_previous_month, TBHoghogh.art91_13_uncontinous_exemption = @art91_13_uncontinous_exemption, TBHoghogh.total_uncontinous_income_year_up_current_month_end = @total_uncontinous_income_year_up_current_month_end, TBHoghogh.total_continous_uncontinous_annual_income = @total_continous_uncontinous_annual_income, TBHoghogh.total_tax_continous_uncontinous_income = @total_tax_continous_uncontinous_income, TBHoghogh.total_tax_uncontinous_income = @total_tax_uncontinous_income, TBHoghogh.tax_uncontinous_income_the_year_up_previous_month = @tax_uncontinous_income_the_year_up_previous_month, tax_uncontinous_wages_salary_current_month = @tax_uncontinous_wages_salary_current_month, TBHoghogh.year_end_bonus_new_year_rial = @year_end_bonus_new_year_rial, TBHoghogh.year_end_bonus_new_year_foreign = @year_end_bonus_new_year_foreign, TBHoghogh.year_end_bonus_new_year = @year_end_bonus_new_year, TBHoghogh.total_bonus_start_year_to_previous_month = @total_bonus_start_year_to_previous_month, TBHoghogh.exemption = @exemption, TBHoghogh.taxable_new_year_bonus = @taxable_new_year_bonus, TBHoghogh.total_tax_continous_uncontinous_income_bonus = @total_tax_continous_uncontinous_income_bonus, TBHoghogh.tax_continous_uncontinous_income = @tax_continous_uncontinous_income, TBHoghogh.tax_bonus_from_first_year_to_month_before = @tax_bonus_from_first_year_to_month_before, TBHoghogh.tax_bonus_year_end_bonuses = @tax_bonus_year_end_bonuses, TBHoghogh.unused_leave_payments_amount_rial = @unused_leave_payments_amount_rial, TBHoghogh.unused_leave_payments_amount_foreign = @unused_leave_payments_amount_foreign, TBHoghogh.unused_leave_payments_amount = @unused_leave_payments_amount, TBHoghogh.total_previous_compensation_unused_leave_from_beginig_year_up = @total_previous_compensation_unused_leave_from_beginig_year_up, TBHoghogh.exemption_91 = @exemption_91, TBHoghogh.taxable_compensation_unused_leave = @taxable_compensation_unused_leave, TBHoghogh.total_tax_continous_uncontinous_income_bonuses_compensation = @total_tax_continous_uncontinous_income_bonuses_compensation, TBHoghogh.tax_continous_uncontinous_income_bonus = @tax_continous_uncontinous_income_bonus, TBHoghogh.annual_tax_up_month_before_compensation_unused_leave = @annual_tax_up_month_before_compensation_unused_leave, TBHoghogh.tax_compensation_unused_leave = @tax_compensation_unused_leave, TBHoghogh.cash_noncash_ongoing_uncontinuous_salaries_till_current = @cash_noncash_ongoing_uncontinuous_salaries_till_current, TBHoghogh.cash_noncash_ongoing_uncontinuous_salaries_till_last = @cash_noncash_ongoing_uncontinuous_salaries_till_last, TBHoghogh.cash_noncash_ongoing_uncontinuous_salaries_current = @cash_noncash_ongoing_uncontinuous_salaries_current, TBHoghogh.total_gross_payable_tax = @total_gross_payable_tax, TBHoghogh.art92_less_developed_deductions = @art92_less_developed_deductions, TBHoghogh.exemption_caluse_14 = @exemption_caluse_14, TBHoghogh.exemption_free_commercial_zone = @exemption_free_commercial_zone, TBHoghogh.foreign_nationals_subject_to_double_taxation_avoidance = @foreign_nationals_subject_to_double_taxation_avoidance, TBHoghogh.net_tax = @net_tax, TBHoghogh.end_month_salary = @end_month_salary, TBHoghogh.cash_noncash_ongoing_uncontinuous_salaries_current_tota = @cash_noncash_ongoing_uncontinuous_salaries_current_tota, TBHoghogh.net_tax_total = @net_tax_total
-//                                        WHERE ((TBHoghogh.MelliCode)=?) and ((TBHoghogh.MelliCode)=?);";
-                cmd1.Parameters.AddWithValue("@MelliCode", label6.Text);
+                                        WHERE ((TBHoghogh.MelliCode)=?) and ((TBHoghogh.IDLISTHOGHOGH)=?);";
+                AddSaveParameters(cmd1, reader0, idkarfarma_hoghogh, idlist_hoghogh, null,
+                    DgHoghogh.CurrentRow.Cells["column4"].Value, DgHoghogh.CurrentRow.Cells["column5"].Value);
+                cmd1.Parameters.AddWithValue("@MelliCode", DgHoghogh.CurrentRow.Cells["column1"].Value.ToString());
                 cmd1.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_hoghogh);
+                cmd1.ExecuteNonQuery();
+                cnn3.Close();
             }
+            cnn2.Close();
 
             // Zero means no record exists yet for this national code in this list, which is the
             // only case that inserts.
@@ -294,7 +301,7 @@ namespace RadControlsWinFormsApp2
                         OleDbConnection cnn1 = new OleDbConnection();
                         cnn1.ConnectionString =
                               @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;"
-                              + "Persist Security Info=True";
+                              + "Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                         cnn1.Open();
                         OleDbCommand cmd11 = new OleDbCommand();
                         cmd11.Connection = cnn1;
@@ -361,6 +368,8 @@ namespace RadControlsWinFormsApp2
                                                                 @total_gross_payable_tax,@art92_less_developed_deductions,@exemption_caluse_14,@exemption_free_commercial_zone,
                                                                 @foreign_nationals_subject_to_double_taxation_avoidance,@net_tax,@end_month_salary,
                                                                 @cash_noncash_ongoing_uncontinuous_salaries_current_tota,@net_tax_total)";
+                        AddSaveParameters(cmd11, null, idkarfarma_hoghogh, idlist_hoghogh, DgHoghogh.CurrentRow.Cells["column1"].Value,
+                            DgHoghogh.CurrentRow.Cells["column4"].Value, DgHoghogh.CurrentRow.Cells["column5"].Value);
 
                         cmd11.ExecuteNonQuery();
                         // Reloading binds a fresh DataTable, so every flag starts clear and is
@@ -378,9 +387,26 @@ namespace RadControlsWinFormsApp2
                     }
                 }
             }
-            MessageBox.Show("! لیست حقوق ویرایش گردید");
+            if (i > 0)
+                MessageBox.Show("! لیست حقوق ویرایش گردید");
             // Resetting here makes the next click count matching records from zero again.
             i = 0;
+        }
+
+        /// <summary>
+        /// Gives each @name placeholder of cmd its value, in the order they appear, since Jet binds
+        /// them by position. known holds the employer id, list id, national code, start and end
+        /// date that the page has; a null there, and every other column, keeps the value stored in
+        /// record, or for a new record (record null) takes 0, the entry form's figure for an empty
+        /// box, or an empty date.
+        /// </summary>
+        public static void AddSaveParameters(OleDbCommand cmd, OleDbDataReader record, params object[] known)
+        {
+            foreach (Match m in Regex.Matches(cmd.CommandText, @"@(\w+)"))
+            {
+                int k = Array.IndexOf(new[] { "IDkarfama", "IDLISTHOGHOGH", "Mellicode", "startwork", "endwork" }, m.Groups[1].Value);
+                cmd.Parameters.AddWithValue(m.Value, k >= 0 && known[k] != null ? known[k] : record != null ? record[m.Groups[1].Value] : k >= 3 ? "" : (object)0);
+            }
         }
 
         private void label33_Click(object sender, EventArgs e)
@@ -433,14 +459,14 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Makes row selection mirror the bool in each row's first cell: checked rows are selected
-        /// and all others deselected. Every first cell must hold a bool for the cast to succeed.
+        /// Makes row selection mirror each row's "flag" cell (Cells[5]): rows marked as having a
+        /// salary record (1) are selected and all others (empty) deselected.
         /// </summary>
         private void RowCheckBoxClick()
         {
             foreach (var oItem in DgHoghogh.Rows)
             {
-                if ((bool)oItem.Cells[0].Value)
+                if (Convert.ToBoolean(oItem.Cells[5].Value))
                 {
                     DgHoghogh.Rows[oItem.Index].IsSelected = true;
                 }
@@ -502,6 +528,7 @@ namespace RadControlsWinFormsApp2
                     cmd0.Parameters.AddWithValue("@Mellicode", DgHoghogh.CurrentRow.Cells["column1"].Value.ToString());
                     cmd0.Parameters.AddWithValue("@ListMonth", month_list_hoghogh);
                     cmd0.Parameters.AddWithValue("@ListYear", year_list_hoghogh);
+                    cnn2.Close();
 
                     // ShowDialog blocks until the entry form closes.
                     fr.ShowDialog();
@@ -549,12 +576,12 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Paints selected rows green. e must not be null, because e.RowElement is read straight
-        /// away.
+        /// Paints selected rows green. The double-click handler calls it with no row element (e is
+        /// null), and then it paints nothing.
         /// </summary>
         private void MasterTemplate_RowFormatting(object sender, RowFormattingEventArgs e)
         {
-            if (e.RowElement.IsSelected)
+            if (e != null && e.RowElement.IsSelected)
             {
                 e.RowElement.BackColor = Color.Green;
             }
@@ -594,6 +621,7 @@ namespace RadControlsWinFormsApp2
                 DataTable dataTable00 = new DataTable();
                 DataTable dataTable02 = new DataTable();
                 Adapt0.Fill(dataTable00);
+                cnn2.Close();
 
 
                 // With no rows, dataTable02 stays the new empty table with no columns, and that is
@@ -607,14 +635,14 @@ namespace RadControlsWinFormsApp2
                 DataSet excelDataSet = new DataSet("new_dataset");
 
                 SaveFileDialog saveFile = new SaveFileDialog();
-                saveFile.ShowDialog();
                 saveFile.DefaultExt = "xls";
                 saveFile.Filter = "Excel files (*.xls)|*.xls";
+                saveFile.ShowDialog();
                 string address = Path.GetDirectoryName(saveFile.FileName);
                 string fname = Path.GetFileName(saveFile.FileName);
-                // The path is rebuilt as folder + name + ".xls". A chosen name C:\out\list gives
-                // C:\out\list.xls, while C:\out\list.xls gives C:\out\list.xls.xls.
-                string dir = address + "\\" + fname + ".xls";
+                // The path is rebuilt as folder + name with the extension .xls. A chosen name
+                // C:\out\list or C:\out\list.xls both give C:\out\list.xls.
+                string dir = address + "\\" + Path.ChangeExtension(fname, "xls");
 
                 // String comparisons within the data set follow the current thread's culture.
                 excelDataSet.Locale = Thread.CurrentThread.CurrentCulture;

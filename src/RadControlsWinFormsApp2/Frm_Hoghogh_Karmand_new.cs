@@ -190,14 +190,15 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Saves a TBHoghogh record for the national code held in label6 and the current list. It
-        /// first counts the records that already match both, and only when there are none does it
-        /// go on to the insert branch. radButton1 is created with Visible = false.
+        /// Saves a TBHoghogh record for the national code of radGridView1's current row and the
+        /// current list. It first counts and updates the records that already match both, and only
+        /// when there are none does it go on to the insert branch. radButton1 is created with
+        /// Visible = false.
         /// </summary>
         public void radButton1_Click(object sender, EventArgs e)
         {
             OleDbConnection con = new OleDbConnection();
-            con.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True";
+            con.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 
             con.Open();
             OleDbCommand cmd = new OleDbCommand();
@@ -209,7 +210,7 @@ namespace RadControlsWinFormsApp2
                                       "                                                    WHERE (((TBHoghogh.Mellicode)=?) AND ((TBHoghogh.IDLISTHOGHOGH)=?));";
             // OleDb binds parameters by position, not by name. These two must be added in the same
             // order as the two ? marks in the text above: national code first, list id second.
-            cmd.Parameters.AddWithValue("@Mellicode", this.label6.Text);
+            cmd.Parameters.AddWithValue("@Mellicode", radGridView1.CurrentRow.Cells["column1"].Value.ToString());
             cmd.Parameters.AddWithValue("@IDLISTHOGHOGH", this.idlist_hoghogh.ToString());
             OleDbDataReader fir;
 
@@ -220,7 +221,7 @@ namespace RadControlsWinFormsApp2
                 // below.
                 i = i + 1;
                 OleDbConnection con1 = new OleDbConnection();
-                con1.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True";
+                con1.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                 con1.Open();
                 OleDbCommand com = new OleDbCommand();
                 com.Connection = con1;
@@ -303,17 +304,21 @@ namespace RadControlsWinFormsApp2
                                         "TBHoghogh.end_month_salary = @end_month_salary, " +
                                         "TBHoghogh.cash_noncash_ongoing_uncontinuous_salaries_current_tota = @cash_noncash_ongoing_uncontinuous_salaries_current_tota, " +
                                         "TBHoghogh.net_tax_total = @net_tax_total\r\n" +
-                                        "//                                        WHERE ((TBHoghogh.MelliCode)=?) and ((TBHoghogh.MelliCode)=?);";
-                com.Parameters.AddWithValue("@MelliCode", this.label6.Text);
+                                        "                                        WHERE ((TBHoghogh.MelliCode)=?) and ((TBHoghogh.IDLISTHOGHOGH)=?);";
+                Frm_Hoghogh_Karmand.AddSaveParameters(com, fir, this.idkarfarma_hoghogh, this.idlist_hoghogh, null, null, null);
+                com.Parameters.AddWithValue("@MelliCode", radGridView1.CurrentRow.Cells["column1"].Value.ToString());
                 com.Parameters.AddWithValue("@IDLISTHOGHOGH", this.idlist_hoghogh);
+                com.ExecuteNonQuery();
+                con1.Close();
 
             }
+            con.Close();
 
             // Zero matches means no record exists yet for this national code and list.
             if (i <= 0)
             {
                 // An empty column1 cell on the current row is treated as no employee chosen.
-                if (DgHoghogh.CurrentRow.Cells["column1"].Value == null)
+                if (radGridView1.CurrentRow.Cells["column1"].Value == null)
                 {
                     MessageBox.Show("لطفا یک کارمند را انتخاب کنید");
                 }
@@ -322,7 +327,7 @@ namespace RadControlsWinFormsApp2
                     try
                     {
                         OleDbConnection con2 = new OleDbConnection();
-                        con2.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True";
+                        con2.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                         con2.Open();
                         OleDbCommand cmd2 = new OleDbCommand();
                         cmd2.Connection = con2;
@@ -389,6 +394,8 @@ namespace RadControlsWinFormsApp2
                                                                    "@total_gross_payable_tax,@art92_less_developed_deductions,@exemption_caluse_14,@exemption_free_commercial_zone,\r\n" +
                                                                    "@foreign_nationals_subject_to_double_taxation_avoidance,@net_tax,@end_month_salary,\r\n" +
                                                                    "@cash_noncash_ongoing_uncontinuous_salaries_current_tota,@net_tax_total)";
+                        Frm_Hoghogh_Karmand.AddSaveParameters(cmd2, null, this.idkarfarma_hoghogh, this.idlist_hoghogh,
+                            radGridView1.CurrentRow.Cells["column1"].Value, null, null);
 
                         cmd2.ExecuteNonQuery();
                         // Reloads the grid after the insert so the list and the count label
@@ -406,7 +413,8 @@ namespace RadControlsWinFormsApp2
 
                 }
             }
-            System.Windows.Forms.MessageBox.Show("! لیست حقوق ویرایش گردید");
+            if (i > 0)
+                System.Windows.Forms.MessageBox.Show("! لیست حقوق ویرایش گردید");
             // Reset so the next click counts from zero again.
             i = 0;
         }
@@ -698,6 +706,7 @@ namespace RadControlsWinFormsApp2
                 OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
                 DataTable dataTable = new DataTable();
                 adapter.Fill(dataTable);
+                con.Close();
                 // The query has no ORDER BY. When an employee has records in both lists, which of
                 // the two rows is kept depends on the order Jet returns them.
                 if (dataTable.Rows.Count > 0)
@@ -708,16 +717,16 @@ namespace RadControlsWinFormsApp2
                 DataSet _ds = new DataSet("new_dataset");
 
                 SaveFileDialog FCreate = new SaveFileDialog();
-                FCreate.ShowDialog();
                 FCreate.DefaultExt = "xls";
                 FCreate.Filter = "Excel files (*.xls)|*.xls";
-                // The chosen name is kept whole and .xls is appended to it: choosing C:\out\pay
+                FCreate.ShowDialog();
+                // The chosen name gets the extension .xls: choosing C:\out\pay or C:\out\pay.xls
                 // writes C:\out\pay.xls. A cancelled dialog leaves FileName empty,
                 // GetDirectoryName throws on the empty string, and the catch below shows its
                 // message.
                 string sFilePath = Path.GetDirectoryName(FCreate.FileName);
                 string sFileName = Path.GetFileName(FCreate.FileName);
-                string sPathName = sFilePath + "\\" + sFileName + ".xls";
+                string sPathName = sFilePath + "\\" + Path.ChangeExtension(sFileName, "xls");
 
                 _ds.Locale = Thread.CurrentThread.CurrentCulture;
                 // A DataTable can belong to only one DataSet. This holds here because dataTable

@@ -227,6 +227,75 @@ namespace RadControlsWinFormsApp2.Tests
             });
         }
 
+        /// <summary>
+        /// Clicks a page's hidden save button twice for the second person: the first stores a
+        /// record of zeros for the list, the second keeps the figures changed in between and sets
+        /// the employer back; the first person's record stays as it was.
+        /// </summary>
+        static void SaveTwice(TestEnv env, Action save)
+        {
+            env.Exec("INSERT INTO TBHoghogh (Mellicode, IDLISTHOGHOGH) VALUES ('0000000001', 1)");
+            const string second = "SELECT IDkarfama, IDLISTHOGHOGH, sum_ongoing_gross_salary, COUNT(*) FROM TBHoghogh WHERE Mellicode = '0000000002'";
+            save();
+            Assert.Equal(new object[] { 1, 1, 0.0, 1 }, env.Query(second).Rows[0].ItemArray);
+            env.Exec("UPDATE TBHoghogh SET IDkarfama = 9, sum_ongoing_gross_salary = 5 WHERE Mellicode = '0000000002'");
+            save();
+            Assert.Equal(new object[] { 1, 1, 5.0, 1 }, env.Query(second).Rows[0].ItemArray);
+            Assert.Equal(DBNull.Value, env.Query("SELECT IDkarfama FROM TBHoghogh WHERE Mellicode = '0000000001'").Rows[0][0]);
+            Assert.Equal(new[] { "! لیست حقوق ذخیره گردید", "! لیست حقوق ویرایش گردید" }, env.Messages);
+        }
+
+        [Fact]
+        public void EntryPageSaveStoresThenUpdatesTheChosenPersonsRecord()
+        {
+            TestEnv.Run(env =>
+            {
+                var page = Page(Main(env));
+                SaveTwice(env, () =>
+                {
+                    page.DgHoghogh.CurrentRow = page.DgHoghogh.Rows[1];
+                    TestEnv.Call(page, "radButton1_Click");
+                });
+            });
+        }
+
+        [Fact]
+        public void ViewPageSaveStoresThenUpdatesTheChosenPersonsRecord()
+        {
+            TestEnv.Run(env =>
+            {
+                var main = Main(env);
+                env.OnForm<Frm_Hoghogh_Karmand_new>(v =>
+                {
+                    SaveTwice(env, () =>
+                    {
+                        v.radGridView1.CurrentRow = v.radGridView1.Rows[1];
+                        TestEnv.Call(v, "radButton1_Click");
+                    });
+                    v.Close();
+                });
+                TestEnv.Call(main, "btnHoghoghNew_Click");
+            });
+        }
+
+        [Fact]
+        public void EntryPageOpensTheEntryFormOnDoubleClickAndSelectsRowsWithSalary()
+        {
+            TestEnv.Run(env =>
+            {
+                var main = Main(env);
+                env.Exec("INSERT INTO TBHoghogh (Mellicode, IDLISTHOGHOGH) VALUES ('0000000002', 1)");
+                var page = Page(main);
+                string opened = null;
+                env.OnForm<Frm_Insrt_hogog>(f => { opened = f.label13.Text; f.Close(); });
+                page.DgHoghogh.PerformCellDoubleClick(2, 0);
+                Assert.Equal("0000000003", opened);
+                Assert.Empty(env.Messages);
+                typeof(Frm_Hoghogh_Karmand).GetMethod("RowCheckBoxClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, null);
+                Assert.Equal(new[] { false, true, false }, page.DgHoghogh.Rows.Select(r => r.IsSelected));
+            });
+        }
+
         [Fact]
         public void CalculateFormulaEvaluatesAFormulaNamingTwoBoxes()
         {
