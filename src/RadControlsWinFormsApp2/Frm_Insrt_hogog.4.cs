@@ -51,7 +51,7 @@ namespace RadControlsWinFormsApp2 {
                 Accesscommand20.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
 
                 // This reader stays open while the loop body opens a second connection and writes
-                // to the same table. It is not closed in the shown code.
+                // to the same table. It and its connection are closed after the loop.
                 System.Data.OleDb.OleDbDataReader reader20 = Accesscommand20.ExecuteReader();
                 #endregion
                 // Each matching row runs one full UPDATE. The UPDATE targets every row with the
@@ -59,12 +59,12 @@ namespace RadControlsWinFormsApp2 {
                 // at 2.
                 while (reader20.Read())
                 {
-                    // num_row is incremented before the try block, so a row counts as found even
-                    // if the update that follows throws.
+                    // num_row is incremented before the try block, so a row counts as found until
+                    // a failed update marks it -1.
                     num_row++;
+                    System.Data.OleDb.OleDbConnection Accessconnect70 = null;
                     try
                     {
-                        System.Data.OleDb.OleDbConnection Accessconnect70;
                         System.Data.OleDb.OleDbCommand Accesscommand70;
                         // A separate connection is opened for the write, because the lookup
                         // connection is busy with the open reader.
@@ -317,14 +317,20 @@ namespace RadControlsWinFormsApp2 {
                         // Any exception in the update block lands here, including database errors,
                         // not only bad numbers.
                         MessageBox.Show("! اعداد نامعتبر یا بعضی از فیلد ها خالی هستند(اگر فیلدی مقدار ندارد ، آن را صفر بزنید)", "اخطار سیستم", MessageBoxButtons.OK);
-                        // Resetting the counter makes the test below treat the employee as not yet
-                        // stored, so after a failed update the INSERT branch runs with the same
-                        // form values.
-                        num_row = 0;
+                        // -1 marks the failed update: neither the edit message nor the INSERT below
+                        // runs, so the stored row is not duplicated and the form stays open.
+                        num_row = -1;
+                        break;
+                    }
+                    finally
+                    {
+                        if (Accessconnect70 != null) Accessconnect70.Close();
                     }
 
 
                 }
+                reader20.Close();
+                Accessconnect20.Close();
                 // A successful update skips the insert. Only one of the two messages is shown per
                 // click.
                 if (num_row > 0)
@@ -335,14 +341,13 @@ namespace RadControlsWinFormsApp2 {
                     // past this point.
                     num_row = 0;
                 }
-                else
+                else if (num_row == 0)
                 {
 
-                    // Reached when no row matched the key, or when an update attempt threw and
-                    // reset the counter.
+                    // Reached only when no row matched the key.
+                    System.Data.OleDb.OleDbConnection Accessconnect7 = null;
                     try
                     {
-                        System.Data.OleDb.OleDbConnection Accessconnect7;
                         System.Data.OleDb.OleDbCommand Accesscommand7;
                         Accessconnect7 = new System.Data.OleDb.OleDbConnection();
                         Accessconnect7.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
@@ -565,6 +570,10 @@ namespace RadControlsWinFormsApp2 {
                         // and the exception detail is not shown.
                         MessageBox.Show("! خطا در ذخیره لیست حقوق", "اخطار سیستم", MessageBoxButtons.OK);
                     }
+                    finally
+                    {
+                        if (Accessconnect7 != null) Accessconnect7.Close();
+                    }
 
 
 
@@ -597,11 +606,11 @@ namespace RadControlsWinFormsApp2 {
                 while (reader20.Read())
                 {
                     // The count is taken before the write, so a failed update still counts until
-                    // the catch resets it.
+                    // the catch marks it -1.
                     num_row++;
+                    System.Data.OleDb.OleDbConnection Accessconnect70 = null;
                     try
                     {
-                        System.Data.OleDb.OleDbConnection Accessconnect70;
                         System.Data.OleDb.OleDbCommand Accesscommand70;
                         Accessconnect70 = new System.Data.OleDb.OleDbConnection();
                         Accessconnect70.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
@@ -827,28 +836,34 @@ namespace RadControlsWinFormsApp2 {
                         // This branch shows the generic save-error text, where the first branch
                         // shows the invalid-number hint.
                         MessageBox.Show("! خطا در ذخیره لیست حقوق", "اخطار سیستم", MessageBoxButtons.OK);
-                        // The reset sends control to the insert below, which repeats the same
-                        // parsing and may fail again with a second message.
-                        num_row = 0;
+                        // -1 marks the failed update, so the insert below does not run.
+                        num_row = -1;
+                        break;
+                    }
+                    finally
+                    {
+                        if (Accessconnect70 != null) Accessconnect70.Close();
                     }
 
 
                 }
-                // A positive count means an update ran without a later failure resetting the
-                // counter.
+                reader20.Close();
+                Accessconnect20.Close();
+                // A positive count means an update ran without a failure marking the counter
+                // -1.
                 if (num_row > 0)
                 {
 
                     MessageBox.Show("! لیست حقوق ویرایش گردید");
                     num_row = 0;
                 }
-                else
+                else if (num_row == 0)
                 {
 
                     // Insert path for this branch. It is identical to the first branch's insert.
+                    System.Data.OleDb.OleDbConnection Accessconnect7 = null;
                     try
                     {
-                        System.Data.OleDb.OleDbConnection Accessconnect7;
                         System.Data.OleDb.OleDbCommand Accesscommand7;
                         Accessconnect7 = new System.Data.OleDb.OleDbConnection();
                         Accessconnect7.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
@@ -1061,6 +1076,10 @@ namespace RadControlsWinFormsApp2 {
                     {
                         // On failure the form stays open with the entered values intact.
                         MessageBox.Show("! خطا در ذخیره لیست حقوق", "اخطار سیستم", MessageBoxButtons.OK);
+                    }
+                    finally
+                    {
+                        if (Accessconnect7 != null) Accessconnect7.Close();
                     }
 
 

@@ -148,138 +148,146 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
+        /// The number in an amount box. An empty box counts as zero, as in tb_TextChanged.
+        /// </summary>
+        private double Amount(TextBox box)
+        {
+            return box.Text == "" ? 0 : double.Parse(box.Text);
+        }
+
+        /// <summary>
         /// Combined rial amount = rial part + foreign part × exchange rate. For example, 1,000,000
-        /// + 200 × 50,000 gives 11,000,000. All three boxes must hold a number. An empty box
-        /// throws, while commas from the formatter are accepted because double.Parse allows group
-        /// separators by default. The same sum is recomputed when either the rial or the foreign
-        /// box loses focus, so leaving either one keeps the total current.
+        /// + 200 × 50,000 gives 11,000,000. An empty box counts as zero; other text that is not a
+        /// number throws, while commas from the formatter are accepted because double.Parse allows
+        /// group separators by default. The same sum is recomputed when either the rial or the
+        /// foreign box loses focus, so leaving either one keeps the total current.
         /// </summary>
         private void txtSum_ongoing_gross_salary_rial_Leave(object sender, EventArgs e)
         {
-            txtSum_ongoing_gross_salary.Text = (double.Parse(txtSum_ongoing_gross_salary_rial.Text) + (double.Parse(txtSum_ongoing_gross_salary_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtSum_ongoing_gross_salary.Text = (Amount(txtSum_ongoing_gross_salary_rial) + (Amount(txtSum_ongoing_gross_salary_foreign) * Amount(txtExchange_rate))).ToString();
         }
 
         private void txtSum_ongoing_gross_salary_foreign_Leave(object sender, EventArgs e)
         {
-            txtSum_ongoing_gross_salary.Text = (double.Parse(txtSum_ongoing_gross_salary_rial.Text) + (double.Parse(txtSum_ongoing_gross_salary_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtSum_ongoing_gross_salary.Text = (Amount(txtSum_ongoing_gross_salary_rial) + (Amount(txtSum_ongoing_gross_salary_foreign) * Amount(txtExchange_rate))).ToString();
         }
 
         private void txtOutstanding_payments_received_rial_Leave(object sender, EventArgs e)
         {
-            txtOutstanding_payments_received.Text = (double.Parse(txtOutstanding_payments_received_rial.Text) + (double.Parse(txtOutstanding_payments_received_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtOutstanding_payments_received.Text = (Amount(txtOutstanding_payments_received_rial) + (Amount(txtOutstanding_payments_received_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtOutstanding_payments_received_foreign_Leave(object sender, EventArgs e)
         {
-            txtOutstanding_payments_received.Text = (double.Parse(txtOutstanding_payments_received_rial.Text) + (double.Parse(txtOutstanding_payments_received_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtOutstanding_payments_received.Text = (Amount(txtOutstanding_payments_received_rial) + (Amount(txtOutstanding_payments_received_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtVehicle_expense_salary_rial_Leave(object sender, EventArgs e)
         {
-            txtVehicle_expense_salary.Text = (double.Parse(txtVehicle_expense_salary_rial.Text) + (double.Parse(txtVehicle_expense_salary_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtVehicle_expense_salary.Text = (Amount(txtVehicle_expense_salary_rial) + (Amount(txtVehicle_expense_salary_foreign) * Amount(txtExchange_rate))).ToString();
         }
 
         private void txtVehicle_expense_salary_foreign_Leave(object sender, EventArgs e)
         {
-            txtVehicle_expense_salary.Text = (double.Parse(txtVehicle_expense_salary_rial.Text) + (double.Parse(txtVehicle_expense_salary_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtVehicle_expense_salary.Text = (Amount(txtVehicle_expense_salary_rial) + (Amount(txtVehicle_expense_salary_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtNon_cash_payments_rial_Leave(object sender, EventArgs e)
         {
-            txtNon_cash_payments.Text = (double.Parse(txtNon_cash_payments_rial.Text) + (double.Parse(txtNon_cash_payments_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtNon_cash_payments.Text = (Amount(txtNon_cash_payments_rial) + (Amount(txtNon_cash_payments_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtNon_cash_payments_foreign_Leave(object sender, EventArgs e)
         {
-            txtNon_cash_payments.Text = (double.Parse(txtNon_cash_payments_rial.Text) + (double.Parse(txtNon_cash_payments_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtNon_cash_payments.Text = (Amount(txtNon_cash_payments_rial) + (Amount(txtNon_cash_payments_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtHousing_expense_salary_rial_Leave(object sender, EventArgs e)
         {
-            txtHousing_expense_salary.Text = (double.Parse(txtHousing_expense_salary_rial.Text) + (double.Parse(txtHousing_expense_salary_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtHousing_expense_salary.Text = (Amount(txtHousing_expense_salary_rial) + (Amount(txtHousing_expense_salary_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtHousing_expense_salary_foreign_Leave(object sender, EventArgs e)
         {
-            txtHousing_expense_salary.Text = (double.Parse(txtHousing_expense_salary_rial.Text) + (double.Parse(txtHousing_expense_salary_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtHousing_expense_salary.Text = (Amount(txtHousing_expense_salary_rial) + (Amount(txtHousing_expense_salary_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtUncontinous_benefit_current_rial_Leave(object sender, EventArgs e)
         {
-            txtUncontinous_benefit_current.Text = (double.Parse(txtUncontinous_benefit_current_rial.Text) + (double.Parse(txtUncontinous_benefit_current_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtUncontinous_benefit_current.Text = (Amount(txtUncontinous_benefit_current_rial) + (Amount(txtUncontinous_benefit_current_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtUncontinous_benefit_current_foreign_Leave(object sender, EventArgs e)
         {
-            txtUncontinous_benefit_current.Text = (double.Parse(txtUncontinous_benefit_current_rial.Text) + (double.Parse(txtUncontinous_benefit_current_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtUncontinous_benefit_current.Text = (Amount(txtUncontinous_benefit_current_rial) + (Amount(txtUncontinous_benefit_current_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtUnused_leave_payments_amount_rial_Leave(object sender, EventArgs e)
         {
-            txtUnused_leave_payments_amount.Text = (double.Parse(txtUnused_leave_payments_amount_rial.Text) + (double.Parse(txtUnused_leave_payments_amount_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtUnused_leave_payments_amount.Text = (Amount(txtUnused_leave_payments_amount_rial) + (Amount(txtUnused_leave_payments_amount_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtUnused_leave_payments_amount_foreign_Leave(object sender, EventArgs e)
         {
-            txtUnused_leave_payments_amount.Text = (double.Parse(txtUnused_leave_payments_amount_rial.Text) + (double.Parse(txtUnused_leave_payments_amount_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtUnused_leave_payments_amount.Text = (Amount(txtUnused_leave_payments_amount_rial) + (Amount(txtUnused_leave_payments_amount_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtYear_end_bonus_new_year_rial_Leave(object sender, EventArgs e)
         {
-            txtYear_end_bonus_new_year.Text = (double.Parse(txtYear_end_bonus_new_year_rial.Text) + (double.Parse(txtYear_end_bonus_new_year_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtYear_end_bonus_new_year.Text = (Amount(txtYear_end_bonus_new_year_rial) + (Amount(txtYear_end_bonus_new_year_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtYear_end_bonus_new_year_foreign_Leave(object sender, EventArgs e)
         {
-            txtYear_end_bonus_new_year.Text = (double.Parse(txtYear_end_bonus_new_year_rial.Text) + (double.Parse(txtYear_end_bonus_new_year_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtYear_end_bonus_new_year.Text = (Amount(txtYear_end_bonus_new_year_rial) + (Amount(txtYear_end_bonus_new_year_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtGross_overtime_rial_Leave(object sender, EventArgs e)
         {
-            txtGross_overtime.Text = (double.Parse(txtGross_overtime_rial.Text) + (double.Parse(txtGross_overtime_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtGross_overtime.Text = (Amount(txtGross_overtime_rial) + (Amount(txtGross_overtime_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtGross_overtime_foreign_Leave(object sender, EventArgs e)
         {
-            txtGross_overtime.Text = (double.Parse(txtGross_overtime_rial.Text) + (double.Parse(txtGross_overtime_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtGross_overtime.Text = (Amount(txtGross_overtime_rial) + (Amount(txtGross_overtime_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtother_eventual_cash_payments_rial_Leave(object sender, EventArgs e)
         {
-            txtother_eventual_cash_payments.Text = (double.Parse(txtother_eventual_cash_payments_rial.Text) + (double.Parse(txtother_eventual_cash_payments_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtother_eventual_cash_payments.Text = (Amount(txtother_eventual_cash_payments_rial) + (Amount(txtother_eventual_cash_payments_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtother_eventual_cash_payments_foreign_Leave(object sender, EventArgs e)
         {
-            txtother_eventual_cash_payments.Text = (double.Parse(txtother_eventual_cash_payments_rial.Text) + (double.Parse(txtother_eventual_cash_payments_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtother_eventual_cash_payments.Text = (Amount(txtother_eventual_cash_payments_rial) + (Amount(txtother_eventual_cash_payments_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtBonus_rial_Leave(object sender, EventArgs e)
         {
-            txtBonus.Text = (double.Parse(txtBonus_rial.Text) + (double.Parse(txtBonus_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtBonus.Text = (Amount(txtBonus_rial) + (Amount(txtBonus_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtBonus_foreign_Leave(object sender, EventArgs e)
         {
-            txtBonus.Text = (double.Parse(txtBonus_rial.Text) + (double.Parse(txtBonus_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtBonus.Text = (Amount(txtBonus_rial) + (Amount(txtBonus_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
@@ -287,13 +295,13 @@ namespace RadControlsWinFormsApp2
         {
             // The foreign value is read from the box whose name starts with "txtUu", as named in
             // the designer.
-            txtUncontious_outstanding_payments_received.Text = (double.Parse(txtUncontious_outstanding_payments_received_rial.Text) + (double.Parse(txtUuncontious_outstanding_payments_received_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtUncontious_outstanding_payments_received.Text = (Amount(txtUncontious_outstanding_payments_received_rial) + (Amount(txtUuncontious_outstanding_payments_received_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
         private void txtUuncontious_outstanding_payments_received_foreign_Leave(object sender, EventArgs e)
         {
-            txtUncontious_outstanding_payments_received.Text = (double.Parse(txtUncontious_outstanding_payments_received_rial.Text) + (double.Parse(txtUuncontious_outstanding_payments_received_foreign.Text) * double.Parse(txtExchange_rate.Text))).ToString();
+            txtUncontious_outstanding_payments_received.Text = (Amount(txtUncontious_outstanding_payments_received_rial) + (Amount(txtUuncontious_outstanding_payments_received_foreign) * Amount(txtExchange_rate))).ToString();
 
         }
 
@@ -460,12 +468,19 @@ namespace RadControlsWinFormsApp2
             myselect.Parameters.AddWithValue("@IDnumber", IDnumber);
 
             OleDbDataReader reader = myselect.ExecuteReader();
-            while (reader.Read())
+            try
             {
-                if (reader["TOTAL"] != DBNull.Value)
-                    total = (double)(reader["TOTAL"]);
+                while (reader.Read())
+                {
+                    if (reader["TOTAL"] != DBNull.Value)
+                        total = (double)(reader["TOTAL"]);
+                }
             }
-            reader.Close();
+            finally
+            {
+                reader.Close();
+                myconnect.Close();
+            }
             return total;
         }
 
@@ -489,12 +504,12 @@ namespace RadControlsWinFormsApp2
                         if (control.Name != "")
                         {
                             // A "#Name" token stands for the stored total of that field, summed
-                            // from the database. The identifier is always "1" here. This pass runs
-                            // before the plain-name pass, so "#Name" is consumed whole and is
-                            // never mistaken for a bare name.
+                            // from the database over this form's person. This pass runs before the
+                            // plain-name pass, so "#Name" is consumed whole and is never mistaken
+                            // for a bare name; a name matches only where no longer name goes on.
                             if (formula.Contains("#"))
                             {
-                                formula = formula.Replace("#" + control.Name, GetTotalPreviousMonth(txtFormula.DatabaseFieldName, "1").ToString());
+                                formula = System.Text.RegularExpressions.Regex.Replace(formula, "#" + control.Name + @"\b", GetTotalPreviousMonth(txtFormula.DatabaseFieldName, codemelli).ToString());
                             }
                             // A bare name must have a space on each side to match, and the spaces
                             // are consumed along with it. Commas are removed from the value

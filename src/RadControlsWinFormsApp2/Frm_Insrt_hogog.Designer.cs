@@ -321,7 +321,7 @@ namespace RadControlsWinFormsApp2
             }
             catch (System.Exception x)
             {
-                System.Windows.Forms.MessageBox.Show("داده نامعتبر وارد شده است/n" + x.Message.ToString());
+                System.Windows.Forms.MessageBox.Show("داده نامعتبر وارد شده است\n" + x.Message.ToString());
             }
         }
 

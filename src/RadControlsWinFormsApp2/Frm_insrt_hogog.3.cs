@@ -283,14 +283,15 @@ namespace RadControlsWinFormsApp2
                 return is_valid;
 
             // The patterns above admit only '/', so by this point the split always yields exactly
-            // three parts.
-            string[] date_spliter = date.Split(new char[3] { '/', '-', ':' });
+            // three parts. \d also admits Persian and Arabic-Indic digits, so each digit is first
+            // written as the Latin digit of the same value.
+            string[] date_spliter = Regex.Replace(date, @"\d", c => char.GetNumericValue(c.Value, 0).ToString()).Split(new char[3] { '/', '-', ':' });
             // Whatever the pattern list allows, only a four-digit year with two-digit month and
             // day gets past here, so "1390/1/5" returns false while "1390/01/05" continues.
             if (date_spliter[0].Length != 4 || date_spliter[1].Length != 2 || date_spliter[2].Length != 2)
                 return false;
-            // Every part is all digits by this point, so these conversions cannot throw on the
-            // text itself.
+            // Every part is all Latin digits by this point, so these conversions cannot throw on
+            // the text itself.
             y = Convert.ToInt32(date_spliter[0]);
             m = Convert.ToInt32(date_spliter[1]);
             d = Convert.ToInt32(date_spliter[2]);

@@ -67,6 +67,7 @@ namespace RadControlsWinFormsApp2
             label36.Text = name;
             label39.Text = family;
             int flag = 0;
+            OleDbConnection conn2 = null;
             try
             {
                 // When idlidt_inserthogog_old is zero, only the current pay list is searched. The
@@ -74,7 +75,6 @@ namespace RadControlsWinFormsApp2
                 // query collapses to a single list.
                 if (idlidt_inserthogog_old == 0)
                 {
-                    OleDbConnection conn2;
                     conn2 = new OleDbConnection();
                     conn2.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
                     conn2.Open();
@@ -255,7 +255,6 @@ namespace RadControlsWinFormsApp2
                 // through the same fill code.
                 if (idlidt_inserthogog_old != 0)
                 {
-                    OleDbConnection conn2;
                     conn2 = new OleDbConnection();
                     conn2.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
                     conn2.Open();
@@ -423,6 +422,11 @@ namespace RadControlsWinFormsApp2
                 // even when some rows were already read before the failure.
                 flag = 0;
             }
+            finally
+            {
+                // Closing the connection also closes its reader and frees the database file.
+                if (conn2 != null) conn2.Close();
+            }
             // This runs when no record matched or the load failed. Each combo starts at its first
             // item, so none is left with no selection.
             if (flag <= 0)
@@ -434,7 +438,7 @@ namespace RadControlsWinFormsApp2
 
                 cmbVaziatkarmand.SelectedIndex = 0;
                 cmbPaid_type.SelectedIndex = 0;
-                cmbPaid_type.SelectedIndex = 0;
+                cmbCurrency_type.SelectedIndex = 0;
 
             }         
         }

@@ -240,5 +240,70 @@ namespace RadControlsWinFormsApp2.Tests
                 f.Dispose();
             });
         }
+    
+        [Fact]
+        public void AnUpdateThatFailsShowsTheErrorAndAddsNoSecondRow()
+        {
+            TestEnv.Run(env =>
+            {
+                var page = Page(Main(env));
+                Enter(env, page, 1, "10000000", "2000000");
+                env.Exec("CREATE TRIGGER NoUpdate BEFORE UPDATE ON TBHoghogh BEGIN SELECT RAISE(ABORT, 'locked'); END");
+                env.OnForm<Frm_Insrt_hogog>(f =>
+                {
+                    f.radButton1.PerformClick();
+                    f.Close();
+                });
+                page.DgHoghogh.PerformCellClick(1, 0);
+                Assert.Equal(1, env.Query("SELECT * FROM TBHoghogh").Rows.Count);
+                Assert.Equal("! اعداد نامعتبر یا بعضی از فیلد ها خالی هستند(اگر فیلدی مقدار ندارد ، آن را صفر بزنید)", env.Messages.Last());
+            });
+        }
+
+        [Fact]
+        public void DatesInPersianDigitsAreCheckedLikeLatinOnes()
+        {
+            TestEnv.Run(env =>
+            {
+                var f = new Frm_Insrt_hogog();
+                var valid = typeof(Frm_Insrt_hogog).GetMethod("DateIsValid", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Equal(new object[] { true, false }, new[] { "۱۴۰۳/۰۱/۱۵", "۱۴۰۳/۱۳/۰۱" }.Select(d => valid.Invoke(f, new object[] { d })));
+                f.Dispose();
+            });
+        }
+
+        [Fact]
+        public void HashTotalsAreSummedForTheFormsOwnPerson()
+        {
+            TestEnv.Run(env =>
+            {
+                env.Exec("INSERT INTO TBHoghogh (IDnumber, sum_ongoing_gross_salary) VALUES ('1', 5000000.5), ('0000000002', 3000000.5), ('0000000002', 1000000.5)");
+                var f = new Frm_Insrt_hogog { codemelli = "0000000002" };
+                var calc = typeof(Frm_Insrt_hogog).GetMethod("CalculateFormula", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Equal("4000001", calc.Invoke(f, new object[] { "#txtSum_ongoing_gross_salary" }));
+                f.Dispose();
+            });
+        }
+
+        [Fact]
+        public void LeavingTheRialBoxWhileTheRateBoxIsEmptyCountsItAsZero()
+        {
+            TestEnv.Run(env =>
+            {
+                var page = Page(Main(env));
+                string shown = null;
+                env.OnForm<Frm_Insrt_hogog>(f =>
+                {
+                    f.cmbPaid_type.SelectedIndex = 2;
+                    f.radioButton3.PerformClick();
+                    Type(f.txtExchange_rate, "");
+                    Type(f.txtSum_ongoing_gross_salary_rial, "1000000");
+                    shown = f.txtSum_ongoing_gross_salary.Text;
+                    f.Close();
+                });
+                page.DgHoghogh.PerformCellClick(0, 0);
+                Assert.Equal("1,000,000", shown);
+            });
+        }
     }
 }
