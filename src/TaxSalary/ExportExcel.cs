@@ -39,9 +39,8 @@ namespace TaxSalary
                 excelExporter = new GridEXExporter();
                 excelExporter.ExportMode = ExportMode.AllRows;
                 excelExporter.GridEX = Grid;
-                excelExporter.Export(stream);
-                // The sheet name is set after Export has already written the stream.
                 excelExporter.SheetName = "sss";
+                excelExporter.Export(stream);
                 excelExporter.Dispose();
                 stream.Dispose();
                 MessageBox.Show("با موفقیت انجام شد", "ارسال به اکسل");

@@ -44,9 +44,9 @@ namespace RadControlsWinFormsApp2.Tests
                 TestEnv.Get<TextBoxHoghogh>(uc, "txtSum_ongoing_gross_salary_rial").Text = "1500";
                 TestEnv.Get<TextBoxHoghogh>(uc, "txttotal_exemption_deduction").Text = "7";
                 TestEnv.Get<TextBoxHoghogh>(uc, "txtsum_exemptions_deductions_to_last_month").Text = "8";
-                TestEnv.Get<TextBoxHoghogh>(uc, "txtTotal_cash_noncash_annual").Text = "9";
+                TestEnv.Get<TextBoxHoghogh>(uc, "txtTotal_cash_noncash_annual").Text = "3000000000";
                 Assert.True((bool)Invoke(uc, "Savetemp", "123"));
-                Assert.Equal(new object[] { 7.0, 8.0, 9.0 }, env.Query("SELECT total_exemption_deduction, sum_exemptions_deductions_to_last_month, total_cash_noncash_annual FROM TBHoghogh WHERE IDnumber = ?", "123").Rows[0].ItemArray);
+                Assert.Equal(new object[] { 7.0, 8.0, 3000000000.0 }, env.Query("SELECT total_exemption_deduction, sum_exemptions_deductions_to_last_month, total_cash_noncash_annual FROM TBHoghogh WHERE IDnumber = ?", "123").Rows[0].ItemArray);
 
                 TestEnv.Get<TextBoxHoghogh>(uc, "txtSum_ongoing_gross_salary_rial").Text = "";
                 var persons = new DataTable();
@@ -60,6 +60,7 @@ namespace RadControlsWinFormsApp2.Tests
 
                 grid.Rows[0].Selected = true;
                 Assert.False(TestEnv.Get<FlowLayoutPanel>(uc, "pnlFields").Enabled);
+                grid.DataSource = persons.Clone();
             });
         }
 
@@ -139,11 +140,19 @@ namespace RadControlsWinFormsApp2.Tests
                 Key(box, Keys.Up);
                 Key(box, Keys.Up);
                 Key(box, Keys.Right);
+                Assert.Equal("03", box.SelectedText);
                 Key(box, Keys.Down);
                 Assert.Equal("1404/02/15", box.Text);
                 Assert.Equal("02", box.SelectedText);
                 box.Width += 10;
                 Assert.Equal("1404/02/15", box.Text);
+                box.SelectAll();
+                Key(box, Keys.Up);
+                Assert.Equal("1404/03/15", box.Text);
+
+                var empty = Shown(new TxtAdvanceDate { ShowCurrentDate = false });
+                Key(empty, Keys.Up);
+                Assert.Equal("1301/01/01", empty.Text);
             });
         }
 

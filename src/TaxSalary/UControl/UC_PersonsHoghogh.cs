@@ -19,11 +19,11 @@ namespace TaxSalary.UControl
         {
             // Stays false unless every step below succeeds.
             bool Save = false;
+            OleDbConnection myConnection = new OleDbConnection();
             try
             {
                 // The connection string comes from the application settings, so every save goes to
                 // the database configured there.
-                OleDbConnection myConnection = new OleDbConnection();
                 myConnection.ConnectionString = Settings.Default.TaxsalaryDB_2ConnectionString;
                 myConnection.Open();
                 OleDbCommand myCommand = new OleDbCommand();
@@ -108,122 +108,125 @@ namespace TaxSalary.UControl
                 // NumericUpDown.Value is a decimal, so this parameter is typed as decimal rather
                 // than int.
                 myCommand.Parameters.AddWithValue("@Number_real_worked_month", numNumber_real_worked_month.Value);
-                // int.Parse throws on empty, non-numeric or out-of-range text. From here on, one
+                // long.Parse throws on empty, non-numeric or out-of-range text. From here on, one
                 // bad field stops the whole save, and the method returns false before anything is
-                // written. Values must fit in Int32, roughly ±2.1 billion.
-                myCommand.Parameters.AddWithValue("@exchange_rate", int.Parse(txtExchange_rate.Text));
-                myCommand.Parameters.AddWithValue("@sum_ongoing_gross_salary_rial", int.Parse(txtSum_ongoing_gross_salary_rial.Text));
-                myCommand.Parameters.AddWithValue("@sum_ongoing_gross_salary_foreign", int.Parse(txtSum_ongoing_gross_salary_foreign.Text));
-                myCommand.Parameters.AddWithValue("@sum_ongoing_gross_salary", int.Parse(txtSum_ongoing_gross_salary.Text));
-                myCommand.Parameters.AddWithValue("@outstanding_payments_received_rial", int.Parse(txtOutstanding_payments_received_rial.Text));
-                myCommand.Parameters.AddWithValue("@outstanding_payments_received_foreign", int.Parse(txtOutstanding_payments_received_foreign.Text));
-                myCommand.Parameters.AddWithValue("@outstanding_payments_received", int.Parse(txtOutstanding_payments_received.Text));
-                myCommand.Parameters.AddWithValue("@total_taxable_ongoing_gross_cash_salary", int.Parse(txtTotal_taxable_ongoing_gross_cash_salary.Text));
-                myCommand.Parameters.AddWithValue("@continous_taxable_income_year_to_previous_month", int.Parse(txtContinous_taxable_income_year_to_previous_month.Text));
-                myCommand.Parameters.AddWithValue("@total_taxable_ongoing_cash_non_cash", int.Parse(txtTotal_taxable_ongoing_cash_non_cash.Text));
+                // written. Yearly sums pass 2.1 billion rials, so values are read as Int64.
+                myCommand.Parameters.AddWithValue("@exchange_rate", long.Parse(txtExchange_rate.Text));
+                myCommand.Parameters.AddWithValue("@sum_ongoing_gross_salary_rial", long.Parse(txtSum_ongoing_gross_salary_rial.Text));
+                myCommand.Parameters.AddWithValue("@sum_ongoing_gross_salary_foreign", long.Parse(txtSum_ongoing_gross_salary_foreign.Text));
+                myCommand.Parameters.AddWithValue("@sum_ongoing_gross_salary", long.Parse(txtSum_ongoing_gross_salary.Text));
+                myCommand.Parameters.AddWithValue("@outstanding_payments_received_rial", long.Parse(txtOutstanding_payments_received_rial.Text));
+                myCommand.Parameters.AddWithValue("@outstanding_payments_received_foreign", long.Parse(txtOutstanding_payments_received_foreign.Text));
+                myCommand.Parameters.AddWithValue("@outstanding_payments_received", long.Parse(txtOutstanding_payments_received.Text));
+                myCommand.Parameters.AddWithValue("@total_taxable_ongoing_gross_cash_salary", long.Parse(txtTotal_taxable_ongoing_gross_cash_salary.Text));
+                myCommand.Parameters.AddWithValue("@continous_taxable_income_year_to_previous_month", long.Parse(txtContinous_taxable_income_year_to_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@total_taxable_ongoing_cash_non_cash", long.Parse(txtTotal_taxable_ongoing_cash_non_cash.Text));
                 // The same SelectedIndex rule applies: -1 means no choice was made.
                 myCommand.Parameters.AddWithValue("@housing_flag", cmbHousing_flag.SelectedIndex);
-                myCommand.Parameters.AddWithValue("@housing_benefit", int.Parse(txtHousing_benefit.Text));
-                myCommand.Parameters.AddWithValue("@housing_expense_salary_rial", int.Parse(txtHousing_expense_salary_rial.Text));
-                myCommand.Parameters.AddWithValue("@housing_expense_salary_foreign", int.Parse(txtHousing_expense_salary_foreign.Text));
-                myCommand.Parameters.AddWithValue("@housing_expense_salary", int.Parse(txtHousing_expense_salary.Text));
-                myCommand.Parameters.AddWithValue("@housing_expenses_previous_month", int.Parse(txtHousing_expenses_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@housing_benefit", long.Parse(txtHousing_benefit.Text));
+                myCommand.Parameters.AddWithValue("@housing_expense_salary_rial", long.Parse(txtHousing_expense_salary_rial.Text));
+                myCommand.Parameters.AddWithValue("@housing_expense_salary_foreign", long.Parse(txtHousing_expense_salary_foreign.Text));
+                myCommand.Parameters.AddWithValue("@housing_expense_salary", long.Parse(txtHousing_expense_salary.Text));
+                myCommand.Parameters.AddWithValue("@housing_expenses_previous_month", long.Parse(txtHousing_expenses_previous_month.Text));
                 myCommand.Parameters.AddWithValue("@vehicle_flag", cmbVehicle_flag.SelectedIndex);
-                myCommand.Parameters.AddWithValue("@vehicle_benefit", int.Parse(txtVehicle_benefit.Text));
-                myCommand.Parameters.AddWithValue("@vehicle_expense_salary_rial", int.Parse(txtVehicle_expense_salary_rial.Text));
-                myCommand.Parameters.AddWithValue("@vehicle_expense_salary_foreign", int.Parse(txtVehicle_expense_salary_foreign.Text));
-                myCommand.Parameters.AddWithValue("@vehicle_expense_salary", int.Parse(txtVehicle_expense_salary.Text));
-                myCommand.Parameters.AddWithValue("@vehicle_expenses_previous_month", int.Parse(txtVehicle_expenses_previous_month.Text));
-                myCommand.Parameters.AddWithValue("@net_housg_vehicle_benefit", int.Parse(txtNet_housg_vehicle_benefit.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_payments_rial", int.Parse(txtNon_cash_payments_rial.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_payments_foreign", int.Parse(txtNon_cash_payments_foreign.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_payments", int.Parse(txtNon_cash_payments.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_year_to_last_month", int.Parse(txtNon_cash_year_to_last_month.Text));
-                myCommand.Parameters.AddWithValue("@total_non_cash_benefits", int.Parse(txtTotal_non_cash_benefits.Text));
-                myCommand.Parameters.AddWithValue("@art91_13_exemption", int.Parse(txtArt91_13_exemption.Text));
-                myCommand.Parameters.AddWithValue("@net_taxable_non_cash_benefits", int.Parse(txtNet_taxable_non_cash_benefits.Text));
-                myCommand.Parameters.AddWithValue("@standard_annual_income", int.Parse(txtStandard_annual_income.Text));
-                myCommand.Parameters.AddWithValue("@medical_expenses_137", int.Parse(txtMedical_expenses_137.Text));
-                myCommand.Parameters.AddWithValue("@insurance_expenses_137", int.Parse(txtInsurance_expenses_137.Text));
-                myCommand.Parameters.AddWithValue("@housing_bank_139", int.Parse(txtHousing_bank_139.Text));
-                myCommand.Parameters.AddWithValue("@other_exemption", int.Parse(txtOther_exemption.Text));
-                myCommand.Parameters.AddWithValue("@total_exemption_deduction", int.Parse(txttotal_exemption_deduction.Text));
-                myCommand.Parameters.AddWithValue("@sum_exemptions_deductions_to_last_month", int.Parse(txtsum_exemptions_deductions_to_last_month.Text));
-                myCommand.Parameters.AddWithValue("@total_cash_noncash_annual", int.Parse(txtTotal_cash_noncash_annual.Text));
-                myCommand.Parameters.AddWithValue("@outcome_tax_table", int.Parse(txtOutcome_tax_table.Text));
-                myCommand.Parameters.AddWithValue("@continous_tax_year_to_previous_month", int.Parse(txtcontinous_tax_year_to_previous_month.Text));
-                myCommand.Parameters.AddWithValue("@tax_continous_wages_salary_current_month", int.Parse(txtTax_continous_wages_salary_current_month.Text));
-                myCommand.Parameters.AddWithValue("@amount_extra_tax_paid", int.Parse(txtAmount_extra_tax_paid.Text));
-                myCommand.Parameters.AddWithValue("@gross_overtime_rial", int.Parse(txtGross_overtime_rial.Text));
-                myCommand.Parameters.AddWithValue("@gross_overtime_foreign", int.Parse(txtGross_overtime_foreign.Text));
-                myCommand.Parameters.AddWithValue("@gross_overtime", int.Parse(txtGross_overtime.Text));
-                myCommand.Parameters.AddWithValue("@other_eventual_cash_payments_rial", int.Parse(txtother_eventual_cash_payments_rial.Text));
-                myCommand.Parameters.AddWithValue("@other_eventual_cash_payments_foreign", int.Parse(txtother_eventual_cash_payments_foreign.Text));
-                myCommand.Parameters.AddWithValue("@other_eventual_cash_payments", int.Parse(txtother_eventual_cash_payments.Text));
-                myCommand.Parameters.AddWithValue("@bonus_rial", int.Parse(txtBonus_rial.Text));
-                myCommand.Parameters.AddWithValue("@bonus_foreign", int.Parse(txtBonus_foreign.Text));
-                myCommand.Parameters.AddWithValue("@bonus", int.Parse(txtBonus.Text));
-                myCommand.Parameters.AddWithValue("@uncontious_outstanding_payments_received_rial", int.Parse(txtUncontious_outstanding_payments_received_rial.Text));
-                myCommand.Parameters.AddWithValue("@uncontious_outstanding_payments_received_foreign", int.Parse(txtUuncontious_outstanding_payments_received_foreign.Text));
-                myCommand.Parameters.AddWithValue("@uncontious_outstanding_payments_received", int.Parse(txtUncontious_outstanding_payments_received.Text));
-                myCommand.Parameters.AddWithValue("@uncontinous_exceptions", int.Parse(txtUncontinous_exceptions.Text));
-                myCommand.Parameters.AddWithValue("@total_uncontinous_payments", int.Parse(txtTotal_uncontinous_payments.Text));
-                myCommand.Parameters.AddWithValue("@total_uncontinous_income_year_up_previous_month", int.Parse(txtTotal_uncontinous_income_year_up_previous_month.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_current_month_rial", int.Parse(txtNon_cash_uncontinous_benefit_current_month_rial.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_current_month_foreign", int.Parse(txtnon_cash_uncontinous_benefit_current_month_foreign.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_current_month", int.Parse(txtNon_cash_uncontinous_benefit_current_month.Text));
-                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_year_up_previous_month", int.Parse(txtNon_cash_uncontinous_benefit_year_up_previous_month.Text));
-                myCommand.Parameters.AddWithValue("@art91_13_uncontinous_exemption", int.Parse(txtArt91_13_uncontinous_exemption.Text));
-                myCommand.Parameters.AddWithValue("@total_uncontinous_income_year_up_current_month_end", int.Parse(txtTotal_uncontinous_income_year_up_current_month_end.Text));
-                myCommand.Parameters.AddWithValue("@total_continous_uncontinous_annual_income", int.Parse(txtTotal_continous_uncontinous_annual_income.Text));
-                myCommand.Parameters.AddWithValue("@total_tax_continous_uncontinous_income", int.Parse(txtTotal_tax_continous_uncontinous_income.Text));
-                myCommand.Parameters.AddWithValue("@Natotal_tax_uncontinous_incomeme", int.Parse(txtTotal_tax_uncontinous_income.Text));
-                myCommand.Parameters.AddWithValue("@tax_uncontinous_income_the_year_up_previous_month", int.Parse(txtTax_uncontinous_income_the_year_up_previous_month.Text));
-                myCommand.Parameters.AddWithValue("@tax_uncontinous_wages_salary_current_month", int.Parse(txtTax_uncontinous_wages_salary_current_month.Text));
-                myCommand.Parameters.AddWithValue("@year_end_bonus_new_year_rial", int.Parse(txtYear_end_bonus_new_year_rial.Text));
-                myCommand.Parameters.AddWithValue("@year_end_bonus_new_year_foreign", int.Parse(txtYear_end_bonus_new_year_foreign.Text));
-                myCommand.Parameters.AddWithValue("@year_end_bonus_new_year", int.Parse(txtYear_end_bonus_new_year.Text));
-                myCommand.Parameters.AddWithValue("@total_bonus_start_year_to_previous_month", int.Parse(txtTotal_bonus_start_year_to_previous_month.Text));
-                myCommand.Parameters.AddWithValue("@exemption", int.Parse(txtExemption.Text));
-                myCommand.Parameters.AddWithValue("@taxable_new_year_bonus", int.Parse(txtTaxable_new_year_bonus.Text));
-                myCommand.Parameters.AddWithValue("@total_tax_continous_uncontinous_income_bonus", int.Parse(txtTotal_tax_continous_uncontinous_income_bonus.Text));
-                myCommand.Parameters.AddWithValue("@tax_continous_uncontinous_income", int.Parse(txtTax_continous_uncontinous_income.Text));
-                myCommand.Parameters.AddWithValue("@tax_bonus_from_first_year_to_month_before", int.Parse(txtTax_bonus_from_first_year_to_month_before.Text));
-                myCommand.Parameters.AddWithValue("@tax_bonus_year_end_bonuses", int.Parse(txtTax_bonus_year_end_bonuses.Text));
-                myCommand.Parameters.AddWithValue("@unused_leave_payments_amount_rial", int.Parse(txtUnused_leave_payments_amount_rial.Text));
-                myCommand.Parameters.AddWithValue("@unused_leave_payments_amount_foreign", int.Parse(txtUnused_leave_payments_amount_foreign.Text));
-                myCommand.Parameters.AddWithValue("@unused_leave_payments_amount", int.Parse(txtUnused_leave_payments_amount.Text));
-                myCommand.Parameters.AddWithValue("@total_previous_compensation_unused_leave_from_beginig_year_up", int.Parse(txtTotal_previous_compensation_lastmonth.Text));
-                myCommand.Parameters.AddWithValue("@exemption_91", int.Parse(txtExemption_91.Text));
-                myCommand.Parameters.AddWithValue("@taxable_compensation_unused_leave", int.Parse(txtTaxable_compensation_unused_leave.Text));
-                myCommand.Parameters.AddWithValue("@total_tax_continous_uncontinous_income_bonuses_compensation", int.Parse(txtTotal_tax_continous_uncontinous_income_bonuses_compensation_unused_leave.Text));
-                myCommand.Parameters.AddWithValue("@tax_continous_uncontinous_income_bonus", int.Parse(txtTax_continous_uncontinous_income_bonus.Text));
-                myCommand.Parameters.AddWithValue("@annual_tax_up_month_before_compensation_unused_leave", int.Parse(txtAnnual_tax_up_month_before_compensation_unused_leave.Text));
-                myCommand.Parameters.AddWithValue("@tax_compensation_unused_leave", int.Parse(txtTax_compensation_unused_leave.Text));
-                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_till_current", int.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_till_current.Text));
-                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_till_last", int.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_till_last.Text));
-                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_current", int.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_current.Text));
-                myCommand.Parameters.AddWithValue("@total_gross_payable_tax", int.Parse(txtTotal_gross_payable_tax.Text));
-                myCommand.Parameters.AddWithValue("@art92_less_developed_deductions", int.Parse(txtArt92_less_developed_deductions.Text));
-                myCommand.Parameters.AddWithValue("@exemption_caluse_14", int.Parse(txtExemption_caluse_14.Text));
-                myCommand.Parameters.AddWithValue("@exemption_free_commercial_zone", int.Parse(txteExemption_free_commercial_zone.Text));
-                myCommand.Parameters.AddWithValue("@foreign_nationals_subject_to_double_taxation_avoidance", int.Parse(txtForeign_nationals_subject_to_double_taxation_avoidance.Text));
-                myCommand.Parameters.AddWithValue("@net_tax", int.Parse(txtNet_tax.Text));
+                myCommand.Parameters.AddWithValue("@vehicle_benefit", long.Parse(txtVehicle_benefit.Text));
+                myCommand.Parameters.AddWithValue("@vehicle_expense_salary_rial", long.Parse(txtVehicle_expense_salary_rial.Text));
+                myCommand.Parameters.AddWithValue("@vehicle_expense_salary_foreign", long.Parse(txtVehicle_expense_salary_foreign.Text));
+                myCommand.Parameters.AddWithValue("@vehicle_expense_salary", long.Parse(txtVehicle_expense_salary.Text));
+                myCommand.Parameters.AddWithValue("@vehicle_expenses_previous_month", long.Parse(txtVehicle_expenses_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@net_housg_vehicle_benefit", long.Parse(txtNet_housg_vehicle_benefit.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_payments_rial", long.Parse(txtNon_cash_payments_rial.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_payments_foreign", long.Parse(txtNon_cash_payments_foreign.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_payments", long.Parse(txtNon_cash_payments.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_year_to_last_month", long.Parse(txtNon_cash_year_to_last_month.Text));
+                myCommand.Parameters.AddWithValue("@total_non_cash_benefits", long.Parse(txtTotal_non_cash_benefits.Text));
+                myCommand.Parameters.AddWithValue("@art91_13_exemption", long.Parse(txtArt91_13_exemption.Text));
+                myCommand.Parameters.AddWithValue("@net_taxable_non_cash_benefits", long.Parse(txtNet_taxable_non_cash_benefits.Text));
+                myCommand.Parameters.AddWithValue("@standard_annual_income", long.Parse(txtStandard_annual_income.Text));
+                myCommand.Parameters.AddWithValue("@medical_expenses_137", long.Parse(txtMedical_expenses_137.Text));
+                myCommand.Parameters.AddWithValue("@insurance_expenses_137", long.Parse(txtInsurance_expenses_137.Text));
+                myCommand.Parameters.AddWithValue("@housing_bank_139", long.Parse(txtHousing_bank_139.Text));
+                myCommand.Parameters.AddWithValue("@other_exemption", long.Parse(txtOther_exemption.Text));
+                myCommand.Parameters.AddWithValue("@total_exemption_deduction", long.Parse(txttotal_exemption_deduction.Text));
+                myCommand.Parameters.AddWithValue("@sum_exemptions_deductions_to_last_month", long.Parse(txtsum_exemptions_deductions_to_last_month.Text));
+                myCommand.Parameters.AddWithValue("@total_cash_noncash_annual", long.Parse(txtTotal_cash_noncash_annual.Text));
+                myCommand.Parameters.AddWithValue("@outcome_tax_table", long.Parse(txtOutcome_tax_table.Text));
+                myCommand.Parameters.AddWithValue("@continous_tax_year_to_previous_month", long.Parse(txtcontinous_tax_year_to_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@tax_continous_wages_salary_current_month", long.Parse(txtTax_continous_wages_salary_current_month.Text));
+                myCommand.Parameters.AddWithValue("@amount_extra_tax_paid", long.Parse(txtAmount_extra_tax_paid.Text));
+                myCommand.Parameters.AddWithValue("@gross_overtime_rial", long.Parse(txtGross_overtime_rial.Text));
+                myCommand.Parameters.AddWithValue("@gross_overtime_foreign", long.Parse(txtGross_overtime_foreign.Text));
+                myCommand.Parameters.AddWithValue("@gross_overtime", long.Parse(txtGross_overtime.Text));
+                myCommand.Parameters.AddWithValue("@other_eventual_cash_payments_rial", long.Parse(txtother_eventual_cash_payments_rial.Text));
+                myCommand.Parameters.AddWithValue("@other_eventual_cash_payments_foreign", long.Parse(txtother_eventual_cash_payments_foreign.Text));
+                myCommand.Parameters.AddWithValue("@other_eventual_cash_payments", long.Parse(txtother_eventual_cash_payments.Text));
+                myCommand.Parameters.AddWithValue("@bonus_rial", long.Parse(txtBonus_rial.Text));
+                myCommand.Parameters.AddWithValue("@bonus_foreign", long.Parse(txtBonus_foreign.Text));
+                myCommand.Parameters.AddWithValue("@bonus", long.Parse(txtBonus.Text));
+                myCommand.Parameters.AddWithValue("@uncontious_outstanding_payments_received_rial", long.Parse(txtUncontious_outstanding_payments_received_rial.Text));
+                myCommand.Parameters.AddWithValue("@uncontious_outstanding_payments_received_foreign", long.Parse(txtUuncontious_outstanding_payments_received_foreign.Text));
+                myCommand.Parameters.AddWithValue("@uncontious_outstanding_payments_received", long.Parse(txtUncontious_outstanding_payments_received.Text));
+                myCommand.Parameters.AddWithValue("@uncontinous_exceptions", long.Parse(txtUncontinous_exceptions.Text));
+                myCommand.Parameters.AddWithValue("@total_uncontinous_payments", long.Parse(txtTotal_uncontinous_payments.Text));
+                myCommand.Parameters.AddWithValue("@total_uncontinous_income_year_up_previous_month", long.Parse(txtTotal_uncontinous_income_year_up_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_current_month_rial", long.Parse(txtNon_cash_uncontinous_benefit_current_month_rial.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_current_month_foreign", long.Parse(txtnon_cash_uncontinous_benefit_current_month_foreign.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_current_month", long.Parse(txtNon_cash_uncontinous_benefit_current_month.Text));
+                myCommand.Parameters.AddWithValue("@non_cash_uncontinous_benefit_year_up_previous_month", long.Parse(txtNon_cash_uncontinous_benefit_year_up_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@art91_13_uncontinous_exemption", long.Parse(txtArt91_13_uncontinous_exemption.Text));
+                myCommand.Parameters.AddWithValue("@total_uncontinous_income_year_up_current_month_end", long.Parse(txtTotal_uncontinous_income_year_up_current_month_end.Text));
+                myCommand.Parameters.AddWithValue("@total_continous_uncontinous_annual_income", long.Parse(txtTotal_continous_uncontinous_annual_income.Text));
+                myCommand.Parameters.AddWithValue("@total_tax_continous_uncontinous_income", long.Parse(txtTotal_tax_continous_uncontinous_income.Text));
+                myCommand.Parameters.AddWithValue("@Natotal_tax_uncontinous_incomeme", long.Parse(txtTotal_tax_uncontinous_income.Text));
+                myCommand.Parameters.AddWithValue("@tax_uncontinous_income_the_year_up_previous_month", long.Parse(txtTax_uncontinous_income_the_year_up_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@tax_uncontinous_wages_salary_current_month", long.Parse(txtTax_uncontinous_wages_salary_current_month.Text));
+                myCommand.Parameters.AddWithValue("@year_end_bonus_new_year_rial", long.Parse(txtYear_end_bonus_new_year_rial.Text));
+                myCommand.Parameters.AddWithValue("@year_end_bonus_new_year_foreign", long.Parse(txtYear_end_bonus_new_year_foreign.Text));
+                myCommand.Parameters.AddWithValue("@year_end_bonus_new_year", long.Parse(txtYear_end_bonus_new_year.Text));
+                myCommand.Parameters.AddWithValue("@total_bonus_start_year_to_previous_month", long.Parse(txtTotal_bonus_start_year_to_previous_month.Text));
+                myCommand.Parameters.AddWithValue("@exemption", long.Parse(txtExemption.Text));
+                myCommand.Parameters.AddWithValue("@taxable_new_year_bonus", long.Parse(txtTaxable_new_year_bonus.Text));
+                myCommand.Parameters.AddWithValue("@total_tax_continous_uncontinous_income_bonus", long.Parse(txtTotal_tax_continous_uncontinous_income_bonus.Text));
+                myCommand.Parameters.AddWithValue("@tax_continous_uncontinous_income", long.Parse(txtTax_continous_uncontinous_income.Text));
+                myCommand.Parameters.AddWithValue("@tax_bonus_from_first_year_to_month_before", long.Parse(txtTax_bonus_from_first_year_to_month_before.Text));
+                myCommand.Parameters.AddWithValue("@tax_bonus_year_end_bonuses", long.Parse(txtTax_bonus_year_end_bonuses.Text));
+                myCommand.Parameters.AddWithValue("@unused_leave_payments_amount_rial", long.Parse(txtUnused_leave_payments_amount_rial.Text));
+                myCommand.Parameters.AddWithValue("@unused_leave_payments_amount_foreign", long.Parse(txtUnused_leave_payments_amount_foreign.Text));
+                myCommand.Parameters.AddWithValue("@unused_leave_payments_amount", long.Parse(txtUnused_leave_payments_amount.Text));
+                myCommand.Parameters.AddWithValue("@total_previous_compensation_unused_leave_from_beginig_year_up", long.Parse(txtTotal_previous_compensation_lastmonth.Text));
+                myCommand.Parameters.AddWithValue("@exemption_91", long.Parse(txtExemption_91.Text));
+                myCommand.Parameters.AddWithValue("@taxable_compensation_unused_leave", long.Parse(txtTaxable_compensation_unused_leave.Text));
+                myCommand.Parameters.AddWithValue("@total_tax_continous_uncontinous_income_bonuses_compensation", long.Parse(txtTotal_tax_continous_uncontinous_income_bonuses_compensation_unused_leave.Text));
+                myCommand.Parameters.AddWithValue("@tax_continous_uncontinous_income_bonus", long.Parse(txtTax_continous_uncontinous_income_bonus.Text));
+                myCommand.Parameters.AddWithValue("@annual_tax_up_month_before_compensation_unused_leave", long.Parse(txtAnnual_tax_up_month_before_compensation_unused_leave.Text));
+                myCommand.Parameters.AddWithValue("@tax_compensation_unused_leave", long.Parse(txtTax_compensation_unused_leave.Text));
+                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_till_current", long.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_till_current.Text));
+                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_till_last", long.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_till_last.Text));
+                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_current", long.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_current.Text));
+                myCommand.Parameters.AddWithValue("@total_gross_payable_tax", long.Parse(txtTotal_gross_payable_tax.Text));
+                myCommand.Parameters.AddWithValue("@art92_less_developed_deductions", long.Parse(txtArt92_less_developed_deductions.Text));
+                myCommand.Parameters.AddWithValue("@exemption_caluse_14", long.Parse(txtExemption_caluse_14.Text));
+                myCommand.Parameters.AddWithValue("@exemption_free_commercial_zone", long.Parse(txteExemption_free_commercial_zone.Text));
+                myCommand.Parameters.AddWithValue("@foreign_nationals_subject_to_double_taxation_avoidance", long.Parse(txtForeign_nationals_subject_to_double_taxation_avoidance.Text));
+                myCommand.Parameters.AddWithValue("@net_tax", long.Parse(txtNet_tax.Text));
                 myCommand.Parameters.AddWithValue("@end_month_salary", chbLast_month_salary.Checked);
-                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_current_tota", int.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_current_total.Text));
-                myCommand.Parameters.AddWithValue("@net_tax_total", int.Parse(txtNet_tax_total.Text));
+                myCommand.Parameters.AddWithValue("@cash_noncash_ongoing_uncontinuous_salaries_current_tota", long.Parse(txtCash_noncash_ongoing_uncontinuous_salaries_current_total.Text));
+                myCommand.Parameters.AddWithValue("@net_tax_total", long.Parse(txtNet_tax_total.Text));
 
 
                 // The row is only written once every parameter has parsed, so a failed save leaves
                 // no partial row.
                 myCommand.ExecuteNonQuery();
-                myConnection.Close();
                 Save = true;
             }
             catch (Exception)
             {
                 // The caller sees only false. The reason for the failure is not kept.
                 Save = false;
+            }
+            finally
+            {
+                myConnection.Close();
             }
             return Save;
         }
@@ -262,6 +265,8 @@ namespace TaxSalary.UControl
             // Single-select mode is set before the lookup, so it applies even when no stored row
             // is found.
             IsSingleSelect();
+            // An emptied list has no current row, so there is no person to look up.
+            if (Grid.GetRow() == null) { return; }
 
             // Uses the same settings connection string as the save, so reads and writes hit one
             // database.

@@ -165,9 +165,11 @@ namespace TaxSalary.CustomsControl.DateControl
 
         private void UpperDownerValue(TextBox Txt, bool Up)
         {
-            // CorrectDate runs first, so the selected segment contains digits and parses; a
-            // selection holding "/" would make Convert.ToInt32 throw.
+            // CorrectDate runs first, then the current segment is selected again, so a selection
+            // that took in the slashes (all text, as focus by Tab leaves it) never reaches
+            // Convert.ToInt32.
             CorrectDate(Txt);
+            if (year_selected) { SelectYear(Txt); } else if (month_selected) { SelectMonth(Txt); } else if (day_selected) { SelectDay(Txt); }
             int mySelectedNumber = Convert.ToInt32(Txt.SelectedText);
             if (Up) { mySelectedNumber += 1; }
             else { mySelectedNumber -= 1; }
@@ -281,10 +283,11 @@ namespace TaxSalary.CustomsControl.DateControl
         private void CorrectDate(TextBox Txt)
         {
             int Sel = Txt.SelectionStart; int SelLen = Txt.SelectionLength;
-            // Spaces left by a partial entry become zeros. A year below 1000 is replaced by 1300,
-            // and a month or day of "00" becomes "01". The selection is restored afterwards so the
-            // current segment stays active.
-            Txt.Text = Txt.Text.Replace(" ", "0");
+            // Spaces left by a partial entry become zeros; an empty box (no current date shown)
+            // starts as "0000/00/00". A year below 1000 is replaced by 1300, and a month or day of
+            // "00" becomes "01". The selection is restored afterwards so the current segment
+            // stays active.
+            Txt.Text = (Txt.Text == "" ? "0000/00/00" : Txt.Text).Replace(" ", "0");
             string Year = YearValue(Txt);
             if (Convert.ToInt32(Year) < 1000) { Txt.SelectionStart = 0; Txt.SelectionLength = 4; Txt.SelectedText = Convert.ToString("1300"); }
             string Month = MonthValue(Txt);
@@ -330,7 +333,7 @@ namespace TaxSalary.CustomsControl.DateControl
                 findNext(this.Parent.FindForm().Controls, txt.TabIndex);
             }
         }
-        private void findNext(Control.ControlCollection cl, int TabOrder)
+        private bool findNext(Control.ControlCollection cl, int TabOrder)
         {
             if (cl.Count == 0)
             {
@@ -339,19 +342,22 @@ namespace TaxSalary.CustomsControl.DateControl
                     TabOrder++;
                     cl.Owner.Focus();
                     if (cl.Owner.Focused)
-                        return;
+                        return true;
                 }
             }
             else
             {
                 for (int i = 0; i <= cl.Count - 1; i++)
                 {
-                    findNext(cl[i].Controls, TabOrder);
+                    if (findNext(cl[i].Controls, TabOrder)) { return true; }
                 }
             }
+            return false;
         }
         private void EnterNumberAdvance(int KeyCode)
         {
+            // The digit replaces the current segment only, even when all text is selected.
+            if (year_selected) { SelectYear(this); } else if (month_selected) { SelectMonth(this); } else if (day_selected) { SelectDay(this); }
             if (year_selected)
             {
                 string yearTMP = Complete4Digit(YearValue(this), Convert.ToInt32(Char.ConvertFromUtf32(KeyCode)));
