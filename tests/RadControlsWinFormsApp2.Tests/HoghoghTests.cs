@@ -309,7 +309,7 @@ namespace RadControlsWinFormsApp2.Tests
                 f.Dispose();
             });
         }
-    
+
         [Fact]
         public void AnUpdateThatFailsShowsTheErrorAndAddsNoSecondRow()
         {
