@@ -222,7 +222,7 @@ namespace RadControlsWinFormsApp2
                                                   FROM TBHoghogh
                                                     WHERE (((TBHoghogh.Mellicode)=?) AND ((TBHoghogh.IDLISTHOGHOGH)=?));";
             // These are added in the same order as the ? marks: national code first, then list id.
-            cmd0.Parameters.AddWithValue("@Mellicode", DgHoghogh.CurrentRow.Cells["column1"].Value.ToString());
+            cmd0.Parameters.AddWithValue("@Mellicode", Convert.ToString(DgHoghogh.CurrentRow.Cells["column1"].Value));
             cmd0.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_hoghogh.ToString());
 
 

@@ -210,7 +210,7 @@ namespace RadControlsWinFormsApp2
                                       "                                                    WHERE (((TBHoghogh.Mellicode)=?) AND ((TBHoghogh.IDLISTHOGHOGH)=?));";
             // OleDb binds parameters by position, not by name. These two must be added in the same
             // order as the two ? marks in the text above: national code first, list id second.
-            cmd.Parameters.AddWithValue("@Mellicode", radGridView1.CurrentRow.Cells["column1"].Value.ToString());
+            cmd.Parameters.AddWithValue("@Mellicode", Convert.ToString(radGridView1.CurrentRow.Cells["column1"].Value));
             cmd.Parameters.AddWithValue("@IDLISTHOGHOGH", this.idlist_hoghogh.ToString());
             OleDbDataReader fir;
 
