@@ -488,8 +488,7 @@ namespace RadControlsWinFormsApp2
         /// <summary>
         /// Replaces control names inside a formula with their current values, then evaluates it
         /// with CalcEngine. Only controls registered in arr by cn() can be referenced. Substitution
-        /// follows arr's order, so one name that is a prefix of another can be replaced by
-        /// whichever comes first. A null formula gives an empty string. Any evaluation error gives
+        /// follows arr's order. A null formula gives an empty string. Any evaluation error gives
         /// a fixed message instead of a number, so callers receive text either way.
         /// </summary>
         private string CalculateFormula(string formula)
@@ -527,10 +526,8 @@ namespace RadControlsWinFormsApp2
                         ComboBox cmbFormula = (ComboBox)control;
                         if (cmbFormula.Name != "")
                         {
-                            // The ".SelectedIndex" form is tested before the bare name. Otherwise
-                            // " cmbX " would never match, but ".SelectedIndex" forms must be tried
-                            // first so the longer token is not split. A control with no selection
-                            // yields -1.
+                            // The ".SelectedIndex" form gives the selected index and the bare name
+                            // the shown text. A control with no selection yields -1.
                             if (formula.Contains(" " + cmbFormula.Name + ".SelectedIndex "))
                             {
                                 formula = formula.Replace(" " + cmbFormula.Name + ".SelectedIndex ", cmbFormula.SelectedIndex.ToString());

@@ -462,8 +462,7 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// This handler and rbtaxinfo both open tabPage1, so two radio buttons lead to the same
-        /// section.
+        /// Wired to no control; rbtaxinfo is the radio button that opens tabPage1.
         /// </summary>
         private void radioButton4_CheckedChanged_1(object sender, EventArgs e)
         {
@@ -471,8 +470,7 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// This selects the same page as radioButton4, so either button shows the tax information
-        /// tab.
+        /// Shows the tax information tab.
         /// </summary>
         private void rbtaxinfo_CheckedChanged(object sender, EventArgs e)
         {

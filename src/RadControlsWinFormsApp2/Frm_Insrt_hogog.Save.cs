@@ -151,7 +151,7 @@ namespace RadControlsWinFormsApp2 {
                               "                                         WHERE (((TBHoghogh.Mellicode)=@WhereMellicode) AND ((TBHoghogh.IDLISTHOGHOGH)=@WhereIDLISTHOGHOGH));";
 
                         // From here to the two Where parameters, the order must match the @
-                        // placeholders in the SET list above, one for one. The 91st and 92nd
+                        // placeholders in the SET list above, one for one. The 113th and 114th
                         // values feed the WHERE clause.
                         Accesscommand70.Parameters.AddWithValue("@IDkarfama", idkarfarma_inserthogog);
                         Accesscommand70.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
@@ -422,7 +422,7 @@ namespace RadControlsWinFormsApp2 {
                                     "                                                                @cash_noncash_ongoing_uncontinuous_salaries_current_tota,@net_tax_total)";
 
                         // These parameters must follow the VALUES placeholder order exactly,
-                        // because Jet binds them by position. There are 90 of them, with no Where
+                        // because Jet binds them by position. There are 112 of them, with no Where
                         // pair.
                         Accesscommand7.Parameters.AddWithValue("@IDkarfama", idkarfarma_inserthogog);
                         Accesscommand7.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
@@ -692,7 +692,7 @@ namespace RadControlsWinFormsApp2 {
                               "                                        TBHoghogh.cash_noncash_ongoing_uncontinuous_salaries_current_tota = @cash_noncash_ongoing_uncontinuous_salaries_current_tota, TBHoghogh.net_tax_total = @net_tax_total\r\n" +
                               "                                         WHERE (((TBHoghogh.Mellicode)=@WhereMellicode) AND ((TBHoghogh.IDLISTHOGHOGH)=@WhereIDLISTHOGHOGH));";
 
-                        // The 90 SET values come first in statement order, then the two WHERE
+                        // The 112 SET values come first in statement order, then the two WHERE
                         // values.
                         Accesscommand70.Parameters.AddWithValue("@IDkarfama", idkarfarma_inserthogog);
                         Accesscommand70.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
