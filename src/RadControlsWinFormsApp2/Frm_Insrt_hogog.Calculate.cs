@@ -572,8 +572,7 @@ namespace RadControlsWinFormsApp2
                     CalcEngine.CalcEngine myCalcer = new CalcEngine.CalcEngine();
 
                     object myAns = myCalcer.Evaluate(formula);
-                    string ansStr = Convert.ToString(myAns);
-                    return ansStr;
+                    return Convert.ToString(myAns);
                 }
                 catch (Exception)
                 {

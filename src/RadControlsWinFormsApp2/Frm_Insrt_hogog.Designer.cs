@@ -297,7 +297,7 @@ namespace RadControlsWinFormsApp2
 
         private void txtNon_cash_uncontinous_benefit_current_month_TextChanged(object sender, System.EventArgs e)
         {
-            tb_TextChanged(txtUncontinous_benefit_current, new EventHandler(txtUncontinous_benefit_current_TextChanged)); ;
+            tb_TextChanged(txtUncontinous_benefit_current, new EventHandler(txtUncontinous_benefit_current_TextChanged));
         }
 
         private void txtOutcome_tax_table_TextChanged(object sender, System.EventArgs e)
@@ -321,7 +321,7 @@ namespace RadControlsWinFormsApp2
             }
             catch (System.Exception x)
             {
-                System.Windows.Forms.MessageBox.Show("داده نامعتبر وارد شده است\n" + x.Message.ToString());
+                System.Windows.Forms.MessageBox.Show("داده نامعتبر وارد شده است\n" + x.Message);
             }
         }
 

@@ -9,7 +9,7 @@ namespace RadControlsWinFormsApp2 {
     /// <summary>
     /// Frm_Insrt_hogog
     /// </summary>
-    public partial class Frm_Insrt_hogog : global::System.Windows.Forms.Form {
+    public partial class Frm_Insrt_hogog : Form {
 
             /// <summary>
         /// برای ذخیره یا ویرایش لیست حقوق کارمند استفاده می شود

@@ -253,8 +253,6 @@ namespace RadControlsWinFormsApp2
         /// </summary>
         private Boolean DateIsValid(string date)
         {
-            string formatstr = "^\\d{4}/\\d{2}/\\d{2}$";
-            Regex checkformat = new Regex(formatstr);
             Regex[] formats = {
                                  new Regex(@"^\d{4}/\d{2}/\d{2}$"),
                                  new Regex(@"^\d{4}/\d{2}/\d{1}$"),

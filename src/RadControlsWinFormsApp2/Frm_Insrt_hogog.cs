@@ -7,10 +7,6 @@ namespace RadControlsWinFormsApp2
 {
     public partial class Frm_Insrt_hogog : Form
     {
-        /// <summary>
-        /// Private double field with the default 0.0 until assigned.
-        /// </summary>
-        private double u;
         private IContainer components;
         /// <summary>
         /// Most controls are public, so code outside the form can read and write their values
