@@ -339,7 +339,7 @@ namespace RadControlsWinFormsApp2
         /// Registers every control that formulas may reference. A control missing from arr is
         /// invisible to CalculateFormula, and the order of the list sets the substitution order.
         /// </summary>
-        void cn()
+        void RegisterFormulaControls()
         {
             arr.Add(chbLast_month_salary);
             arr.Add(numNumber_real_worked_month);
@@ -487,9 +487,10 @@ namespace RadControlsWinFormsApp2
 
         /// <summary>
         /// Replaces control names inside a formula with their current values, then evaluates it
-        /// with CalcEngine. Only controls registered in arr by cn() can be referenced. Substitution
-        /// follows arr's order. A null formula gives an empty string. Any evaluation error gives
-        /// a fixed message instead of a number, so callers receive text either way.
+        /// with CalcEngine. Only controls registered in arr by RegisterFormulaControls() can be
+        /// referenced. Substitution follows arr's order. A null formula gives an empty string. Any
+        /// evaluation error gives a fixed message instead of a number, so callers receive text
+        /// either way.
         /// </summary>
         private string CalculateFormula(string formula)
         {

@@ -66,7 +66,7 @@ namespace RadControlsWinFormsApp2
             label13.Text = codemelli;
             label36.Text = name;
             label39.Text = family;
-            int flag = 0;
+            int num_row = 0;
             OleDbConnection conn2 = null;
             try
             {
@@ -96,10 +96,10 @@ namespace RadControlsWinFormsApp2
                     // provider yields.
                     while (dr2.Read())
                     {
-                        // flag counts matched rows. After the try block, a count of zero means no
+                        // num_row counts matched rows. After the try block, a count of zero means no
                         // saved record was shown, and the combo boxes fall back to their first
                         // entries.
-                        flag = flag + 1;
+                        num_row = num_row + 1;
                         // int.Parse fails on an empty string, and a DBNull column converts to an
                         // empty string through ToString. A null in any parsed column therefore
                         // throws and lands in the catch block. A stored index outside the combo's
@@ -109,31 +109,31 @@ namespace RadControlsWinFormsApp2
                         // The saved start and end dates replace the ones passed into the form.
                         txtstartwork.Text = dr2["startwork"].ToString();
                         txtendwork.Text = dr2["endwork"].ToString();
-                        bool m3, m4;
+                        bool last_month_salary, salary_payment_86;
                         // bool.Parse accepts only "True" or "False", ignoring case and surrounding
                         // spaces. A Jet yes/no column read as a bool converts to one of these
                         // through ToString, but a null gives an empty string and throws.
-                        m3 = bool.Parse(dr2["Last_month_salary"].ToString());
-                        m4 = bool.Parse(dr2["Salary_payment_86"].ToString());
+                        last_month_salary = bool.Parse(dr2["Last_month_salary"].ToString());
+                        salary_payment_86 = bool.Parse(dr2["Salary_payment_86"].ToString());
                         // The two check boxes take the parsed values. Their CheckedChanged
                         // handlers, if any are wired, run during the load.
-                        chbLast_month_salary.Checked = m3;
-                        chbSalary_payment_86.Checked = m4;
+                        chbLast_month_salary.Checked = last_month_salary;
+                        chbSalary_payment_86.Checked = salary_payment_86;
                         cmbPaid_type.SelectedIndex = int.Parse(dr2["Paid_type"].ToString());
-                        int z = 0;
+                        int currency_index = 0;
                         // A stored currency type of 85 is shown at combo index 84, and every other
                         // value is used directly as the index. For example, 85 selects item 84,
                         // while 12 selects item 12. Any change to the currency list's order or
                         // length has to keep this mapping in line with the stored codes.
                         if (int.Parse(dr2["Currency_type"].ToString()) == 85)
                         {
-                            z = 84;
+                            currency_index = 84;
                         }
                         else
                         {
-                            z = int.Parse(dr2["Currency_type"].ToString());
+                            currency_index = int.Parse(dr2["Currency_type"].ToString());
                         }
-                        cmbCurrency_type.SelectedIndex = z;
+                        cmbCurrency_type.SelectedIndex = currency_index;
                         // From here on, the text fields take the column values as strings with no
                         // parsing. A null column leaves the field empty instead of throwing.
                         numNumber_real_worked_month.Text = dr2["Number_real_worked_month"].ToString();
@@ -277,9 +277,9 @@ namespace RadControlsWinFormsApp2
                     // which list that is.
                     while (dr2.Read())
                     {
-                        // flag counts matched rows across both lists. Only a count of zero, or an
+                        // num_row counts matched rows across both lists. Only a count of zero, or an
                         // exception, triggers the default combo selections below.
-                        flag = flag + 1;
+                        num_row = num_row + 1;
                         // The same rule applies here as in the first branch. A null or non-numeric
                         // value, or an index past the end of the combo's items, throws and ends
                         // the fill partway through.
@@ -287,27 +287,27 @@ namespace RadControlsWinFormsApp2
                         cmbVaziatkarmand.SelectedIndex = int.Parse(dr2["Vazeiatkarmand"].ToString());
                         txtstartwork.Text = dr2["startwork"].ToString();
                         txtendwork.Text = dr2["endwork"].ToString();
-                        bool m3, m4;
+                        bool last_month_salary, salary_payment_86;
                         // bool.Parse throws on an empty string, so a null yes/no column aborts the
                         // fill here just as it does in the first branch.
-                        m3 = bool.Parse(dr2["Last_month_salary"].ToString());
-                        m4 = bool.Parse(dr2["Salary_payment_86"].ToString());
-                        chbLast_month_salary.Checked = m3;
-                        chbSalary_payment_86.Checked = m4;
+                        last_month_salary = bool.Parse(dr2["Last_month_salary"].ToString());
+                        salary_payment_86 = bool.Parse(dr2["Salary_payment_86"].ToString());
+                        chbLast_month_salary.Checked = last_month_salary;
+                        chbSalary_payment_86.Checked = salary_payment_86;
                         cmbPaid_type.SelectedIndex = int.Parse(dr2["Paid_type"].ToString());
-                        int z = 0;
+                        int currency_index = 0;
                         // This is the same currency mapping as in the first branch: a stored 85
                         // selects index 84, and any other code is its own index. Both branches
                         // must be changed together.
                         if (int.Parse(dr2["Currency_type"].ToString()) == 85)
                         {
-                            z = 84;
+                            currency_index = 84;
                         }
                         else
                         {
-                            z = int.Parse(dr2["Currency_type"].ToString());
+                            currency_index = int.Parse(dr2["Currency_type"].ToString());
                         }
-                        cmbCurrency_type.SelectedIndex = z;
+                        cmbCurrency_type.SelectedIndex = currency_index;
                         numNumber_real_worked_month.Text = dr2["Number_real_worked_month"].ToString();
                         txtExchange_rate.Text = dr2["Exchange_rate"].ToString();
                         txtSum_ongoing_gross_salary_rial.Text = dr2["Sum_ongoing_gross_salary_rial"].ToString();
@@ -420,7 +420,7 @@ namespace RadControlsWinFormsApp2
                 MessageBox.Show("! اعداد نامعتبر یا بعضی از فیلد ها خالی هستند(اگر فیلدی مقدار ندارد ، آن را صفر بزنید)", "اخطار سیستم", System.Windows.Forms.MessageBoxButtons.OK);
                 // Resetting the count makes the block below apply the default combo selections
                 // even when some rows were already read before the failure.
-                flag = 0;
+                num_row = 0;
             }
             finally
             {
@@ -429,7 +429,7 @@ namespace RadControlsWinFormsApp2
             }
             // This runs when no record matched or the load failed. Each combo starts at its first
             // item, so none is left with no selection.
-            if (flag <= 0)
+            if (num_row <= 0)
             {
                 cmbVazeiatmahalkhadmat.SelectedIndex = 0;
 

@@ -363,13 +363,13 @@ namespace RadControlsWinFormsApp2
         #region Winnodwsform Designer Warnings
         /// <summary>
         /// Every instance runs the designer setup first, so all the controls declared above exist
-        /// before cn() is called. Keep cn() after InitializeComponent(); called earlier, any
-        /// control it reads or fills would still be null.
+        /// before RegisterFormulaControls() is called. Keep RegisterFormulaControls() after
+        /// InitializeComponent(); called earlier, any control it reads or fills would still be null.
         /// </summary>
         public Frm_Insrt_hogog()
         {
             InitializeComponent();
-            cn();
+            RegisterFormulaControls();
 
         }
 
