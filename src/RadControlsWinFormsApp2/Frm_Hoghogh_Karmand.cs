@@ -22,7 +22,7 @@ namespace RadControlsWinFormsApp2
         /// Count of matching records used by radButton1_Click; it is reset to 0 at the end of each
         /// click.
         /// </summary>
-        int i;
+        int recordCount;
         public Frm_Hoghogh_Karmand()
         {
             InitializeComponent();
@@ -163,11 +163,11 @@ namespace RadControlsWinFormsApp2
                 DataTable dataTable00 = new DataTable();
                 Adapt0.Fill(dataTable00);
                 OleDbDataReader reader0 = cmd0.ExecuteReader();
-                int ijg = 0;
+                int matchCount = 0;
                 while (reader0.Read())
                 {
                     // Every record is compared with every grid row, so 200 employees and 200
-                    // records cost 40,000 comparisons. ijg counts matches, not distinct employees.
+                    // records cost 40,000 comparisons. It counts matches, not distinct employees.
                     // A national code on two grid rows, or with two records in this list, is
                     // counted twice.
                     for (int h = 0; h <= DgHoghogh.Rows.Count - 1; h++)
@@ -182,7 +182,7 @@ namespace RadControlsWinFormsApp2
                         if (DgHoghogh.Rows[h].Cells[0].Value.ToString() == reader0["MelliCode"].ToString())
                         {
                             DgHoghogh.Rows[h].Cells[5].Value = 1;
-                            ijg++;
+                            matchCount++;
                         }
                     }
 
@@ -192,7 +192,7 @@ namespace RadControlsWinFormsApp2
                 // lbltedad shows every listed employee, and label3 shows the number of matches
                 // counted above.
                 lbltedad.Text = DgHoghogh.RowCount.ToString();
-                label3.Text = ijg.ToString();
+                label3.Text = matchCount.ToString();
                 cnn2.Close();
             }
             catch (Exception)
@@ -204,7 +204,7 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Counts, in the field i, the TBHoghogh records that match the current grid row's national
+        /// Counts, in recordCount, the TBHoghogh records that match the current grid row's national
         /// code and this list, and updates each. It inserts only when none match, and only if the
         /// current grid row has a value in column1. The button starts hidden because Visible is
         /// false in InitializeComponent.
@@ -229,9 +229,9 @@ namespace RadControlsWinFormsApp2
             OleDbDataReader reader0 = cmd0.ExecuteReader();
             while (reader0.Read())
             {
-                // i is a field, not a local, so the count survives the loop and is checked below.
+                // recordCount is a field, so the count survives the loop and is checked below.
                 // It is set back to 0 at the end of each click.
-                i++;
+                recordCount++;
                 OleDbConnection cnn3 = new OleDbConnection();
                 cnn3.ConnectionString =
                     @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;"
@@ -286,7 +286,7 @@ namespace RadControlsWinFormsApp2
 
             // Zero means no record exists yet for this national code in this list, which is the
             // only case that inserts.
-            if (i <= 0)
+            if (recordCount <= 0)
             {
                 // The national code comes from column1 of the current row. Without a value there,
                 // nothing is inserted.
@@ -387,10 +387,10 @@ namespace RadControlsWinFormsApp2
                     }
                 }
             }
-            if (i > 0)
+            if (recordCount > 0)
                 MessageBox.Show("! لیست حقوق ویرایش گردید");
             // Resetting here makes the next click count matching records from zero again.
-            i = 0;
+            recordCount = 0;
         }
 
         /// <summary>
@@ -426,16 +426,15 @@ namespace RadControlsWinFormsApp2
         public DataTable ConvertListToDataTable(List<string[]> mylist)
         {
             DataTable dataTable = new DataTable();
-            // This local i hides the form's field i, so the field is left untouched here.
-            int i = 0;
+            int columns = 0;
             foreach (string[] array in mylist)
             {
-                if (array.Length > i)
+                if (array.Length > columns)
                 {
-                    i = array.Length;
+                    columns = array.Length;
                 }
             }
-            for (int j = 0; j < i; j++)
+            for (int j = 0; j < columns; j++)
             {
                 dataTable.Columns.Add();
             }
@@ -642,13 +641,13 @@ namespace RadControlsWinFormsApp2
                 string fname = Path.GetFileName(saveFile.FileName);
                 // The path is rebuilt as folder + name with the extension .xls. A chosen name
                 // C:\out\list or C:\out\list.xls both give C:\out\list.xls.
-                string dir = address + "\\" + Path.ChangeExtension(fname, "xls");
+                string filePath = address + "\\" + Path.ChangeExtension(fname, "xls");
 
                 // String comparisons within the data set follow the current thread's culture.
                 excelDataSet.Locale = Thread.CurrentThread.CurrentCulture;
                 excelDataSet.Tables.Add(dataTable02);
 
-                DataSetHelper.CreateWorkbook(dir, excelDataSet);
+                DataSetHelper.CreateWorkbook(filePath, excelDataSet);
 
                 MessageBox.Show("فایل ایجاد گردید");
                 //**********************this code is a sample of save to excel without vsto***************************

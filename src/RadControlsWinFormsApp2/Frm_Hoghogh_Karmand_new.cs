@@ -27,7 +27,7 @@ namespace RadControlsWinFormsApp2
         /// Row counter for radButton1_Click. It is a field rather than a local, so it is set back
         /// to zero at the end of that method to make the next click start clean.
         /// </summary>
-        int i = 0;
+        int recordCount = 0;
         public BindingSource tBHoghoghBindingSource;
         public MasterGridViewTemplate dg1;
         public RadButton radButton1;
@@ -212,14 +212,12 @@ namespace RadControlsWinFormsApp2
             // order as the two ? marks in the text above: national code first, list id second.
             cmd.Parameters.AddWithValue("@Mellicode", Convert.ToString(radGridView1.CurrentRow.Cells["column1"].Value));
             cmd.Parameters.AddWithValue("@IDLISTHOGHOGH", this.idlist_hoghogh.ToString());
-            OleDbDataReader fir;
-
-            fir = cmd.ExecuteReader();
-            while (fir.Read())
+            OleDbDataReader reader = cmd.ExecuteReader();
+            while (reader.Read())
             {
                 // Each matching row raises the counter. Any value above zero skips the insert
                 // below.
-                i = i + 1;
+                recordCount = recordCount + 1;
                 OleDbConnection con1 = new OleDbConnection();
                 con1.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                 con1.Open();
@@ -305,7 +303,7 @@ namespace RadControlsWinFormsApp2
                                         "TBHoghogh.cash_noncash_ongoing_uncontinuous_salaries_current_tota = @cash_noncash_ongoing_uncontinuous_salaries_current_tota, " +
                                         "TBHoghogh.net_tax_total = @net_tax_total\r\n" +
                                         "                                        WHERE ((TBHoghogh.MelliCode)=?) and ((TBHoghogh.IDLISTHOGHOGH)=?);";
-                Frm_Hoghogh_Karmand.AddSaveParameters(com, fir, this.idkarfarma_hoghogh, this.idlist_hoghogh, null, null, null);
+                Frm_Hoghogh_Karmand.AddSaveParameters(com, reader, this.idkarfarma_hoghogh, this.idlist_hoghogh, null, null, null);
                 com.Parameters.AddWithValue("@MelliCode", radGridView1.CurrentRow.Cells["column1"].Value.ToString());
                 com.Parameters.AddWithValue("@IDLISTHOGHOGH", this.idlist_hoghogh);
                 com.ExecuteNonQuery();
@@ -315,7 +313,7 @@ namespace RadControlsWinFormsApp2
             con.Close();
 
             // Zero matches means no record exists yet for this national code and list.
-            if (i <= 0)
+            if (recordCount <= 0)
             {
                 // An empty column1 cell on the current row is treated as no employee chosen.
                 if (radGridView1.CurrentRow.Cells["column1"].Value == null)
@@ -413,10 +411,10 @@ namespace RadControlsWinFormsApp2
 
                 }
             }
-            if (i > 0)
+            if (recordCount > 0)
                 System.Windows.Forms.MessageBox.Show("! لیست حقوق ویرایش گردید");
             // Reset so the next click counts from zero again.
-            i = 0;
+            recordCount = 0;
         }
         private void label33_Click(object sender, EventArgs e)
         {
@@ -444,8 +442,6 @@ namespace RadControlsWinFormsApp2
                 }
             }
 
-            // This loop counter is a local and hides the field i, so the field's value is left
-            // untouched.
             for (int i = 0; i < columns; i++)
             {
                 // Add() with no name lets DataTable pick the default names Column1, Column2 and so
