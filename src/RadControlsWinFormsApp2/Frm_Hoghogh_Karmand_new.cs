@@ -83,7 +83,7 @@ namespace RadControlsWinFormsApp2
         /// Not read by the code in this class.
         /// </summary>
         public int flag_listview { get; set; }
-        public int flag_buttom { get; set; }
+        public int flag_button { get; set; }
         public List<string[]> mylist { get; set; }
         #endregion
         /// <summary>
@@ -509,7 +509,7 @@ namespace RadControlsWinFormsApp2
 
                         frm.idlidt_inserthogog = this.idlist_hoghogh;
                         frm.idlidt_inserthogog_old = this.idlist_hoghogh_old;
-                        frm.flag_button = this.flag_buttom;
+                        frm.flag_button = this.flag_button;
                         frm.idkarfarma_inserthogog = this.idkarfarma_hoghogh;
 
                         frm.codemelli = DgHoghogh.CurrentRow.Cells["column1"].Value.ToString();
@@ -558,14 +558,14 @@ namespace RadControlsWinFormsApp2
 
                         Frm_Insrt_hogog frm = new Frm_Insrt_hogog();
                         frm.idlidt_inserthogog = this.idlist_hoghogh;
-                        frm.flag_button = this.flag_buttom;
+                        frm.flag_button = this.flag_button;
                         frm.idkarfarma_inserthogog = this.idkarfarma_hoghogh;
                         frm.codemelli = DgHoghogh.CurrentRow.Cells["column1"].Value.ToString();
                         frm.name = DgHoghogh.CurrentRow.Cells["column2"].Value.ToString();
                         frm.family = DgHoghogh.CurrentRow.Cells["column3"].Value.ToString();
                         frm.startwork = DgHoghogh.CurrentRow.Cells["column4"].Value.ToString();
                         frm.endwork = DgHoghogh.CurrentRow.Cells["column5"].Value.ToString();
-                        // This assignment replaces the flag_buttom value copied above, so the
+                        // This assignment replaces the flag_button value copied above, so the
                         // entry form always receives 3 from here.
                         frm.flag_button = 3;
 
