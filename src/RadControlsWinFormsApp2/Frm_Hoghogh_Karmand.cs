@@ -172,8 +172,6 @@ namespace RadControlsWinFormsApp2
                     // counted twice.
                     for (int h = 0; h <= DgHoghogh.Rows.Count - 1; h++)
                     {
-
-                        string md = reader0["Mellicode"].ToString();
                         // Cells[0] is column1, the national code, and Cells[5] below is the "flag"
                         // checkbox. These indices follow the column order in InitializeComponent,
                         // and users cannot change that order because AllowColumnReorder is false.
