@@ -412,7 +412,7 @@ namespace RadControlsWinFormsApp2
                 }
             }
             if (recordCount > 0)
-                System.Windows.Forms.MessageBox.Show("! لیست حقوق ویرایش گردید");
+                MessageBox.Show("! لیست حقوق ویرایش گردید");
             // Reset so the next click counts from zero again.
             recordCount = 0;
         }
