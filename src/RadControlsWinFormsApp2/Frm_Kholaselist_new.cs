@@ -329,19 +329,19 @@ namespace RadControlsWinFormsApp2
                     // was chosen. The stored indices fold into three printed labels: 1 and 5 print
                     // as cash, 0, 2, 3, 4 and 6 as non-cash, and 7 as no tax paid. Reordering the
                     // combo's items changes what every saved row means.
-                    if ((string)DR["NahveyePardakht"].ToString() == "-1")
+                    if (DR["NahveyePardakht"].ToString() == "-1")
                     {
                         txtTest = "انتخاب نشده";
                     }
-                    else if (((string)DR["NahveyePardakht"].ToString() == "0")  || (((string)DR["NahveyePardakht"].ToString()) == "2") || (((string)DR["NahveyePardakht"].ToString()) == "3") || (((string)DR["NahveyePardakht"].ToString()) == "4") || (((string)DR["NahveyePardakht"].ToString()) == "6"))
+                    else if (DR["NahveyePardakht"].ToString() == "0" || DR["NahveyePardakht"].ToString() == "2" || DR["NahveyePardakht"].ToString() == "3" || DR["NahveyePardakht"].ToString() == "4" || DR["NahveyePardakht"].ToString() == "6")
                     {
                         txtTest = "واریز غیرنقدی";
                     }
-                    else if (((string)DR["NahveyePardakht"].ToString()) == "7")
+                    else if (DR["NahveyePardakht"].ToString() == "7")
                     {
                         txtTest = "ارائه لیست بدون پرداخت مالیات";
                     }
-                    else if (((string)DR["NahveyePardakht"].ToString()) == "5" || ((string)DR["NahveyePardakht"].ToString()) == "1" )
+                    else if (DR["NahveyePardakht"].ToString() == "5" || DR["NahveyePardakht"].ToString() == "1")
                     {
                         txtTest = "واریز نقدی";
                     }
@@ -351,7 +351,7 @@ namespace RadControlsWinFormsApp2
                     report1["tarikhcheque"] = DR["ChequeDate"].ToString();
                     // Every branch assigns this value before it is used.
                     string txtbankname;
-                    if ((string)DR["BankName"].ToString() == "-1")
+                    if (DR["BankName"].ToString() == "-1")
                     {
                         txtbankname = "انتخاب نشده";
                     }
@@ -362,7 +362,7 @@ namespace RadControlsWinFormsApp2
                         // 1-based position in the designer's bank list, not a name. For example, a
                         // stored 0 prints "1" and a stored 26 prints "27". Any text that does not
                         // parse as an int also prints as not selected.
-                        txtbankname = int.TryParse((string)DR["BankName"].ToString(), out BankName) ? (BankName + 1).ToString() : "انتخاب نشده";
+                        txtbankname = int.TryParse(DR["BankName"].ToString(), out BankName) ? (BankName + 1).ToString() : "انتخاب نشده";
                     }
                         
                             
