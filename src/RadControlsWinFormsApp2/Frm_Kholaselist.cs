@@ -142,9 +142,9 @@ namespace RadControlsWinFormsApp2
         /// Number of successful saves in this form instance. The save and print buttons both branch
         /// on it.
         /// </summary>
-        public int i { get; set; }
+        public int saveCount { get; set; }
         /// <summary>
-        /// Save handler. i counts successful saves in this form instance. At 0 the row is looked up
+        /// Save handler. saveCount counts successful saves in this form instance. At 0 the row is looked up
         /// and then inserted or updated; after that it is updated by IDlist_new_preview.
         /// </summary>
         public void radButton1_Click(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace RadControlsWinFormsApp2
             {
                 IDlist_new_preview = IDlist_old_preview;
             }
-            if (i >= 1)
+            if (saveCount >= 1)
             {
                 #region check sahe khali
                 // Indexes 0 and 4 are the two cheque kinds, and only they require branch, account
@@ -291,7 +291,7 @@ namespace RadControlsWinFormsApp2
                             Kholaslist_edit.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                             Kholaslist_edit.Parameters.AddWithValue("@ID_list_where", IDlist_new_preview);
                             Kholaslist_edit.ExecuteNonQuery();
-                            i = i + 1;
+                            saveCount = saveCount + 1;
                             Connetion.Close();
                             MessageBox.Show("خلاصه لیست ویرایش شد");
                         }
@@ -308,7 +308,7 @@ namespace RadControlsWinFormsApp2
                 #endregion
                 b = true;
             }
-            else if (i == 0)
+            else if (saveCount == 0)
             {
                 #region check sahe khali
                 if (cmNahveyePardakht.SelectedIndex == 0 || cmNahveyePardakht.SelectedIndex == 4)
@@ -426,7 +426,7 @@ namespace RadControlsWinFormsApp2
                             Kholaselist_insert.Parameters.AddWithValue("@MablagKhazaneh", txtkhazaneh.Text);
                             Kholaselist_insert.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                             Kholaselist_insert.ExecuteNonQuery();
-                            i = i + 1;
+                            saveCount = saveCount + 1;
                             Connetion.Close();
                             MessageBox.Show("خلاصه لیست ثبت شد");
                         }
@@ -469,7 +469,7 @@ namespace RadControlsWinFormsApp2
                             Kholaslist_edit.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                             Kholaslist_edit.Parameters.AddWithValue("@ID_list_where", IDlist_new_preview);
                             Kholaslist_edit.ExecuteNonQuery();
-                            i = i + 1;
+                            saveCount = saveCount + 1;
                             Connetion.Close();
                             MessageBox.Show("خلاصه لیست ویرایش شد");
                         }
@@ -494,12 +494,12 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Printing requires i &gt; 0, meaning a save succeeded in this form instance. A row that
+        /// Printing requires saveCount &gt; 0, meaning a save succeeded in this form instance. A row that
         /// was saved earlier but not in this session is refused.
         /// </summary>
         public void printsumarry_Click(object sender, EventArgs e)
         {
-            if (i > 0)
+            if (saveCount > 0)
             {
                 OleDbConnection myconnection = new OleDbConnection();
                 myconnection.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=|DataDirectory|\salary.mdb;"

@@ -120,7 +120,7 @@ namespace RadControlsWinFormsApp2
         {
 
         }
-        public int i { get; set; }
+        public int saveCount { get; set; }
         /// <summary>
         /// The designer creates this button hidden. Saving needs the payment date and amount, plus
         /// the cheque fields when a cheque (index 0 or 4) is chosen.
@@ -164,7 +164,7 @@ namespace RadControlsWinFormsApp2
                 OleDbConnection Con = new OleDbConnection();
                 try
                 {
-                    i = 0;
+                    saveCount = 0;
 
                     Con.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                     Con.Open();
@@ -216,9 +216,9 @@ namespace RadControlsWinFormsApp2
                     cmd.Parameters.AddWithValue("@MablagKhazaneh", txtkhazaneh.Text);
                     cmd.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                     cmd.ExecuteNonQuery();
-                    // i ends at 1 only after a successful insert in this call. It stays 0 when
+                    // saveCount ends at 1 only after a successful insert in this call. It stays 0 when
                     // validation fails or the insert throws.
-                    i += 1;
+                    saveCount += 1;
                     Con.Close();
                     MessageBox.Show("خلاصه لیست ثبت شد");
                     // Reloading reads the saved row and opens its preview. If no row matches

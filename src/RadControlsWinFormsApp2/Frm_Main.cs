@@ -273,7 +273,7 @@ namespace RadControlsWinFormsApp2
             {
                 boxes[n].Text = row[n] == DBNull.Value ? "0" : row[n].ToString();
             }
-            kholase.i = Convert.ToInt32(row[5]) > 0 ? 1 : 0;
+            kholase.saveCount = Convert.ToInt32(row[5]) > 0 ? 1 : 0;
             this.ShowPage(kholase);
             this.btnSave.Enabled = this.btnPrint.Enabled = true;
         }
