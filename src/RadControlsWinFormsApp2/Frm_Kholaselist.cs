@@ -139,8 +139,8 @@ namespace RadControlsWinFormsApp2
 
         }
         /// <summary>
-        /// Number of successful saves in this form instance. The save and print buttons both branch
-        /// on it.
+        /// Number of successful saves in this form instance, set to 1 by the caller for a stored
+        /// row. The save and print buttons both branch on it.
         /// </summary>
         public int saveCount { get; set; }
         /// <summary>
@@ -494,8 +494,8 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Printing requires saveCount &gt; 0, meaning a save succeeded in this form instance. A row that
-        /// was saved earlier but not in this session is refused.
+        /// Printing requires saveCount &gt; 0, meaning a save succeeded in this form instance or the
+        /// row was already stored when the caller opened the form.
         /// </summary>
         public void printsumarry_Click(object sender, EventArgs e)
         {
