@@ -17,7 +17,7 @@ namespace RadControlsWinFormsApp2
         /// Holds the outcome of the required-field checks for one click of the save button. It
         /// stays true unless a check fails and is set back to true when the click ends.
         /// </summary>
-        private bool b = true;
+        private bool requiredFieldsFilled = true;
 
         public Frm_Kholaselist()
         {
@@ -191,7 +191,7 @@ namespace RadControlsWinFormsApp2
                     if (string.IsNullOrWhiteSpace(txtShobeName.Text) || string.IsNullOrWhiteSpace(txtHesabNo.Text) || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
                 else if (cmNahveyePardakht.SelectedIndex != 0 && cmNahveyePardakht.SelectedIndex != 4)
@@ -208,7 +208,7 @@ namespace RadControlsWinFormsApp2
                     if (txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
 
@@ -217,9 +217,9 @@ namespace RadControlsWinFormsApp2
                 #endregion
 
                 #region save varibles_edit
-                // A failed required-field check above has already cleared b. It is reset after
+                // A failed required-field check above has already cleared requiredFieldsFilled. It is reset after
                 // this block so the next click validates from scratch.
-                if (b == true)
+                if (requiredFieldsFilled == true)
                 {
                     OleDbConnection Connetion = new OleDbConnection();
                     try
@@ -306,7 +306,7 @@ namespace RadControlsWinFormsApp2
                     }
                 }
                 #endregion
-                b = true;
+                requiredFieldsFilled = true;
             }
             else if (saveCount == 0)
             {
@@ -337,7 +337,7 @@ namespace RadControlsWinFormsApp2
                     if (string.IsNullOrWhiteSpace(txtShobeName.Text) || string.IsNullOrWhiteSpace(txtHesabNo.Text) || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
                 else if (cmNahveyePardakht.SelectedIndex != 0 && cmNahveyePardakht.SelectedIndex != 4)
@@ -353,7 +353,7 @@ namespace RadControlsWinFormsApp2
                     if (txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
 
@@ -361,7 +361,7 @@ namespace RadControlsWinFormsApp2
                 #endregion
 
                 #region save varibles
-                if (b == true)
+                if (requiredFieldsFilled == true)
                 {
                     OleDbConnection Connetion = new OleDbConnection();
                     try
@@ -485,7 +485,7 @@ namespace RadControlsWinFormsApp2
                     }
                 }
                 #endregion
-                b = true;
+                requiredFieldsFilled = true;
             }
         }
         private void cmNahveyePardakht_SelectedIndexChanged(object sender, EventArgs e)
