@@ -556,49 +556,49 @@ namespace RadControlsWinFormsApp2
                     report["tarikhsabt"] = myreader["RoznameDate"].ToString();
                     report["teadadkol"] = myreader["KarkonanNo"];
                     report["teadadforighn"] = myreader["KharejiNo"];
-                    string m = "";
+                    string nahveyePardakht = "";
                     #region checkIndex_NahveyePardkakht
 
                     // This maps the stored payment index to the wording on the printout. -1 prints
                     // as not selected; 0, 2, 3, 4 and 6 as non-cash payment; 1 and 5 as cash
-                    // payment; 7 as list without tax payment. Any other value leaves m empty.
+                    // payment; 7 as list without tax payment. Any other value leaves the text empty.
                     if (myreader["NahveyePardakht"].ToString() == "-1")
                     {
-                        m = "انتخاب نشده";
+                        nahveyePardakht = "انتخاب نشده";
                     }
                     else if (myreader["NahveyePardakht"].ToString() == "0" || myreader["NahveyePardakht"].ToString() == "2" || myreader["NahveyePardakht"].ToString() == "3" || myreader["NahveyePardakht"].ToString() == "4" || myreader["NahveyePardakht"].ToString() == "6")
                     {
-                        m = "واریز غیرنقدی";
+                        nahveyePardakht = "واریز غیرنقدی";
                     }
                     else if (myreader["NahveyePardakht"].ToString() == "7")
                     {
-                        m = "ارائه لیست بدون پرداخت مالیات";
+                        nahveyePardakht = "ارائه لیست بدون پرداخت مالیات";
                     }
                     else if (myreader["NahveyePardakht"].ToString() == "5" || myreader["NahveyePardakht"].ToString() == "1")
                     {
-                        m = "واریز نقدی";
+                        nahveyePardakht = "واریز نقدی";
                     }
                     #endregion
-                    report["NahveyePardakht"] = m;
+                    report["NahveyePardakht"] = nahveyePardakht;
                     report["mablaghpardakhti"] = myreader["MablagPardakhti"];
                     report["shomaresari"] = myreader["ChequeSeriNo"];
                     report["tarikhcheque"] = myreader["ChequeDate"].ToString();
-                    string x;
+                    string bankName;
                     #region CheckIndex_BankName
                     if (myreader["BankName"].ToString() == "-1")
                     {
-                        x = "انتخاب نشده";
+                        bankName = "انتخاب نشده";
                     }
                     else
                     {
-                        int l = 0;
+                        int bankIndex = 0;
                         // The bank is printed as a number, the stored index plus one, so a stored
                         // 13 prints "14". A -1 or a non-numeric value prints the not-selected text
                         // instead.
-                        x = (int.TryParse(myreader["BankName"].ToString(), out l)) ? (l + 1).ToString() : "انتخاب نشده";
+                        bankName = (int.TryParse(myreader["BankName"].ToString(), out bankIndex)) ? (bankIndex + 1).ToString() : "انتخاب نشده";
                     }
                     #endregion
-                    report["bankname"] = x;
+                    report["bankname"] = bankName;
                     report["bankshobeh"] = myreader["ShobeName"];
                     report["shomarehesab"] = myreader["HesabNo"];
                     report.Show(true);

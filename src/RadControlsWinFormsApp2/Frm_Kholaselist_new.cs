@@ -324,28 +324,28 @@ namespace RadControlsWinFormsApp2
                     report1["teadadforighn"] = DR["KharejiNo"];
                     // Reset for each row. A stored value outside the mapped indices leaves it as
                     // set here.
-                    string txtTest = "";
+                    string nahveyePardakht = "";
                     // NahveyePardakht holds cmNahveyePardakht.SelectedIndex, and -1 means nothing
                     // was chosen. The stored indices fold into three printed labels: 1 and 5 print
                     // as cash, 0, 2, 3, 4 and 6 as non-cash, and 7 as no tax paid. Reordering the
                     // combo's items changes what every saved row means.
                     if (DR["NahveyePardakht"].ToString() == "-1")
                     {
-                        txtTest = "انتخاب نشده";
+                        nahveyePardakht = "انتخاب نشده";
                     }
                     else if (DR["NahveyePardakht"].ToString() == "0" || DR["NahveyePardakht"].ToString() == "2" || DR["NahveyePardakht"].ToString() == "3" || DR["NahveyePardakht"].ToString() == "4" || DR["NahveyePardakht"].ToString() == "6")
                     {
-                        txtTest = "واریز غیرنقدی";
+                        nahveyePardakht = "واریز غیرنقدی";
                     }
                     else if (DR["NahveyePardakht"].ToString() == "7")
                     {
-                        txtTest = "ارائه لیست بدون پرداخت مالیات";
+                        nahveyePardakht = "ارائه لیست بدون پرداخت مالیات";
                     }
                     else if (DR["NahveyePardakht"].ToString() == "5" || DR["NahveyePardakht"].ToString() == "1")
                     {
-                        txtTest = "واریز نقدی";
+                        nahveyePardakht = "واریز نقدی";
                     }
-                    report1["NahveyePardakht"] = txtTest;
+                    report1["NahveyePardakht"] = nahveyePardakht;
                     report1["mablaghpardakhti"] = DR["MablagPardakhti"];
                     report1["shomaresari"] = DR["ChequeSeriNo"];
                     report1["tarikhcheque"] = DR["ChequeDate"].ToString();
