@@ -272,10 +272,10 @@ namespace RadControlsWinFormsApp2
                                 sw2.Write("," + Roozname);
                                 // NahveyePardakht and BankName follow the plus-one rule: a stored
                                 // number n is written as n + 1, and non-numeric text as 0.
-                                sw2.Write("," + (int.TryParse(dr["NahveyePardakht"].ToString(), out int numbe2) ? numbe2 + 1 : 0));
+                                sw2.Write("," + (int.TryParse(dr["NahveyePardakht"].ToString(), out int number) ? number + 1 : 0));
                                 sw2.Write("," + dr["ChequeSeriNo"].ToString());
                                 sw2.Write("," + chequedate);
-                                sw2.Write("," + (int.TryParse(dr["BankName"].ToString(), out numbe2) ? numbe2 + 1 : 0));
+                                sw2.Write("," + (int.TryParse(dr["BankName"].ToString(), out number) ? number + 1 : 0));
                                 sw2.Write("," + dr["ShobeName"].ToString());
                                 sw2.Write("," + dr["HesabNo"].ToString());
                                 sw2.Write("," + dr["MablagPardakhti"].ToString());
@@ -370,7 +370,7 @@ namespace RadControlsWinFormsApp2
                                         sw3.Write(dt.Rows[i]["Mellicode"].ToString());
                                         // Paid_type is shifted by one like the other codes, so a
                                         // stored 2 is written as 3.
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int numbe3)) ? numbe3 + 1 : 0)); //نوع پرداخت
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int number)) ? number + 1 : 0)); //نوع پرداخت
                                         sw3.Write("," + dt.Rows[i]["Number_real_worked_month"].ToString());
                                         int yesno = 0;
                                         // Written as 1 for "False" and 2 for "True". Any other
@@ -384,12 +384,12 @@ namespace RadControlsWinFormsApp2
                                             yesno = 2;
                                         }
                                         sw3.Write("," + yesno);
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["currency_type"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["currency_type"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["exchange_rate"].ToString());
                                         sw3.Write("," + startdate2);
                                         sw3.Write("," + enddate);
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatmahalkhadmat"].ToString(), out numbe3)) ? numbe3 + 1 : 0)); //بودجه اختصاصی دارد یا خیر
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatkarmand"].ToString(), out numbe3)) ? numbe3 + 1 : 0)); //هیئت
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatmahalkhadmat"].ToString(), out number)) ? number + 1 : 0)); //بودجه اختصاصی دارد یا خیر
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatkarmand"].ToString(), out number)) ? number + 1 : 0)); //هیئت
 
                                         // In this layout every amount appears as a rial column
                                         // followed by its foreign column. This line is therefore
@@ -398,10 +398,10 @@ namespace RadControlsWinFormsApp2
                                         sw3.Write("," + dt.Rows[i]["sum_ongoing_gross_salary_foreign"].ToString());
                                         sw3.Write("," + dt.Rows[i]["outstanding_payments_received_rial"].ToString());
                                         sw3.Write("," + dt.Rows[i]["outstanding_payments_received_foreign"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["housing_flag"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["housing_flag"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["housing_expense_salary_rial"].ToString());
                                         sw3.Write("," + dt.Rows[i]["housing_expense_salary_foreign"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["vehicle_flag"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["vehicle_flag"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["vehicle_expense_salary_rial"].ToString());
                                         sw3.Write("," + dt.Rows[i]["vehicle_expense_salary_foreign"].ToString());
                                         sw3.Write("," + dt.Rows[i]["non_cash_payments_rial"].ToString());
@@ -439,7 +439,7 @@ namespace RadControlsWinFormsApp2
                                     {
                                         //write the content                                        
                                         sw3.Write(dt.Rows[i]["Mellicode"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int numbe3)) ? numbe3 + 1 : 0)); //نوع پرداخت
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int number)) ? number + 1 : 0)); //نوع پرداخت
                                         sw3.Write("," + dt.Rows[i]["Number_real_worked_month"].ToString());
                                         int yesNo = 0;
                                         if (dt.Rows[i]["last_month_salary"].ToString() == "False")
@@ -457,17 +457,17 @@ namespace RadControlsWinFormsApp2
                                         sw3.Write("," + dt.Rows[i]["exchange_rate"].ToString());
                                         sw3.Write("," + startdate2);
                                         sw3.Write("," + enddate);
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatmahalkhadmat"].ToString(), out numbe3)) ? numbe3 + 1 : 0)); //بودجه اختصاصی دارد یا خیر
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatkarmand"].ToString(), out numbe3)) ? numbe3 + 1 : 0)); //هیئت
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatmahalkhadmat"].ToString(), out number)) ? number + 1 : 0)); //بودجه اختصاصی دارد یا خیر
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatkarmand"].ToString(), out number)) ? number + 1 : 0)); //هیئت
 
                                         // Only the rial column of each amount pair is written
                                         // here. The field order otherwise matches the Paid_type 2
                                         // layout.
                                         sw3.Write("," + dt.Rows[i]["sum_ongoing_gross_salary_rial"].ToString());
                                         sw3.Write("," + dt.Rows[i]["outstanding_payments_received_rial"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["housing_flag"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["housing_flag"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["housing_expense_salary_rial"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["vehicle_flag"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["vehicle_flag"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["vehicle_expense_salary_rial"].ToString());
                                         sw3.Write("," + dt.Rows[i]["non_cash_payments_rial"].ToString());
                                         sw3.Write("," + dt.Rows[i]["medical_expenses_137"].ToString());
@@ -496,7 +496,7 @@ namespace RadControlsWinFormsApp2
                                     {
                                         //write the content                                        
                                         sw3.Write(dt.Rows[i]["Mellicode"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int numbe3)) ? numbe3 + 1 : 0)); //نوع پرداخت
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Paid_type"].ToString(), out int number)) ? number + 1 : 0)); //نوع پرداخت
                                         sw3.Write("," + dt.Rows[i]["Number_real_worked_month"].ToString());
                                         int yesNo = 0;
                                         if (dt.Rows[i]["last_month_salary"].ToString() == "False")
@@ -510,21 +510,21 @@ namespace RadControlsWinFormsApp2
                                         sw3.Write("," + yesNo);
                                         // Unlike the Paid_type 0 layout, this one takes the
                                         // currency from currency_type, using the plus-one rule.
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["currency_type"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["currency_type"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["exchange_rate"].ToString());
                                         sw3.Write("," + startdate2);
                                         sw3.Write("," + enddate);
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatmahalkhadmat"].ToString(), out numbe3)) ? numbe3 + 1 : 0)); //بودجه اختصاصی دارد یا خیر
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatkarmand"].ToString(), out numbe3)) ? numbe3 + 1 : 0)); //هیئت
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatmahalkhadmat"].ToString(), out number)) ? number + 1 : 0)); //بودجه اختصاصی دارد یا خیر
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["Vazeiatkarmand"].ToString(), out number)) ? number + 1 : 0)); //هیئت
 
                                         // Only the foreign column of each amount pair is written
                                         // here. Medical, insurance, housing-bank, exemption and
                                         // tax fields are shared by all layouts.
                                         sw3.Write("," + dt.Rows[i]["sum_ongoing_gross_salary_foreign"].ToString());
                                         sw3.Write("," + dt.Rows[i]["outstanding_payments_received_foreign"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["housing_flag"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["housing_flag"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["housing_expense_salary_foreign"].ToString());
-                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["vehicle_flag"].ToString(), out numbe3)) ? numbe3 + 1 : 0));
+                                        sw3.Write("," + ((int.TryParse(dt.Rows[i]["vehicle_flag"].ToString(), out number)) ? number + 1 : 0));
                                         sw3.Write("," + dt.Rows[i]["vehicle_expense_salary_foreign"].ToString());
                                         sw3.Write("," + dt.Rows[i]["non_cash_payments_foreign"].ToString());
                                         sw3.Write("," + dt.Rows[i]["medical_expenses_137"].ToString());
