@@ -72,11 +72,11 @@ namespace RadControlsWinFormsApp2
                         dtable = con.RemoveDuplicateRows(dtable, "MelliCode");
                     }
 
-                    SaveFileDialog o = new SaveFileDialog();
-                    o.DefaultExt = "txt";
-                    o.Filter = "Text files (*.txt)|*.txt";
+                    SaveFileDialog saveDialog = new SaveFileDialog();
+                    saveDialog.DefaultExt = "txt";
+                    saveDialog.Filter = "Text files (*.txt)|*.txt";
 
-                    DialogResult result = o.ShowDialog();
+                    DialogResult result = saveDialog.ShowDialog();
 
                     // Cancel ends the click before any file is created or any employee is marked.
                     if (result == DialogResult.Cancel)
@@ -89,9 +89,9 @@ namespace RadControlsWinFormsApp2
                     // The chosen name is never written itself; it only supplies the tail of the
                     // three real names. For example, year 1402, month 5, day 9 and "data.txt" give
                     // "WP140259data.txt".
-                    string pathname = "WP" + year + month + day + System.IO.Path.GetFileName(o.FileName);
+                    string pathname = "WP" + year + month + day + System.IO.Path.GetFileName(saveDialog.FileName);
 
-                    string path = System.IO.Path.GetDirectoryName(o.FileName);
+                    string path = System.IO.Path.GetDirectoryName(saveDialog.FileName);
 
                     // File.CreateText replaces any existing WP file of the same name and writes
                     // UTF-8 without a byte order mark.
@@ -206,7 +206,7 @@ namespace RadControlsWinFormsApp2
                         string year2 = DateConvertor.GetYear(DateTime.Now).ToString();
                         string month2 = DateConvertor.GetMonth(DateTime.Now).ToString();
                         string day2 = DateConvertor.GetDay(DateTime.Now).ToString();
-                        string pathname2 = "WK" + year2 + month2 + day2 + System.IO.Path.GetFileName(o.FileName);
+                        string pathname2 = "WK" + year2 + month2 + day2 + System.IO.Path.GetFileName(saveDialog.FileName);
 
                         string path2 = path + @"\" + pathname2;
 
@@ -322,8 +322,8 @@ namespace RadControlsWinFormsApp2
                         string day3 = DateConvertor.GetDay(DateTime.Now).ToString();
                         // Gets the same date stamp and chosen-name tail as the other two files,
                         // with the WH prefix.
-                        string pathname3 = "WH" + year3 + month3 + day3 + System.IO.Path.GetFileName(o.FileName);
-                        o.FileName = pathname3;
+                        string pathname3 = "WH" + year3 + month3 + day3 + System.IO.Path.GetFileName(saveDialog.FileName);
+                        saveDialog.FileName = pathname3;
 
                         string path3 = path + @"\" + pathname3;
 
