@@ -246,7 +246,7 @@ namespace RadControlsWinFormsApp2
         private void cmNahveyePardakht_SelectedIndexChanged(object sender, EventArgs e)
         {
             // These fields are saved whether enabled or not. When disabled, they still send their
-            // current text, which starts as "0".
+            // current text, which for the treasury amount starts as "0".
             if (cmNahveyePardakht.SelectedIndex == 6)
             {
                 txtkhazaneh.Enabled = true;
