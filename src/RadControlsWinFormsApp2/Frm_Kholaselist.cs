@@ -780,7 +780,7 @@ namespace RadControlsWinFormsApp2
             bool flag = false;
             for (int i = 0; i < myRegex.Length; i++)
             {
-                if (myRegex[i].IsMatch(date.ToString()))
+                if (myRegex[i].IsMatch(date))
                 {
                     flag = true;
                 }
