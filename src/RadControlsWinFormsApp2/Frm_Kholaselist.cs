@@ -17,7 +17,7 @@ namespace RadControlsWinFormsApp2
         /// Holds the outcome of the required-field checks for one click of the save button. It
         /// stays true unless a check fails and is set back to true when the click ends.
         /// </summary>
-        private bool b = true;
+        private bool requiredFieldsFilled = true;
 
         public Frm_Kholaselist()
         {
@@ -139,12 +139,12 @@ namespace RadControlsWinFormsApp2
 
         }
         /// <summary>
-        /// Number of successful saves in this form instance. The save and print buttons both branch
-        /// on it.
+        /// Number of successful saves in this form instance, set to 1 by the caller for a stored
+        /// row. The save and print buttons both branch on it.
         /// </summary>
-        public int i { get; set; }
+        public int saveCount { get; set; }
         /// <summary>
-        /// Save handler. i counts successful saves in this form instance. At 0 the row is looked up
+        /// Save handler. saveCount counts successful saves in this form instance. At 0 the row is looked up
         /// and then inserted or updated; after that it is updated by IDlist_new_preview.
         /// </summary>
         public void radButton1_Click(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace RadControlsWinFormsApp2
             {
                 IDlist_new_preview = IDlist_old_preview;
             }
-            if (i >= 1)
+            if (saveCount >= 1)
             {
                 #region check sahe khali
                 // Indexes 0 and 4 are the two cheque kinds, and only they require branch, account
@@ -191,7 +191,7 @@ namespace RadControlsWinFormsApp2
                     if (string.IsNullOrWhiteSpace(txtShobeName.Text) || string.IsNullOrWhiteSpace(txtHesabNo.Text) || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
                 else if (cmNahveyePardakht.SelectedIndex != 0 && cmNahveyePardakht.SelectedIndex != 4)
@@ -208,7 +208,7 @@ namespace RadControlsWinFormsApp2
                     if (txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
 
@@ -217,9 +217,9 @@ namespace RadControlsWinFormsApp2
                 #endregion
 
                 #region save varibles_edit
-                // A failed required-field check above has already cleared b. It is reset after
+                // A failed required-field check above has already cleared requiredFieldsFilled. It is reset after
                 // this block so the next click validates from scratch.
-                if (b == true)
+                if (requiredFieldsFilled == true)
                 {
                     OleDbConnection Connetion = new OleDbConnection();
                     try
@@ -291,7 +291,7 @@ namespace RadControlsWinFormsApp2
                             Kholaslist_edit.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                             Kholaslist_edit.Parameters.AddWithValue("@ID_list_where", IDlist_new_preview);
                             Kholaslist_edit.ExecuteNonQuery();
-                            i = i + 1;
+                            saveCount = saveCount + 1;
                             Connetion.Close();
                             MessageBox.Show("خلاصه لیست ویرایش شد");
                         }
@@ -306,9 +306,9 @@ namespace RadControlsWinFormsApp2
                     }
                 }
                 #endregion
-                b = true;
+                requiredFieldsFilled = true;
             }
-            else if (i == 0)
+            else if (saveCount == 0)
             {
                 #region check sahe khali
                 if (cmNahveyePardakht.SelectedIndex == 0 || cmNahveyePardakht.SelectedIndex == 4)
@@ -337,7 +337,7 @@ namespace RadControlsWinFormsApp2
                     if (string.IsNullOrWhiteSpace(txtShobeName.Text) || string.IsNullOrWhiteSpace(txtHesabNo.Text) || cmBankName.SelectedIndex == -1 || txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
                 else if (cmNahveyePardakht.SelectedIndex != 0 && cmNahveyePardakht.SelectedIndex != 4)
@@ -353,7 +353,7 @@ namespace RadControlsWinFormsApp2
                     if (txtRoznameDate.Text == "    /  /" || string.IsNullOrWhiteSpace(txtMablagPardakhti.Text) || cmNahveyePardakht.SelectedIndex == -1)
                     {
                         MessageBox.Show("! مقادیر الزامی را وارد نمایید");
-                        b = false;
+                        requiredFieldsFilled = false;
                     }
                 }
 
@@ -361,7 +361,7 @@ namespace RadControlsWinFormsApp2
                 #endregion
 
                 #region save varibles
-                if (b == true)
+                if (requiredFieldsFilled == true)
                 {
                     OleDbConnection Connetion = new OleDbConnection();
                     try
@@ -426,7 +426,7 @@ namespace RadControlsWinFormsApp2
                             Kholaselist_insert.Parameters.AddWithValue("@MablagKhazaneh", txtkhazaneh.Text);
                             Kholaselist_insert.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                             Kholaselist_insert.ExecuteNonQuery();
-                            i = i + 1;
+                            saveCount = saveCount + 1;
                             Connetion.Close();
                             MessageBox.Show("خلاصه لیست ثبت شد");
                         }
@@ -469,7 +469,7 @@ namespace RadControlsWinFormsApp2
                             Kholaslist_edit.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                             Kholaslist_edit.Parameters.AddWithValue("@ID_list_where", IDlist_new_preview);
                             Kholaslist_edit.ExecuteNonQuery();
-                            i = i + 1;
+                            saveCount = saveCount + 1;
                             Connetion.Close();
                             MessageBox.Show("خلاصه لیست ویرایش شد");
                         }
@@ -485,7 +485,7 @@ namespace RadControlsWinFormsApp2
                     }
                 }
                 #endregion
-                b = true;
+                requiredFieldsFilled = true;
             }
         }
         private void cmNahveyePardakht_SelectedIndexChanged(object sender, EventArgs e)
@@ -494,12 +494,12 @@ namespace RadControlsWinFormsApp2
         }
 
         /// <summary>
-        /// Printing requires i &gt; 0, meaning a save succeeded in this form instance. A row that
-        /// was saved earlier but not in this session is refused.
+        /// Printing requires saveCount &gt; 0, meaning a save succeeded in this form instance or the
+        /// row was already stored when the caller opened the form.
         /// </summary>
         public void printsumarry_Click(object sender, EventArgs e)
         {
-            if (i > 0)
+            if (saveCount > 0)
             {
                 OleDbConnection myconnection = new OleDbConnection();
                 myconnection.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;" + @"Data Source=|DataDirectory|\salary.mdb;"
@@ -556,49 +556,49 @@ namespace RadControlsWinFormsApp2
                     report["tarikhsabt"] = myreader["RoznameDate"].ToString();
                     report["teadadkol"] = myreader["KarkonanNo"];
                     report["teadadforighn"] = myreader["KharejiNo"];
-                    string m = "";
+                    string nahveyePardakht = "";
                     #region checkIndex_NahveyePardkakht
 
                     // This maps the stored payment index to the wording on the printout. -1 prints
                     // as not selected; 0, 2, 3, 4 and 6 as non-cash payment; 1 and 5 as cash
-                    // payment; 7 as list without tax payment. Any other value leaves m empty.
+                    // payment; 7 as list without tax payment. Any other value leaves the text empty.
                     if (myreader["NahveyePardakht"].ToString() == "-1")
                     {
-                        m = "انتخاب نشده";
+                        nahveyePardakht = "انتخاب نشده";
                     }
                     else if (myreader["NahveyePardakht"].ToString() == "0" || myreader["NahveyePardakht"].ToString() == "2" || myreader["NahveyePardakht"].ToString() == "3" || myreader["NahveyePardakht"].ToString() == "4" || myreader["NahveyePardakht"].ToString() == "6")
                     {
-                        m = "واریز غیرنقدی";
+                        nahveyePardakht = "واریز غیرنقدی";
                     }
                     else if (myreader["NahveyePardakht"].ToString() == "7")
                     {
-                        m = "ارائه لیست بدون پرداخت مالیات";
+                        nahveyePardakht = "ارائه لیست بدون پرداخت مالیات";
                     }
                     else if (myreader["NahveyePardakht"].ToString() == "5" || myreader["NahveyePardakht"].ToString() == "1")
                     {
-                        m = "واریز نقدی";
+                        nahveyePardakht = "واریز نقدی";
                     }
                     #endregion
-                    report["NahveyePardakht"] = m;
+                    report["NahveyePardakht"] = nahveyePardakht;
                     report["mablaghpardakhti"] = myreader["MablagPardakhti"];
                     report["shomaresari"] = myreader["ChequeSeriNo"];
                     report["tarikhcheque"] = myreader["ChequeDate"].ToString();
-                    string x;
+                    string bankName;
                     #region CheckIndex_BankName
                     if (myreader["BankName"].ToString() == "-1")
                     {
-                        x = "انتخاب نشده";
+                        bankName = "انتخاب نشده";
                     }
                     else
                     {
-                        int l = 0;
+                        int bankIndex = 0;
                         // The bank is printed as a number, the stored index plus one, so a stored
                         // 13 prints "14". A -1 or a non-numeric value prints the not-selected text
                         // instead.
-                        x = (int.TryParse(myreader["BankName"].ToString(), out l)) ? (l + 1).ToString() : "انتخاب نشده";
+                        bankName = (int.TryParse(myreader["BankName"].ToString(), out bankIndex)) ? (bankIndex + 1).ToString() : "انتخاب نشده";
                     }
                     #endregion
-                    report["bankname"] = x;
+                    report["bankname"] = bankName;
                     report["bankshobeh"] = myreader["ShobeName"];
                     report["shomarehesab"] = myreader["HesabNo"];
                     report.Show(true);
@@ -780,7 +780,7 @@ namespace RadControlsWinFormsApp2
             bool flag = false;
             for (int i = 0; i < myRegex.Length; i++)
             {
-                if (myRegex[i].IsMatch(date.ToString()))
+                if (myRegex[i].IsMatch(date))
                 {
                     flag = true;
                 }

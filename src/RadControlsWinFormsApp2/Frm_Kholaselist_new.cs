@@ -120,7 +120,7 @@ namespace RadControlsWinFormsApp2
         {
 
         }
-        public int i { get; set; }
+        public int saveCount { get; set; }
         /// <summary>
         /// The designer creates this button hidden. Saving needs the payment date and amount, plus
         /// the cheque fields when a cheque (index 0 or 4) is chosen.
@@ -164,7 +164,7 @@ namespace RadControlsWinFormsApp2
                 OleDbConnection Con = new OleDbConnection();
                 try
                 {
-                    i = 0;
+                    saveCount = 0;
 
                     Con.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
                     Con.Open();
@@ -216,9 +216,9 @@ namespace RadControlsWinFormsApp2
                     cmd.Parameters.AddWithValue("@MablagKhazaneh", txtkhazaneh.Text);
                     cmd.Parameters.AddWithValue("@Datekhazaneh", txtdatekhazaneh.Text);
                     cmd.ExecuteNonQuery();
-                    // i ends at 1 only after a successful insert in this call. It stays 0 when
+                    // saveCount ends at 1 only after a successful insert in this call. It stays 0 when
                     // validation fails or the insert throws.
-                    i += 1;
+                    saveCount += 1;
                     Con.Close();
                     MessageBox.Show("خلاصه لیست ثبت شد");
                     // Reloading reads the saved row and opens its preview. If no row matches
@@ -246,7 +246,7 @@ namespace RadControlsWinFormsApp2
         private void cmNahveyePardakht_SelectedIndexChanged(object sender, EventArgs e)
         {
             // These fields are saved whether enabled or not. When disabled, they still send their
-            // current text, which starts as "0".
+            // current text, which for the treasury amount starts as "0".
             if (cmNahveyePardakht.SelectedIndex == 6)
             {
                 txtkhazaneh.Enabled = true;
@@ -324,34 +324,34 @@ namespace RadControlsWinFormsApp2
                     report1["teadadforighn"] = DR["KharejiNo"];
                     // Reset for each row. A stored value outside the mapped indices leaves it as
                     // set here.
-                    string txtTest = "";
+                    string nahveyePardakht = "";
                     // NahveyePardakht holds cmNahveyePardakht.SelectedIndex, and -1 means nothing
                     // was chosen. The stored indices fold into three printed labels: 1 and 5 print
                     // as cash, 0, 2, 3, 4 and 6 as non-cash, and 7 as no tax paid. Reordering the
                     // combo's items changes what every saved row means.
-                    if ((string)DR["NahveyePardakht"].ToString() == "-1")
+                    if (DR["NahveyePardakht"].ToString() == "-1")
                     {
-                        txtTest = "انتخاب نشده";
+                        nahveyePardakht = "انتخاب نشده";
                     }
-                    else if (((string)DR["NahveyePardakht"].ToString() == "0")  || (((string)DR["NahveyePardakht"].ToString()) == "2") || (((string)DR["NahveyePardakht"].ToString()) == "3") || (((string)DR["NahveyePardakht"].ToString()) == "4") || (((string)DR["NahveyePardakht"].ToString()) == "6"))
+                    else if (DR["NahveyePardakht"].ToString() == "0" || DR["NahveyePardakht"].ToString() == "2" || DR["NahveyePardakht"].ToString() == "3" || DR["NahveyePardakht"].ToString() == "4" || DR["NahveyePardakht"].ToString() == "6")
                     {
-                        txtTest = "واریز غیرنقدی";
+                        nahveyePardakht = "واریز غیرنقدی";
                     }
-                    else if (((string)DR["NahveyePardakht"].ToString()) == "7")
+                    else if (DR["NahveyePardakht"].ToString() == "7")
                     {
-                        txtTest = "ارائه لیست بدون پرداخت مالیات";
+                        nahveyePardakht = "ارائه لیست بدون پرداخت مالیات";
                     }
-                    else if (((string)DR["NahveyePardakht"].ToString()) == "5" || ((string)DR["NahveyePardakht"].ToString()) == "1" )
+                    else if (DR["NahveyePardakht"].ToString() == "5" || DR["NahveyePardakht"].ToString() == "1")
                     {
-                        txtTest = "واریز نقدی";
+                        nahveyePardakht = "واریز نقدی";
                     }
-                    report1["NahveyePardakht"] = txtTest;
+                    report1["NahveyePardakht"] = nahveyePardakht;
                     report1["mablaghpardakhti"] = DR["MablagPardakhti"];
                     report1["shomaresari"] = DR["ChequeSeriNo"];
                     report1["tarikhcheque"] = DR["ChequeDate"].ToString();
                     // Every branch assigns this value before it is used.
                     string txtbankname;
-                    if ((string)DR["BankName"].ToString() == "-1")
+                    if (DR["BankName"].ToString() == "-1")
                     {
                         txtbankname = "انتخاب نشده";
                     }
@@ -362,7 +362,7 @@ namespace RadControlsWinFormsApp2
                         // 1-based position in the designer's bank list, not a name. For example, a
                         // stored 0 prints "1" and a stored 26 prints "27". Any text that does not
                         // parse as an int also prints as not selected.
-                        txtbankname = int.TryParse((string)DR["BankName"].ToString(), out BankName) ? (BankName + 1).ToString() : "انتخاب نشده";
+                        txtbankname = int.TryParse(DR["BankName"].ToString(), out BankName) ? (BankName + 1).ToString() : "انتخاب نشده";
                     }
                         
                             
