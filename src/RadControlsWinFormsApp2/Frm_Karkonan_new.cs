@@ -413,11 +413,7 @@ namespace RadControlsWinFormsApp2
 
         }
 
-        /// <summary>
-        /// Despite its name, this validates radTextBox2, the first-name box, as the designer wiring
-        /// shows.
-        /// </summary>
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void radTextBox2_TextChanged(object sender, EventArgs e)
         {
             if (System.Text.RegularExpressions.Regex.IsMatch(radTextBox2.Text, "[^آ-ی]"))
             {
@@ -635,7 +631,7 @@ namespace RadControlsWinFormsApp2
             this.radTextBox2.Name = "radTextBox2";
             this.radTextBox2.Size = new System.Drawing.Size(145, 30);
             this.radTextBox2.TabIndex = 1;
-            this.radTextBox2.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.radTextBox2.TextChanged += new System.EventHandler(this.radTextBox2_TextChanged);
             // 
             // txtCodeS
             // 
