@@ -97,9 +97,9 @@ namespace RadControlsWinFormsApp2
                     dbcom.ExecuteNonQuery();
 
                     System.Data.DataTable datatable = new System.Data.DataTable();
-                    System.Data.OleDb.OleDbDataAdapter reader = new System.Data.OleDb.OleDbDataAdapter(dbcom);
+                    System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(dbcom);
 
-                    reader.Fill(datatable);
+                    adapter.Fill(datatable);
                     dg1.DataSource = datatable;
                     // Counts the rows in the grid. A search does not update this count.
                     lbltedad.Text = dg1.RowCount.ToString();
@@ -136,9 +136,9 @@ namespace RadControlsWinFormsApp2
                     dbcom.ExecuteNonQuery();
 
                     System.Data.DataTable datatable = new System.Data.DataTable();
-                    System.Data.OleDb.OleDbDataAdapter reader = new System.Data.OleDb.OleDbDataAdapter(dbcom);
+                    System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(dbcom);
 
-                    reader.Fill(datatable);
+                    adapter.Fill(datatable);
                     dg1.DataSource = datatable;
                     lbltedad.Text = dg1.RowCount.ToString();
                     dbcon.Close();
@@ -346,16 +346,16 @@ namespace RadControlsWinFormsApp2
 
                 if (dbcom != null)
                 {
-                    System.Data.DataTable datatble =
+                    System.Data.DataTable datatable =
                         new System.Data.DataTable();
 
-                    System.Data.OleDb.OleDbDataAdapter bb =
+                    System.Data.OleDb.OleDbDataAdapter adapter =
                         new System.Data.OleDb.OleDbDataAdapter(dbcom);
 
-                    bb.Fill(datatble);
+                    adapter.Fill(datatable);
                     // Replaces the grid source. This query selects no Email, so that column stays
                     // empty after a search.
-                    dg1.DataSource = datatble;
+                    dg1.DataSource = datatable;
 
                     dbcon.Close();
 
