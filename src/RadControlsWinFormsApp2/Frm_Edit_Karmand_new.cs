@@ -20,8 +20,8 @@ namespace RadControlsWinFormsApp2
         public Frm_Edit_Karmand_new(string nationality, string shobe_code, string melicode, string name, string family, string fathername,
                                     string mainEmployee, string madrak, string bimehType, string rasteh, string estekhdamtype,
                                     string keshvar, string birthdate, string endwork, string retirementdate, string startwork,
-                                    string mahalkhadmat, string vazetkarmand, string gharadad, string semat, string workstation,
-                                    string insuno, string bimehname, string satheege, string idkarmand, string cellphone,
+                                    string mahalkhadmat, string vaziatkarmand, string gharadad, string semat, string workstation,
+                                    string insuno, string bimehname, string sabege, string idkarmand, string cellphone,
                                     string keshvarcode, string birthplace, string address, string idno, string postcode, string email)
         {
             InitializeComponent();
@@ -38,7 +38,7 @@ namespace RadControlsWinFormsApp2
             txtWorkstation.Text = workstation;
             txtInsuNo.Text = insuno;
             txtBimehName.Text = bimehname;
-            txtSabege.Text = satheege;
+            txtSabege.Text = sabege;
             txtIdkarmand.Text = idkarmand;
             txtcellphone.Text = cellphone;
             txtBirthPlace.Text = birthplace;
@@ -50,7 +50,7 @@ namespace RadControlsWinFormsApp2
             combos = new ComboBox[] { cmbNationality, cmbMainEmployee, cmbMadrak, cmbBimehType, cmbRasteh, cmbEstekhdamType,
                                       cmbKeshvar, cmbMahalkhadmat, cmbVaziatkarmand, cmbGharadad };
             texts = new string[] { nationality, mainEmployee, madrak, bimehType, rasteh, estekhdamtype,
-                                   keshvar, mahalkhadmat, vazetkarmand, gharadad };
+                                   keshvar, mahalkhadmat, vaziatkarmand, gharadad };
         }
 
         private void Frm_Edit_Karmand_new_Load(object sender, EventArgs e)

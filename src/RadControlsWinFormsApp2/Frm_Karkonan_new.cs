@@ -201,13 +201,13 @@ namespace RadControlsWinFormsApp2
                 string retirementdate = (dg1.CurrentRow.Cells["RetiredDate"].Value == null ? "0" : dg1.CurrentRow.Cells["RetiredDate"].Value.ToString());
                 string startwork = (dg1.CurrentRow.Cells["StartWork"].Value == null ? "0" : dg1.CurrentRow.Cells["StartWork"].Value.ToString());
                 string mahalkhadmat = (dg1.CurrentRow.Cells["Vazeiatmahalkhadmat"].Value == null ? "0" : dg1.CurrentRow.Cells["Vazeiatmahalkhadmat"].Value.ToString());
-                string vazetkarmand = (dg1.CurrentRow.Cells["Vaziatkarmand"].Value == null ? "0" : dg1.CurrentRow.Cells["Vaziatkarmand"].Value.ToString());
+                string vaziatkarmand = (dg1.CurrentRow.Cells["Vaziatkarmand"].Value == null ? "0" : dg1.CurrentRow.Cells["Vaziatkarmand"].Value.ToString());
                 string gharadad = (dg1.CurrentRow.Cells["Noegharadad"].Value == null ? "0" : dg1.CurrentRow.Cells["Noegharadad"].Value.ToString());
                 string semat = (dg1.CurrentRow.Cells["Semat"].Value == null ? "0" : dg1.CurrentRow.Cells["Semat"].Value.ToString());
                 string workstation = (dg1.CurrentRow.Cells["Workstation"].Value == null ? "0" : dg1.CurrentRow.Cells["Workstation"].Value.ToString());
                 string insuno = (dg1.CurrentRow.Cells["InsuNo"].Value == null ? "0" : dg1.CurrentRow.Cells["InsuNo"].Value.ToString());
                 string bimehname = (dg1.CurrentRow.Cells["BimehName"].Value == null ? "0" : dg1.CurrentRow.Cells["BimehName"].Value.ToString());
-                string satheege = (dg1.CurrentRow.Cells["Sabege"].Value == null ? "0" : dg1.CurrentRow.Cells["Sabege"].Value.ToString());
+                string sabege = (dg1.CurrentRow.Cells["Sabege"].Value == null ? "0" : dg1.CurrentRow.Cells["Sabege"].Value.ToString());
                 // Idkarmand and ShobeCode fall back to "" rather than "0".
                 string idkarmand = (dg1.CurrentRow.Cells["Idkarmand"].Value == null ? "" : dg1.CurrentRow.Cells["Idkarmand"].Value.ToString());
                 string cellphone = (dg1.CurrentRow.Cells["cellphone"].Value == null ? "0" : dg1.CurrentRow.Cells["cellphone"].Value.ToString());
@@ -227,8 +227,8 @@ namespace RadControlsWinFormsApp2
                 Frm_Edit_Karmand_new edit = new Frm_Edit_Karmand_new(nationality, shobe_code, melicode, name, family, fathername,
                                                        mainEmployee, madrak, bimehType, rasteh, estekhdamtype,
                                                        keshvar, birthdate, endwork, retirementdate, startwork,
-                                                       mahalkhadmat, vazetkarmand, gharadad, semat, workstation,
-                                                       insuno, bimehname, satheege, idkarmand, cellphone,
+                                                       mahalkhadmat, vaziatkarmand, gharadad, semat, workstation,
+                                                       insuno, bimehname, sabege, idkarmand, cellphone,
                                                        keshvarcode, birthplace, address, idno, postcode, email);
                 edit.ParentForm = this;
                 edit.ShowDialog();
