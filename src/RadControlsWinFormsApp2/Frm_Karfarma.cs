@@ -77,32 +77,32 @@ namespace RadControlsWinFormsApp2
 
         private void button4_Click(object sender, EventArgs e)
         {
-            OleDbConnection selectConnection = new OleDbConnection();
+            OleDbConnection connect = new OleDbConnection();
             try
             {
                 // Reading the name first makes an empty grid throw before any prompt is shown.
-                string value = this.dgkarfarma.CurrentRow.Cells["column2"].Value.ToString();
+                string name = this.dgkarfarma.CurrentRow.Cells["column2"].Value.ToString();
                 MessageBox.Show("توجه نمایید که با حذف یک کارفرما تمام کارکنان آن نیز پاک می شود", "تذکر مهم", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                DialogResult result = MessageBox.Show("آیا از حذف کارفرما  " + value + " مطمئن هستید؟", "", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand);
+                DialogResult result = MessageBox.Show("آیا از حذف کارفرما  " + name + " مطمئن هستید؟", "", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Hand);
                 // Only Yes deletes; No and Cancel fall through to the reload below.
                 if (result == DialogResult.Yes)
                 {
-                    selectConnection.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
-                    selectConnection.Open();
-                    OleDbCommand selectCommand = new OleDbCommand();
-                    selectCommand.Connection = selectConnection;
-                    selectCommand.CommandText = "DELETE TBKarfarma.* FROM TBKarfarma WHERE TBKarfarma.ID=?";
+                    connect.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
+                    connect.Open();
+                    OleDbCommand deleteCommand = new OleDbCommand();
+                    deleteCommand.Connection = connect;
+                    deleteCommand.CommandText = "DELETE TBKarfarma.* FROM TBKarfarma WHERE TBKarfarma.ID=?";
                     // The ? placeholder is filled by position, so the "@ID" name has no effect;
                     // the value comes from the hidden ID column.
-                    selectCommand.Parameters.AddWithValue("@ID", this.dgkarfarma.CurrentRow.Cells["column1"].Value);
+                    deleteCommand.Parameters.AddWithValue("@ID", this.dgkarfarma.CurrentRow.Cells["column1"].Value);
                     DataTable dataTable = new DataTable();
                     // Fill runs the DELETE; the table it returns is replaced by the reload on the
                     // next line.
-                    new OleDbDataAdapter(selectCommand).Fill(dataTable);
+                    new OleDbDataAdapter(deleteCommand).Fill(dataTable);
                     this.dgkarfarma.DataSource = dataTable;
                     this.FrmKarfarma_Load(null, null);
-                    MessageBox.Show(" کارفرما " + value + " حذف گردید", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    selectConnection.Close();
+                    MessageBox.Show(" کارفرما " + name + " حذف گردید", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    connect.Close();
                 }
             }
             catch (Exception)
@@ -112,7 +112,7 @@ namespace RadControlsWinFormsApp2
             }
             finally
             {
-                selectConnection.Close();
+                connect.Close();
             }
             this.FrmKarfarma_Load(null, null);
         }
