@@ -23,7 +23,7 @@ namespace RadControlsWinFormsApp2
 
         /// <summary>
         /// Validation outcomes for one employee salary row. Members after Valid take implicit
-        /// values in declaration order, for example NoValidLenght = 2 and NoValidNationalCode = 3.
+        /// values in declaration order, for example NoValidLength = 2 and NoValidNationalCode = 3.
         /// Inserting or reordering members shifts the numbers of every later member, which changes
         /// the meaning of any value already saved or compared as an int.
         /// </summary>
@@ -34,7 +34,7 @@ namespace RadControlsWinFormsApp2
             /// no message. An unset result therefore cannot be read as Valid.
             /// </summary>
             Valid = 1,
-            NoValidLenght,
+            NoValidLength,
             NoValidNationalCode,
             NoNationalCode,
             NoFirstName,
@@ -120,7 +120,7 @@ namespace RadControlsWinFormsApp2
             /// has no message.
             /// </summary>
             Valid = 1,
-            NoValidLenght,
+            NoValidLength,
             NoBankName,
             NoShobeName,
             NoChequeSeriNo,
@@ -184,7 +184,7 @@ namespace RadControlsWinFormsApp2
             // rather than adding another. Several entries may still share the same text, because
             // only keys must be unique.
             ErrorHoghoughDic.Add(ErrorHoghough.Valid, "فایل با موفقیت بارگذاری و پردازش شد");
-            ErrorHoghoughDic.Add(ErrorHoghough.NoValidLenght, "طول رکورد معتبر نمی باشد");
+            ErrorHoghoughDic.Add(ErrorHoghough.NoValidLength, "طول رکورد معتبر نمی باشد");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidNationalCode, "کد ملی معتبر نمی باشد");
             ErrorHoghoughDic.Add(ErrorHoghough.NoNationalCode, "کد ملی وارد نشده است");
             ErrorHoghoughDic.Add(ErrorHoghough.NoValidAtbaCode, "کد فراگیر اتباع خارجی معتبر نمی باشد");
@@ -282,7 +282,7 @@ namespace RadControlsWinFormsApp2
             ErrorKholListDic.Add(ErrorKholList.NoValidJariTax, "جمع ماليات متعلقه ماه جاري معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidKarkonanNo, "تعداد كل كاركنان معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidKharejiNo, "تعداد کارکنان خارجی معتبر نمی باشد");
-            ErrorKholListDic.Add(ErrorKholList.NoValidLenght, "طول رکورد معتبر نمی باشد");
+            ErrorKholListDic.Add(ErrorKholList.NoValidLength, "طول رکورد معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidMablagPardakhti, "مبلغ پرداختي/ یا مبلغ چک معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidMonth, "ماه معتبر نمی باشد");
             ErrorKholListDic.Add(ErrorKholList.NoValidNahveyePardakht, "نحوه پرداخت معتبر نمی باشد");
