@@ -97,9 +97,9 @@ namespace RadControlsWinFormsApp2
                     dbcom.ExecuteNonQuery();
 
                     System.Data.DataTable datatable = new System.Data.DataTable();
-                    System.Data.OleDb.OleDbDataAdapter reader = new System.Data.OleDb.OleDbDataAdapter(dbcom);
+                    System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(dbcom);
 
-                    reader.Fill(datatable);
+                    adapter.Fill(datatable);
                     dg1.DataSource = datatable;
                     // Counts the rows in the grid. A search does not update this count.
                     lbltedad.Text = dg1.RowCount.ToString();
@@ -136,9 +136,9 @@ namespace RadControlsWinFormsApp2
                     dbcom.ExecuteNonQuery();
 
                     System.Data.DataTable datatable = new System.Data.DataTable();
-                    System.Data.OleDb.OleDbDataAdapter reader = new System.Data.OleDb.OleDbDataAdapter(dbcom);
+                    System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(dbcom);
 
-                    reader.Fill(datatable);
+                    adapter.Fill(datatable);
                     dg1.DataSource = datatable;
                     lbltedad.Text = dg1.RowCount.ToString();
                     dbcon.Close();
@@ -201,13 +201,13 @@ namespace RadControlsWinFormsApp2
                 string retirementdate = (dg1.CurrentRow.Cells["RetiredDate"].Value == null ? "0" : dg1.CurrentRow.Cells["RetiredDate"].Value.ToString());
                 string startwork = (dg1.CurrentRow.Cells["StartWork"].Value == null ? "0" : dg1.CurrentRow.Cells["StartWork"].Value.ToString());
                 string mahalkhadmat = (dg1.CurrentRow.Cells["Vazeiatmahalkhadmat"].Value == null ? "0" : dg1.CurrentRow.Cells["Vazeiatmahalkhadmat"].Value.ToString());
-                string vazetkarmand = (dg1.CurrentRow.Cells["Vaziatkarmand"].Value == null ? "0" : dg1.CurrentRow.Cells["Vaziatkarmand"].Value.ToString());
+                string vaziatkarmand = (dg1.CurrentRow.Cells["Vaziatkarmand"].Value == null ? "0" : dg1.CurrentRow.Cells["Vaziatkarmand"].Value.ToString());
                 string gharadad = (dg1.CurrentRow.Cells["Noegharadad"].Value == null ? "0" : dg1.CurrentRow.Cells["Noegharadad"].Value.ToString());
                 string semat = (dg1.CurrentRow.Cells["Semat"].Value == null ? "0" : dg1.CurrentRow.Cells["Semat"].Value.ToString());
                 string workstation = (dg1.CurrentRow.Cells["Workstation"].Value == null ? "0" : dg1.CurrentRow.Cells["Workstation"].Value.ToString());
                 string insuno = (dg1.CurrentRow.Cells["InsuNo"].Value == null ? "0" : dg1.CurrentRow.Cells["InsuNo"].Value.ToString());
                 string bimehname = (dg1.CurrentRow.Cells["BimehName"].Value == null ? "0" : dg1.CurrentRow.Cells["BimehName"].Value.ToString());
-                string satheege = (dg1.CurrentRow.Cells["Sabege"].Value == null ? "0" : dg1.CurrentRow.Cells["Sabege"].Value.ToString());
+                string sabege = (dg1.CurrentRow.Cells["Sabege"].Value == null ? "0" : dg1.CurrentRow.Cells["Sabege"].Value.ToString());
                 // Idkarmand and ShobeCode fall back to "" rather than "0".
                 string idkarmand = (dg1.CurrentRow.Cells["Idkarmand"].Value == null ? "" : dg1.CurrentRow.Cells["Idkarmand"].Value.ToString());
                 string cellphone = (dg1.CurrentRow.Cells["cellphone"].Value == null ? "0" : dg1.CurrentRow.Cells["cellphone"].Value.ToString());
@@ -227,8 +227,8 @@ namespace RadControlsWinFormsApp2
                 Frm_Edit_Karmand_new edit = new Frm_Edit_Karmand_new(nationality, shobe_code, melicode, name, family, fathername,
                                                        mainEmployee, madrak, bimehType, rasteh, estekhdamtype,
                                                        keshvar, birthdate, endwork, retirementdate, startwork,
-                                                       mahalkhadmat, vazetkarmand, gharadad, semat, workstation,
-                                                       insuno, bimehname, satheege, idkarmand, cellphone,
+                                                       mahalkhadmat, vaziatkarmand, gharadad, semat, workstation,
+                                                       insuno, bimehname, sabege, idkarmand, cellphone,
                                                        keshvarcode, birthplace, address, idno, postcode, email);
                 edit.ParentForm = this;
                 edit.ShowDialog();
@@ -346,16 +346,16 @@ namespace RadControlsWinFormsApp2
 
                 if (dbcom != null)
                 {
-                    System.Data.DataTable datatble =
+                    System.Data.DataTable datatable =
                         new System.Data.DataTable();
 
-                    System.Data.OleDb.OleDbDataAdapter bb =
+                    System.Data.OleDb.OleDbDataAdapter adapter =
                         new System.Data.OleDb.OleDbDataAdapter(dbcom);
 
-                    bb.Fill(datatble);
+                    adapter.Fill(datatable);
                     // Replaces the grid source. This query selects no Email, so that column stays
                     // empty after a search.
-                    dg1.DataSource = datatble;
+                    dg1.DataSource = datatable;
 
                     dbcon.Close();
 
@@ -413,11 +413,7 @@ namespace RadControlsWinFormsApp2
 
         }
 
-        /// <summary>
-        /// Despite its name, this validates radTextBox2, the first-name box, as the designer wiring
-        /// shows.
-        /// </summary>
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void radTextBox2_TextChanged(object sender, EventArgs e)
         {
             if (System.Text.RegularExpressions.Regex.IsMatch(radTextBox2.Text, "[^آ-ی]"))
             {
@@ -635,7 +631,7 @@ namespace RadControlsWinFormsApp2
             this.radTextBox2.Name = "radTextBox2";
             this.radTextBox2.Size = new System.Drawing.Size(145, 30);
             this.radTextBox2.TabIndex = 1;
-            this.radTextBox2.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.radTextBox2.TextChanged += new System.EventHandler(this.radTextBox2_TextChanged);
             // 
             // txtCodeS
             // 
