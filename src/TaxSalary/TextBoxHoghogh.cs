@@ -6,7 +6,7 @@ namespace TaxSalary
 {
     public class TextBoxHoghogh : ValidationTextbox
     {
-        AllowCalculateFormulaChangedEventHandler al;
+        AllowCalculateFormulaChangedEventHandler allowCalculateFormulaChanged;
         public event AllowCalculateFormulaChangedEventHandler AllowCalculateFormulaChanged
         {
             add
@@ -15,12 +15,12 @@ namespace TaxSalary
                 // still holds the value read; if another thread changed it meanwhile, retry with
                 // the newer value so no handler is lost.
                 AllowCalculateFormulaChangedEventHandler oldBuf, curBuf, newBuf;
-                oldBuf = al;
+                oldBuf = allowCalculateFormulaChanged;
                 do
                 {
                     curBuf = oldBuf;
                     newBuf = (AllowCalculateFormulaChangedEventHandler)System.Delegate.Combine(curBuf, value);
-                    oldBuf = System.Threading.Interlocked.CompareExchange(ref al, newBuf, curBuf);
+                    oldBuf = System.Threading.Interlocked.CompareExchange(ref allowCalculateFormulaChanged, newBuf, curBuf);
                 } while ((object)oldBuf != (object)curBuf);
             }
             remove
@@ -28,12 +28,12 @@ namespace TaxSalary
                 // Same retry loop as add, using Delegate.Remove; removing a handler that is not in
                 // the list leaves the list unchanged.
                 AllowCalculateFormulaChangedEventHandler oldBuf, curBuf, newBuf;
-                oldBuf = al;
+                oldBuf = allowCalculateFormulaChanged;
                 do
                 {
                     curBuf = oldBuf;
                     newBuf = (AllowCalculateFormulaChangedEventHandler)System.Delegate.Remove(curBuf, value);
-                    oldBuf = System.Threading.Interlocked.CompareExchange(ref al, newBuf, curBuf);
+                    oldBuf = System.Threading.Interlocked.CompareExchange(ref allowCalculateFormulaChanged, newBuf, curBuf);
                 } while ((object)oldBuf != (object)curBuf);
             }
         }

@@ -42,9 +42,9 @@ namespace TaxSalary
 		public delegate void DisplayTickOnValidChangedEventHandler();
 
 		/// <summary>
-		/// Backs ValidInput; true means valid, despite the field name.
+		/// Backs ValidInput; true means valid.
 		/// </summary>
-		private bool InvalidEntry = true;
+		private bool ValidEntry = true;
 		private string Textbox;
 		/// <summary>
 		/// Separators and the currency symbol are read once, from the culture current when the
@@ -67,7 +67,7 @@ namespace TaxSalary
 		private string M_ErrorMessage = "";
 		private bool M_AllowNull = true;
 		private int LastPosition;
-		private bool ppaste = true;
+		private bool pasted = true;
 		#endregion
 
 		/// <summary>
@@ -144,11 +144,11 @@ namespace TaxSalary
 		{
 			get
 			{
-				return InvalidEntry;
+				return ValidEntry;
 			}
 			set
 			{
-				InvalidEntry = value;
+				ValidEntry = value;
 				if (ValidInputChanged != null)
 				{
 					ValidInputChanged();
@@ -270,13 +270,13 @@ namespace TaxSalary
 
 		private void ValTextBox_KeyDown(object sender, KeyEventArgs e)
 		{
-			// Ctrl+V raises ppaste; Shift without Control raises shiftdown, which KeyUp lowers
+			// Ctrl+V raises pasted; Shift without Control raises shiftdown, which KeyUp lowers
 			// again.
 			if (e.Control)
 			{
 				if (e.KeyCode == Keys.V)
 				{
-					ppaste = true;
+					pasted = true;
 				}
 			}
 			else if (e.Shift)

@@ -10,7 +10,7 @@ namespace TaxSalary
         /// <summary>
         /// Clamps negative values to 0, so alpha never goes below 0.
         /// </summary>
-        static private int min(int val)
+        static private int nonNegative(int val)
         {
             if (val >= 0)
                 return val;
@@ -32,7 +32,7 @@ namespace TaxSalary
                         // again.
                         if (c.A > 0)
                         {
-                            bmp.SetPixel(i, j, Color.FromArgb(min(c.A - alpha), c.R, c.G, c.B));
+                            bmp.SetPixel(i, j, Color.FromArgb(nonNegative(c.A - alpha), c.R, c.G, c.B));
                         }
                     }
                 }
@@ -51,7 +51,7 @@ namespace TaxSalary
                     Color c = bmp.GetPixel(i, j);
                     if (c.A > 0)
                     {
-                        bmp2.SetPixel(i, j, Color.FromArgb(min(c.A - alpha), c.R, c.G, c.B));
+                        bmp2.SetPixel(i, j, Color.FromArgb(nonNegative(c.A - alpha), c.R, c.G, c.B));
                     }
                 }
             }
