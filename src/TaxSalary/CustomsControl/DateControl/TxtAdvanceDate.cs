@@ -76,13 +76,13 @@ namespace TaxSalary.CustomsControl.DateControl
             }
             else if (e.KeyCode == Keys.Up) { UpperDownerValue(this, true); e.Handled = true; }
             else if (e.KeyCode == Keys.Down) { UpperDownerValue(this, false); e.Handled = true; }
-            else if ((int)e.KeyCode >= (int)48 + 48 & (int)e.KeyCode <= (int)57 + 48)
+            else if (e.KeyCode >= Keys.NumPad0 & e.KeyCode <= Keys.NumPad9)
             {
                 // Numeric keypad keys arrive as codes 96-105; subtracting 48 turns them into the
                 // same codes as the top-row digits 48-57.
-                EnterNumberAdvance(Convert.ToInt32(Convert.ToInt32(e.KeyCode) - 48));
+                EnterNumberAdvance(Convert.ToInt32(e.KeyCode) - 48);
             }
-            else if ((int)e.KeyCode >= (int)48 & (int)e.KeyCode <= (int)57)//numbers
+            else if (e.KeyCode >= Keys.D0 & e.KeyCode <= Keys.D9)//numbers
             {
                 EnterNumberAdvance(Convert.ToInt32(e.KeyCode));
             }
@@ -262,7 +262,7 @@ namespace TaxSalary.CustomsControl.DateControl
             // A full four-digit year restarts with the new digit; shorter years accumulate digits,
             // and the result is left-padded with spaces to four characters, e.g. "  14" followed
             // by 0 gives " 140".
-            if (Convert.ToString(BeforeNumber).Trim().Length == 4) { BeforeNumber = Convert.ToString(CurrNumber); }
+            if (BeforeNumber.Trim().Length == 4) { BeforeNumber = Convert.ToString(CurrNumber); }
             else { BeforeNumber = BeforeNumber.Trim() + Convert.ToString(CurrNumber); }
             // More than four digits falls back to 1300.
             if (BeforeNumber.Length > 4) { BeforeNumber = "1300"; }
@@ -289,11 +289,11 @@ namespace TaxSalary.CustomsControl.DateControl
             // stays active.
             Txt.Text = (Txt.Text == "" ? "0000/00/00" : Txt.Text).Replace(" ", "0");
             string Year = YearValue(Txt);
-            if (Convert.ToInt32(Year) < 1000) { Txt.SelectionStart = 0; Txt.SelectionLength = 4; Txt.SelectedText = Convert.ToString("1300"); }
+            if (Convert.ToInt32(Year) < 1000) { Txt.SelectionStart = 0; Txt.SelectionLength = 4; Txt.SelectedText = "1300"; }
             string Month = MonthValue(Txt);
-            if (Month == "00") { Txt.SelectionStart = 5; Txt.SelectionLength = 2; Txt.SelectedText = Convert.ToString("01"); }
+            if (Month == "00") { Txt.SelectionStart = 5; Txt.SelectionLength = 2; Txt.SelectedText = "01"; }
             string Day = DayValue(Txt);
-            if (Day == "00") { Txt.SelectionStart = 8; Txt.SelectionLength = 2; Txt.SelectedText = Convert.ToString("01"); }
+            if (Day == "00") { Txt.SelectionStart = 8; Txt.SelectionLength = 2; Txt.SelectedText = "01"; }
             Txt.SelectionStart = Sel; Txt.SelectionLength = SelLen;
         }
         private string ChangeToShamsi(DateTime DateParam)
@@ -412,19 +412,19 @@ namespace TaxSalary.CustomsControl.DateControl
         {
             if (year_selected)
             {
-                this.SelectedText = Complete4Digit(YearValue(this), Convert.ToInt32(Char.ConvertFromUtf32(Convert.ToInt32(KeyCode))));
+                this.SelectedText = Complete4Digit(YearValue(this), Convert.ToInt32(Char.ConvertFromUtf32(KeyCode)));
                 SelectYear(this);
             }
             else if (month_selected)
             {
-                string monthTMP = Complete2Digit(MonthValue(this), Convert.ToInt32(Char.ConvertFromUtf32(Convert.ToInt32(KeyCode))));
+                string monthTMP = Complete2Digit(MonthValue(this), Convert.ToInt32(Char.ConvertFromUtf32(KeyCode)));
                 if (Convert.ToInt32(monthTMP) > 0 & Convert.ToInt32(monthTMP) < 13)
                 {
                     this.SelectedText = monthTMP;
                 }
                 else
                 {
-                    monthTMP = Complete2Digit("10", Convert.ToInt32(Char.ConvertFromUtf32(Convert.ToInt32(KeyCode))));
+                    monthTMP = Complete2Digit("10", Convert.ToInt32(Char.ConvertFromUtf32(KeyCode)));
                     this.SelectedText = monthTMP;
                 }
                 SelectMonth(this);
@@ -432,14 +432,14 @@ namespace TaxSalary.CustomsControl.DateControl
             }
             else if (day_selected)
             {
-                string dayTMP = Complete2Digit(DayValue(this), Convert.ToInt32(Char.ConvertFromUtf32(Convert.ToInt32(KeyCode))));
+                string dayTMP = Complete2Digit(DayValue(this), Convert.ToInt32(Char.ConvertFromUtf32(KeyCode)));
                 if (Convert.ToInt32(dayTMP) > 0 & Convert.ToInt32(dayTMP) < 32)
                 {
                     this.SelectedText = dayTMP;
                 }
                 else
                 {
-                    dayTMP = Complete2Digit("40", Convert.ToInt32(Char.ConvertFromUtf32(Convert.ToInt32(KeyCode))));
+                    dayTMP = Complete2Digit("40", Convert.ToInt32(Char.ConvertFromUtf32(KeyCode)));
                     this.SelectedText = dayTMP;
                 }
                 SelectDay(this);
