@@ -177,7 +177,7 @@ namespace TaxSalary.UControl
                 myCommand.Parameters.AddWithValue("@total_uncontinous_income_year_up_current_month_end", long.Parse(txtTotal_uncontinous_income_year_up_current_month_end.Text));
                 myCommand.Parameters.AddWithValue("@total_continous_uncontinous_annual_income", long.Parse(txtTotal_continous_uncontinous_annual_income.Text));
                 myCommand.Parameters.AddWithValue("@total_tax_continous_uncontinous_income", long.Parse(txtTotal_tax_continous_uncontinous_income.Text));
-                myCommand.Parameters.AddWithValue("@Natotal_tax_uncontinous_incomeme", long.Parse(txtTotal_tax_uncontinous_income.Text));
+                myCommand.Parameters.AddWithValue("@total_tax_uncontinous_income", long.Parse(txtTotal_tax_uncontinous_income.Text));
                 myCommand.Parameters.AddWithValue("@tax_uncontinous_income_the_year_up_previous_month", long.Parse(txtTax_uncontinous_income_the_year_up_previous_month.Text));
                 myCommand.Parameters.AddWithValue("@tax_uncontinous_wages_salary_current_month", long.Parse(txtTax_uncontinous_wages_salary_current_month.Text));
                 myCommand.Parameters.AddWithValue("@year_end_bonus_new_year_rial", long.Parse(txtYear_end_bonus_new_year_rial.Text));
