@@ -40,7 +40,7 @@ namespace TaxSalary
         public TextBoxHoghogh(System.ComponentModel.IContainer container)
         {
             ///
-            /// The test harness requires this call for Winforms.           
+            /// Required for Windows.Forms Class Composition Designer support
             ///
             container.Add(this);
 

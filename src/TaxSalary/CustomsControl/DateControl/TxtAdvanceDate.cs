@@ -274,7 +274,7 @@ namespace TaxSalary.CustomsControl.DateControl
             return re;
         }
         /// <summary>
-        /// این کنترل تاریخ متنی را تصحیح می کند را تصحیح می کند
+        /// این کنترل تاریخ متنی را تصحیح می کند
         /// </summary>
         /// <param name="Txt">
         /// TextBox مورد نظر  را وارد نمایید
