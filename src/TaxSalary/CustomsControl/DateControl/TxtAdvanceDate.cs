@@ -150,15 +150,15 @@ namespace TaxSalary.CustomsControl.DateControl
             string re = null;
             if (!string.IsNullOrEmpty(mydate)) { mydate = mydate.Replace("/", ""); }
             re = "";
-            char xo = '\0';
-            int con = 0;
+            char digit = '\0';
+            int count = 0;
             for (int i = 0; i <= mydate.Length - 1; i++)
             {
-                xo = mydate[i];
-                con++;
-                re = re + xo;
-                if (con == 4) { re += "/"; }
-                else if (con == 6) { re += "/"; }
+                digit = mydate[i];
+                count++;
+                re = re + digit;
+                if (count == 4) { re += "/"; }
+                else if (count == 6) { re += "/"; }
             }
             return re;
         }
