@@ -20,7 +20,7 @@ namespace RadControlsWinFormsApp2
                 "Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
         }
 
-        public void OpenConection()
+        public void OpenConnection()
         {
             con.Open();
         }

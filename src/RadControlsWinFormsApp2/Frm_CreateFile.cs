@@ -54,7 +54,7 @@ namespace RadControlsWinFormsApp2
                 try
                 {
                     //*********** بخش اول **********
-                    con.OpenConection();
+                    con.OpenConnection();
                     // Section one reads one row per employee of the list, joined to that
                     // employee's job record. Employees with no TBShoghli row are left out by the
                     // inner join.
@@ -195,7 +195,7 @@ namespace RadControlsWinFormsApp2
 
                         //*********** بخش دوم **********
 
-                        con.OpenConection();
+                        con.OpenConnection();
                         // Section two reads the list's tax payment records from TBKhoList, joined
                         // to TBList for the list year and month.
                         OleDbDataReader dr = con.DataReader(@"SELECT TBList.ListYear, TBList.ListMonth, TBKhoList.JariTax, TBKhoList.GablBedehiTax, TBKhoList.JariBedehiTax,
@@ -289,7 +289,7 @@ namespace RadControlsWinFormsApp2
                             con.CloseConnection();
                         }
                         //*********** بخش سوم **********
-                        con.OpenConection();
+                        con.OpenConnection();
                         // Section three reads the salary figures for the list. This table has no
                         // join, so every TBHoghogh row of the list is read.
                         DataTable dt = con.dtable(@"SELECT TBHoghogh.Mellicode, TBHoghogh.Paid_type, TBHoghogh.Number_real_worked_month,TBHoghogh.last_month_salary,TBHoghogh.Vazeiatkarmand, TBHoghogh.currency_type,

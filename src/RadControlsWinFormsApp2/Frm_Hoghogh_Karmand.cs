@@ -495,8 +495,8 @@ namespace RadControlsWinFormsApp2
                 {
                     var fr = new Frm_Insrt_hogog();
                     fr.ParentForm = this;
-                    fr.idlidt_inserthogog = idlist_hoghogh;
-                    fr.idlidt_inserthogog_old = idlist_hoghogh_old;
+                    fr.idlist_inserthogog = idlist_hoghogh;
+                    fr.idlist_inserthogog_old = idlist_hoghogh_old;
                     fr.idkarfarma_inserthogog = idkarfarma_hoghogh;
                     fr.codemelli = DgHoghogh.CurrentRow.Cells["column1"].Value.ToString();
                     fr.name = DgHoghogh.CurrentRow.Cells["column2"].Value.ToString();
@@ -541,7 +541,7 @@ namespace RadControlsWinFormsApp2
         public int row_flag { get; set; }
 
         /// <summary>
-        /// Uses the same setup as the click handler, except that idlidt_inserthogog_old is not
+        /// Uses the same setup as the click handler, except that idlist_inserthogog_old is not
         /// passed on.
         /// </summary>
         private void DgHoghogh_CellDoubleClick(object sender, GridViewCellEventArgs e)
@@ -553,7 +553,7 @@ namespace RadControlsWinFormsApp2
                 {
                     var fr = new Frm_Insrt_hogog();
                     fr.ParentForm = this;
-                    fr.idlidt_inserthogog = idlist_hoghogh;
+                    fr.idlist_inserthogog = idlist_hoghogh;
                     fr.idkarfarma_inserthogog = idkarfarma_hoghogh;
                     fr.codemelli = DgHoghogh.CurrentRow.Cells["column1"].Value.ToString();
                     fr.name = DgHoghogh.CurrentRow.Cells["column2"].Value.ToString();

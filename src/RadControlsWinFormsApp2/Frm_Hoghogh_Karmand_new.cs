@@ -507,8 +507,8 @@ namespace RadControlsWinFormsApp2
 
                         Frm_Insrt_hogog frm = new Frm_Insrt_hogog();
 
-                        frm.idlidt_inserthogog = this.idlist_hoghogh;
-                        frm.idlidt_inserthogog_old = this.idlist_hoghogh_old;
+                        frm.idlist_inserthogog = this.idlist_hoghogh;
+                        frm.idlist_inserthogog_old = this.idlist_hoghogh_old;
                         frm.flag_button = this.flag_button;
                         frm.idkarfarma_inserthogog = this.idkarfarma_hoghogh;
 
@@ -557,7 +557,7 @@ namespace RadControlsWinFormsApp2
                     {
 
                         Frm_Insrt_hogog frm = new Frm_Insrt_hogog();
-                        frm.idlidt_inserthogog = this.idlist_hoghogh;
+                        frm.idlist_inserthogog = this.idlist_hoghogh;
                         frm.flag_button = this.flag_button;
                         frm.idkarfarma_inserthogog = this.idkarfarma_hoghogh;
                         frm.codemelli = DgHoghogh.CurrentRow.Cells["column1"].Value.ToString();
@@ -612,7 +612,7 @@ namespace RadControlsWinFormsApp2
 
                         Frm_Insrt_hogog frm = new Frm_Insrt_hogog();
 
-                        frm.idlidt_inserthogog = this.idlist_hoghogh;
+                        frm.idlist_inserthogog = this.idlist_hoghogh;
                         frm.idkarfarma_inserthogog = this.idkarfarma_hoghogh;
 
                         frm.codemelli = radGridView1.CurrentRow.Cells["column1"].Value.ToString();

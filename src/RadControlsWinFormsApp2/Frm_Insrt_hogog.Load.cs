@@ -70,10 +70,10 @@ namespace RadControlsWinFormsApp2
             OleDbConnection conn2 = null;
             try
             {
-                // When idlidt_inserthogog_old is zero, only the current pay list is searched. The
+                // When idlist_inserthogog_old is zero, only the current pay list is searched. The
                 // same ID is bound to both IDLISTHOGHOGH placeholders, so the OR in the shared
                 // query collapses to a single list.
-                if (idlidt_inserthogog_old == 0)
+                if (idlist_inserthogog_old == 0)
                 {
                     conn2 = new OleDbConnection();
                     conn2.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
@@ -87,8 +87,8 @@ namespace RadControlsWinFormsApp2
                     // calls must stay in the same order as the three ? placeholders: national code
                     // first, then the two list IDs.
                     sqlcmmd2.Parameters.AddWithValue("@Mellicode", label13.Text);
-                    sqlcmmd2.Parameters.AddWithValue("@IdList1", idlidt_inserthogog);
-                    sqlcmmd2.Parameters.AddWithValue("@IdList2", idlidt_inserthogog);
+                    sqlcmmd2.Parameters.AddWithValue("@IdList1", idlist_inserthogog);
+                    sqlcmmd2.Parameters.AddWithValue("@IdList2", idlist_inserthogog);
                     OleDbDataReader dr2 = sqlcmmd2.ExecuteReader();
                     // Each matching row overwrites every field that the row before it set. With
                     // more than one match, the values left on screen come from the last row the
@@ -253,7 +253,7 @@ namespace RadControlsWinFormsApp2
                 // When a previous pay list ID is set, both the previous list and the current list
                 // are searched. Rows from either list can match, and every matching row runs
                 // through the same fill code.
-                if (idlidt_inserthogog_old != 0)
+                if (idlist_inserthogog_old != 0)
                 {
                     conn2 = new OleDbConnection();
                     conn2.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=|DataDirectory|\salary.mdb;Persist Security Info=True; Jet OLEDB:Database Password=DB_PASSWORD";
@@ -268,8 +268,8 @@ namespace RadControlsWinFormsApp2
                     // ID. Swapping the last two still matches the same rows because they sit on
                     // either side of an OR.
                     sqlcmmd2.Parameters.AddWithValue("@Mellicode", label13.Text);
-                    sqlcmmd2.Parameters.AddWithValue("@IdListOld", idlidt_inserthogog_old);
-                    sqlcmmd2.Parameters.AddWithValue("@IdList", idlidt_inserthogog);
+                    sqlcmmd2.Parameters.AddWithValue("@IdListOld", idlist_inserthogog_old);
+                    sqlcmmd2.Parameters.AddWithValue("@IdList", idlist_inserthogog);
                     OleDbDataReader dr2 = sqlcmmd2.ExecuteReader();
                     // Each matching row overwrites every field that the row before it set. With
                     // rows from both the previous and the current list, the screen shows the last

@@ -22,9 +22,9 @@ namespace RadControlsWinFormsApp2 {
             // means the INSERT branch runs.
             int num_row = 0;
             // Both outer branches run the same lookup, update and insert steps. Only the text of
-            // the update-failure message differs. The test is on idlidt_inserthogog_old, but every
-            // query below filters on idlidt_inserthogog.
-            if (idlidt_inserthogog_old == 0)
+            // the update-failure message differs. The test is on idlist_inserthogog_old, but every
+            // query below filters on idlist_inserthogog.
+            if (idlist_inserthogog_old == 0)
             {
                 #region بررسی وجود لیست در دوره ایجاد شده
                 System.Data.OleDb.OleDbConnection Accessconnect20;
@@ -48,7 +48,7 @@ namespace RadControlsWinFormsApp2 {
                 // these AddWithValue calls must match the order in which the placeholders appear
                 // in the SQL text.
                 Accesscommand20.Parameters.AddWithValue("@Mellicode", codemelli);
-                Accesscommand20.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
+                Accesscommand20.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_inserthogog);
 
                 // This reader stays open while the loop body opens a second connection and writes
                 // to the same table. It and its connection are closed after the loop.
@@ -154,7 +154,7 @@ namespace RadControlsWinFormsApp2 {
                         // placeholders in the SET list above, one for one. The 113th and 114th
                         // values feed the WHERE clause.
                         Accesscommand70.Parameters.AddWithValue("@IDkarfama", idkarfarma_inserthogog);
-                        Accesscommand70.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
+                        Accesscommand70.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_inserthogog);
                         Accesscommand70.Parameters.AddWithValue("@Mellicode", codemelli);
                         // SelectedIndex is stored as is. An empty selection gives -1, and that
                         // value is written to the column unchanged.
@@ -303,7 +303,7 @@ namespace RadControlsWinFormsApp2 {
                         // These two values are added last because the WHERE placeholders come last
                         // in the statement text. They carry the same key as the lookup above.
                         Accesscommand70.Parameters.AddWithValue("@WhereMellicode", codemelli);
-                        Accesscommand70.Parameters.AddWithValue("@WhereIDLISTHOGHOGH", idlidt_inserthogog);
+                        Accesscommand70.Parameters.AddWithValue("@WhereIDLISTHOGHOGH", idlist_inserthogog);
                         // ExecuteNonQuery changes every row that matches the key. No check of the
                         // affected-row count is made.
                         Accesscommand70.ExecuteNonQuery();
@@ -425,7 +425,7 @@ namespace RadControlsWinFormsApp2 {
                         // because Jet binds them by position. There are 112 of them, with no Where
                         // pair.
                         Accesscommand7.Parameters.AddWithValue("@IDkarfama", idkarfarma_inserthogog);
-                        Accesscommand7.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
+                        Accesscommand7.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_inserthogog);
                         Accesscommand7.Parameters.AddWithValue("@Mellicode", codemelli);
                         Accesscommand7.Parameters.AddWithValue("@Vazeiatmahalkhadmat", cmbVazeiatmahalkhadmat.SelectedIndex);
                         Accesscommand7.Parameters.AddWithValue("@Vazeiatkarmand", cmbVaziatkarmand.SelectedIndex);
@@ -579,7 +579,7 @@ namespace RadControlsWinFormsApp2 {
 
                 }
             }
-            else if (idlidt_inserthogog_old != 0)
+            else if (idlist_inserthogog_old != 0)
             {
                 #region بررسی وجود لیست در دوره ایجاد شده
                 System.Data.OleDb.OleDbConnection Accessconnect20;
@@ -597,7 +597,7 @@ namespace RadControlsWinFormsApp2 {
                 // The first value binds to the first placeholder, the employee code, and the
                 // second to the list id, in that order.
                 Accesscommand20.Parameters.AddWithValue("@Mellicode", codemelli);
-                Accesscommand20.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
+                Accesscommand20.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_inserthogog);
 
                 System.Data.OleDb.OleDbDataReader reader20 = Accesscommand20.ExecuteReader();
                 #endregion
@@ -695,7 +695,7 @@ namespace RadControlsWinFormsApp2 {
                         // The 112 SET values come first in statement order, then the two WHERE
                         // values.
                         Accesscommand70.Parameters.AddWithValue("@IDkarfama", idkarfarma_inserthogog);
-                        Accesscommand70.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
+                        Accesscommand70.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_inserthogog);
                         Accesscommand70.Parameters.AddWithValue("@Mellicode", codemelli);
                         Accesscommand70.Parameters.AddWithValue("@Vazeiatmahalkhadmat", cmbVazeiatmahalkhadmat.SelectedIndex);
                         Accesscommand70.Parameters.AddWithValue("@Vazeiatkarmand", cmbVaziatkarmand.SelectedIndex);
@@ -824,7 +824,7 @@ namespace RadControlsWinFormsApp2 {
                         // These WHERE values must remain the last two parameters to line up with
                         // the placeholders.
                         Accesscommand70.Parameters.AddWithValue("@WhereMellicode", codemelli);
-                        Accesscommand70.Parameters.AddWithValue("@WhereIDLISTHOGHOGH", idlidt_inserthogog);
+                        Accesscommand70.Parameters.AddWithValue("@WhereIDLISTHOGHOGH", idlist_inserthogog);
                         Accesscommand70.ExecuteNonQuery();
                         Accessconnect70.Close();
                         // The form closes after the first successful update, while the loop keeps
@@ -938,7 +938,7 @@ namespace RadControlsWinFormsApp2 {
                         // The positional order must match the VALUES list. Adding a column means
                         // editing the column list, the VALUES list and this sequence together.
                         Accesscommand7.Parameters.AddWithValue("@IDkarfama", idkarfarma_inserthogog);
-                        Accesscommand7.Parameters.AddWithValue("@IDLISTHOGHOGH", idlidt_inserthogog);
+                        Accesscommand7.Parameters.AddWithValue("@IDLISTHOGHOGH", idlist_inserthogog);
                         Accesscommand7.Parameters.AddWithValue("@Mellicode", codemelli);
                         Accesscommand7.Parameters.AddWithValue("@Vazeiatmahalkhadmat", cmbVazeiatmahalkhadmat.SelectedIndex);
                         Accesscommand7.Parameters.AddWithValue("@Vazeiatkarmand", cmbVaziatkarmand.SelectedIndex);

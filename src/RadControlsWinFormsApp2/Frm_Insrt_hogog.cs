@@ -397,12 +397,12 @@ namespace RadControlsWinFormsApp2
         /// </summary>
         public string startwork { get; set; }
         public string endwork { get; set; }
-        public int idlidt_inserthogog { get; set; }
+        public int idlist_inserthogog { get; set; }
 
         /// <summary>
-        /// Kept beside idlidt_inserthogog as a separate value. Setting one never changes the other.
+        /// Kept beside idlist_inserthogog as a separate value. Setting one never changes the other.
         /// </summary>
-        public int idlidt_inserthogog_old { get; set; }
+        public int idlist_inserthogog_old { get; set; }
 
         public int idkarfarma_inserthogog { get; set; }
         /// <summary>

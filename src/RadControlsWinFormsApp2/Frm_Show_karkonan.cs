@@ -26,7 +26,7 @@ namespace RadControlsWinFormsApp2
             Access_Connection cn = new Access_Connection();
             try
             {
-                cn.OpenConection();
+                cn.OpenConnection();
                 // Every join is inner, so a person is listed only when a TBShoghli row shares its
                 // ID, MelliCode and IDSeriallist and every lookup row exists. Grid columns bind by
                 // the selected column names, so renaming one blanks its column.
